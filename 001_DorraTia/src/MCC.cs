@@ -4,9 +4,7 @@ using System.Linq;
 using System.Web;
 using System.IO;
 using System.Windows.Forms;
-using Fenletor.Convert;
 using System.Xml.Serialization;
-using Spire.DataExport.Excel.XLSX;
 
 namespace DorraTia
 {
@@ -1024,9 +1022,9 @@ new PostCodeCityType()};
 					BadCodeMelli.WriteXml("BadCodeMelli2.XML");
 				}
 				else
-					foreach (dsTemp.BadCodeMelliRow mcd in BadCodeMelli)
+					foreach (dsTemp.BadCodeMelliRow mcd in BadCodeMelli.Select())
 						if (mcd.AfterDate > DateTime.Now.Date)
-							mcd.CodeMelli = "0000000000";
+							BadCodeMelli.Rows.Remove(mcd);
 			}
 			// The lookup is by the table's CodeMelli key, which compares the full ten-character
 			// string.

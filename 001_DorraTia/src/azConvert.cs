@@ -889,7 +889,7 @@ namespace DorraTia
 							q3 = "0";
 							Code = 2; // تنها
 							break;
-						case '\x8100':
+						case '\x0081':
 							q3 = "1";
 							Code = 2; // تنها
 							break;
@@ -1146,10 +1146,6 @@ namespace DorraTia
 							break;
 						case '°':
 							q3 = "و";
-							Code = 1;
-							break;
-						case '\x0081':
-							q3 = "ه\u200C";
 							Code = 1;
 							break;
 						case '·':

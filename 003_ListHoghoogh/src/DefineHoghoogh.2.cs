@@ -136,6 +136,7 @@ namespace ListHoghoogh
             if (Properties.Settings.Default.OrganCode == "000000" && dtMain.Count >= 10)
             {
                 AzMsgBox.Show("با توجه به اینکه شما هنوز این نرم افزار را خریداری ننموده\u200Cاید،\nنمیتوانید بیش از 10 نفر اضافه نمایید.", "نسخه آزمایشی");
+                return;
             }
             // The form is cleared before a fresh row is attached, so values from the previous
             // employee don't carry over.

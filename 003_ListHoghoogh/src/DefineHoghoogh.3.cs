@@ -191,7 +191,7 @@ namespace ListHoghoogh
                 if (this.txtBimeDarmaniDolat.Value > 0)
                     this.epError.SetError(this.txtBimeDarmaniDolat, "برای این فرد همزمان «بیمه تامین اجتماعی سهم دولت»\nو «بیمه خدمات درمانی سهم دولت» وجود دارد.");
                 if (this.txtBimeDarmaniDastghah.Value > 0)
-                    this.epError.SetError(this.txtBimeTaminDolat, "برای این فرد همزمان «بیمه تامین اجتماعی سهم دولت»\nو «بیمه خدمات درمانی سهم دولت» وجود دارد.");
+                    this.epError.SetError(this.txtBimeDarmaniDastghah, "برای این فرد همزمان «بیمه تامین اجتماعی سهم دولت»\nو «بیمه خدمات درمانی سهم دولت» وجود دارد.");
                 Validity = false;
                 ErrorCount++;
             }

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DorraTia;
 using Tools;
-using FenletorTools;
 using System.Data.Odbc;
 
 namespace ListHoghoogh

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using DorraTia;
-using Tools.dsMainTableAdapters;
 using ComponentFactory.Krypton.Toolkit;
 
 namespace ListHoghoogh

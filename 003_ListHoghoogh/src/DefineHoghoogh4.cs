@@ -124,10 +124,10 @@ namespace ListHoghoogh
             string sItemType = "";
             switch (Tools.Shared.ItemNames.ItemType)
             {
-                case Tools.Shared.ItemNames.ItemTypes.OldLaw:
+                case Tools.Shared.ItemNames.ItemTypes.Old:
                     sItemType = "ساختار قدیم";
                     break;
-                case Tools.Shared.ItemNames.ItemTypes.NewLaw:
+                case Tools.Shared.ItemNames.ItemTypes.Unified:
                     sItemType = "خدمات کشوری";
                     break;
             }

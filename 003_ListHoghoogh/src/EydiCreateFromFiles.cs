@@ -471,8 +471,8 @@ namespace ListHoghoogh
                         {
                             // Two values from settings are appended to the end of every output
                             // file with no line break, after all records and before closing.
-                            UInt64 ps1 = Properties.Settings.Default.RegisterSerial;
-                            UInt16 u = Properties.Settings.Default.RegisterUser;
+                            UInt64 ps1 = (UInt64)Properties.Settings.Default.RegisterSerial;
+                            UInt16 u = (UInt16)Properties.Settings.Default.RegisterUser;
                             // u is widened to int before the addition, so it cannot wrap at the
                             // UInt16 limit.
                             sw.Write(u + 10);
@@ -494,8 +494,8 @@ namespace ListHoghoogh
             {
                 if (dtSalWith != null)
                 {
-                    UInt64 ps1 = Properties.Settings.Default.RegisterSerial;
-                    UInt16 u = Properties.Settings.Default.RegisterUser;
+                    UInt64 ps1 = (UInt64)Properties.Settings.Default.RegisterSerial;
+                    UInt16 u = (UInt16)Properties.Settings.Default.RegisterUser;
                     swSal.Write(u + 10);
                     swSal.Write(ps1 * 2);
                     swSal.Close();
@@ -738,10 +738,10 @@ namespace ListHoghoogh
                 {
                     if (!int.TryParse(file.Substring(1, 2), out skip))
                     {
-                        // Bonus files carry the year at positions 3-4, compared with the first two
-                        // digits of the selected value: 140306 / 10000 = 14.
+                        // Bonus files carry the year at positions 3-4, compared with the two-digit
+                        // year of the selected value: 140306 gives 03.
                         int.TryParse(file.Substring(3, 2), out monthFile);
-                        if (monthFile != txtMonth.ValueInt / 10000)
+                        if (monthFile != (txtMonth.ValueInt / 100) % 100)
                         {
                             badFiles += "\n" + file;
                             bads += 1;
@@ -832,7 +832,7 @@ namespace ListHoghoogh
             txtFolder_Validating(null, null);
         }
 
-        private void txtMonth_MonthValueChanged(object sender, SelectMonth.MonthValueChangedEventArgs e)
+        private void txtMonth_MonthValueChanged(object sender, Tools.SelectMonth.MonthValueChangedEventArgs e)
         {
             // The Visible guard keeps the scan from running while the form is still loading.
             if (Visible)
@@ -959,8 +959,8 @@ namespace ListHoghoogh
                         {
                             try
                             {
-                                UInt64 ps1 = Properties.Settings.Default.RegisterSerial;
-                                UInt16 u = Properties.Settings.Default.RegisterUser;
+                                UInt64 ps1 = (UInt64)Properties.Settings.Default.RegisterSerial;
+                                UInt16 u = (UInt16)Properties.Settings.Default.RegisterUser;
                                 // Each merged file gets the same two appended settings values as
                                 // the files written by btnOk_Click.
                                 sw.Write(u + 10);
@@ -1356,8 +1356,8 @@ namespace ListHoghoogh
                     {
                         try
                         {
-                            UInt64 ps1 = Properties.Settings.Default.RegisterSerial;
-                            UInt16 u = Properties.Settings.Default.RegisterUser;
+                            UInt64 ps1 = (UInt64)Properties.Settings.Default.RegisterSerial;
+                            UInt16 u = (UInt16)Properties.Settings.Default.RegisterUser;
                             sw.Write(u + 10);
                             sw.Write(ps1 * 2);
                             sw.Close();
@@ -1376,8 +1376,8 @@ namespace ListHoghoogh
                 // values as the other outputs.
                 if (dtSalWith != null)
                 {
-                    UInt64 ps1 = Properties.Settings.Default.RegisterSerial;
-                    UInt16 u = Properties.Settings.Default.RegisterUser;
+                    UInt64 ps1 = (UInt64)Properties.Settings.Default.RegisterSerial;
+                    UInt16 u = (UInt16)Properties.Settings.Default.RegisterUser;
                     swSal.Write(u + 10);
                     swSal.Write(ps1 * 2);
                     swSal.Close();

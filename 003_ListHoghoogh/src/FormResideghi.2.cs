@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic; 
 using System.Windows.Forms;
 using DorraTia;
-using FenletorTools;
 namespace ListHoghoogh
 {
     public partial class FormResideghi : BaseForm

@@ -6,7 +6,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
 using Tools;
-using ListHoghoogh.Model;
 using MoreReports;
 using ComponentFactory.Krypton.Toolkit;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DorraTia;
-using Tools.dsMainTableAdapters;
 
 namespace ListHoghoogh {
 	public partial class FormResideghi : ListHoghoogh.BaseForm {

@@ -6,6 +6,7 @@ namespace ListHoghoogh
     using System.Collections;
     using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using System.Text;
     using System.Windows.Forms;
     using Tools;
@@ -123,9 +124,9 @@ namespace ListHoghoogh
                 }
                 // Each imported row is stamped with the configured OrganCode. This happens only
                 // when the load reports success.
-                if (Tools.DaryaftFile(lblFileName.Text, dsoMain.ListMahianeh, ref SalMah, Properties.Settings.Default.SumEqualCodeMelli))
+                if (Tools.Tools.DaryaftFile(lblFileName.Text, dsoMain.ListMahianeh, ref SalMah, Properties.Settings.Default.SumEqualCodeMelli))
                 {
-                    using (IEnumerator<dsMain.ListMahianehRow> enumerator = dsoMain.ListMahianeh.GetEnumerator())
+                    using (IEnumerator<dsMain.ListMahianehRow> enumerator = dsoMain.ListMahianeh.Cast<dsMain.ListMahianehRow>().GetEnumerator())
                     {
                         while (enumerator.MoveNext())
                         {
@@ -225,8 +226,8 @@ namespace ListHoghoogh
             int fileKind = 0;
             // The return value of FileIsDos is thrown away, so this call has no effect on the
             // result.
-            Tools.FileIsDos(shortName);
-            bool isEydi = Tools.FileIsEydi(shortName);
+            Tools.Tools.FileIsDos(shortName);
+            bool isEydi = Tools.Tools.FileIsEydi(shortName);
             if (!isEydi)
             {
                 return false;
@@ -244,7 +245,7 @@ namespace ListHoghoogh
                 dsMain.ListMahianehDataTable dt = new dsMain.ListMahianehDataTable();
                 // The file is read into a fresh table and never into dsoMain, so the grid shown on
                 // screen is not affected.
-                Tools.DaryaftFile(FileName, dt, true, false);
+                Tools.Tools.DaryaftFile(FileName, dt, true, false);
                 bool result = true;
                 try
                 {
@@ -333,9 +334,8 @@ namespace ListHoghoogh
 
         public void Print(dsMain.ListMahianehDataTable dt)
         {
-            // The dt parameter is ignored. The report always prints the form's own ListMahianeh,
-            // with its current RowFilter not applied here.
-            dsMain.ListMahianehDataTable source = dsoMain.ListMahianeh;
+            // The report prints the given table, with its current RowFilter not applied here.
+            dsMain.ListMahianehDataTable source = dt;
             // SalMah is read as YYMM: the year is SalMah / 100 and the month is SalMah % 100. A
             // two-digit year below 70 is given the prefix "14", otherwise "13". For example, 205
             // gives month 5 and year 1402, while 9912 gives month 12 and year 1399.
@@ -460,7 +460,7 @@ namespace ListHoghoogh
                     // A single pass over all rows, including rows hidden by the filter. A flag is
                     // cleared as soon as any row has a nonzero value in that column. An empty
                     // table leaves every column hidden.
-                    using (IEnumerator<dsMain.ListMahianehRow> enumerator = dsoMain.ListMahianeh.GetEnumerator())
+                    using (IEnumerator<dsMain.ListMahianehRow> enumerator = dsoMain.ListMahianeh.Cast<dsMain.ListMahianehRow>().GetEnumerator())
                     {
                         while (enumerator.MoveNext())
                         {

@@ -4,10 +4,9 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DorraTia;
-using FenletorTools;
 using ListHoghoogh.Properties;
 using Tools;
-using Tools.Shared;
+using static Tools.Shared;
 
 namespace ListHoghoogh
 {
@@ -66,7 +65,7 @@ namespace ListHoghoogh
             else
             {
                 DorraTia.AzMsgBox.Show("وضعیت اطلاعات موجود صحیح نیست." + "\n" + "\n" +
-                    "توضیحات فنی: اطلاعات سطر مشخص شده برای اصلاح با پیش بینی تطابق ندارد.", "خطای داخلی", RightToLeft.Yes);
+                    "توضیحات فنی: اطلاعات سطر مشخص شده برای اصلاح با پیش بینی تطابق ندارد.", "خطای داخلی", RightToLeft.Yes, false);
             }
         }
         private void btnEdit_Click(object sender, EventArgs e)
@@ -108,10 +107,12 @@ namespace ListHoghoogh
             // throw here.
             dsMain.ListMahianehRow row = (dsMain.ListMahianehRow)((DataRowView)dgMain.Rows[dgMain.CurrentRow.Index].DataBoundItem).Row;
             if (row != null)
+            {
                 if (DorraTia.AzMsgBox.Show("آیا میخواهید شخص انتخاب شده حذف شوند؟" + "\n" + "\n" + "آیا مطمئن هستید؟",
-                    "حذف اطلاعات", MessageBoxButtons.YesNo, RightToLeft.Yes) == DialogResult.Yes)
+                    "حذف اطلاعات", MessageBoxButtons.YesNo, RightToLeft.Yes, false) == DialogResult.Yes)
                     row.Delete();
-                else DorraTia.AzMsgBox.Show("برای حذف ابتدا شخص مورد نظر را انتخاب نمایید.", "حذف اطلاعات");
+            }
+            else DorraTia.AzMsgBox.Show("برای حذف ابتدا شخص مورد نظر را انتخاب نمایید.", "حذف اطلاعات");
         }
 
         private void btnRecCheck_Click(object sender, EventArgs e)
@@ -299,7 +300,7 @@ namespace ListHoghoogh
                 DorraTia.PersianDate pd = new PersianDate();
                 // The suggested name is W, then the two-digit Persian year, then the two-digit
                 // month; year 1403 month 7 gives W0307.TXT.
-                sfd.FileName = "W" + (pd.Year % 100).ToString("N0") + (pd.Month < 10 ? "0" + pd.Month.ToString("N0") : pd.Month.ToString("N0")) + ".TXT";
+                sfd.FileName = "W" + (pd.Year % 100).ToString("00") + (pd.Month < 10 ? "0" + pd.Month.ToString("N0") : pd.Month.ToString("N0")) + ".TXT";
             }
             else
                 sfd.FileName = FileName;
@@ -401,7 +402,7 @@ namespace ListHoghoogh
                 if (c > 0)
                     if (DorraTia.AzMsgBox.Show("برخی از اطلاعات شما ذخیره نشده است." + "\n" +
                         "برای ذخیره باید کلید <GRN>«ذخیره/ایجاد فایل متنی»</GRN> را بزنید." + "\n" + "\n" +
-                        "آیا مطمئن هستید؟ <RED>بدون ذخیره خارج میشوید؟</RED>", "احتمال از دست دادن اطلاعات", MessageBoxButtons.YesNo, RightToLeft.Yes) != DialogResult.Yes)
+                        "آیا مطمئن هستید؟ <RED>بدون ذخیره خارج میشوید؟</RED>", "احتمال از دست دادن اطلاعات", MessageBoxButtons.YesNo, RightToLeft.Yes, true) != DialogResult.Yes)
                         e.Cancel = true;
             }
         }
@@ -410,6 +411,30 @@ namespace ListHoghoogh
         private void AddToFileNames(string FileName)
         {
             AllFileNames += ",  " + FileName;
+        }
+
+        private void btnCancel2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void cbShowMore_CheckedChanged(object sender, EventArgs e)
+        {
+            foreach (DataGridViewColumn dgc in new DataGridViewColumn[] { dgcFatherName, dgcShomarehHesab, dgcBankTitle, dgcShobehCode, dgcShobehTitle,
+                saleTavallodDataGridViewTextBoxColumn, sanavatKhedmatDataGridViewTextBoxColumn, jensiatDataGridViewCheckBoxColumn, taholDataGridViewCheckBoxColumn,
+                oladDataGridViewTextBoxColumn, noeEstekhdamDataGridViewTextBoxColumn, madrakDataGridViewTextBoxColumn, sandoghDataGridViewTextBoxColumn, bimehDataGridViewTextBoxColumn })
+                dgc.Visible = cbShowMore.Checked;
+        }
+
+        private void btnSaveEydi_Click(object sender, EventArgs e)
+        {
+            // SalMah is YYMM; the month box takes YYYYMM.
+            EydiCreateFromFiles f = new EydiCreateFromFiles();
+            f.SalMah = ((SalMah / 100 < 70) ? 1400 : 1300) * 100 + SalMah;
+            f.SourceFilePath = System.IO.Path.GetDirectoryName(lblFileName.Text);
+            f.Owner = this;
+            f.ShowDialog();
+            f.Dispose();
         }
     }
 }

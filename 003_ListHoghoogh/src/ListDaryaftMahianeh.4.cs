@@ -3,7 +3,6 @@ using System.Data;
 using System.Management;
 using System.Windows.Forms;
 using DorraTia;
-using AzimiTools;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using ComponentFactory.Krypton.Toolkit;

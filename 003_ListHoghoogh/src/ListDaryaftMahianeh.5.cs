@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using DorraTia;
-using AzimiTools;
 using ComponentFactory.Krypton.Toolkit;
 using Tools;
 using MoreReports;
@@ -94,7 +93,7 @@ namespace ListHoghoogh
                 saveFileDialog1.InitialDirectory = defFileName;
                 PersianDate cdt = new PersianDate();
                 saveFileDialog1.FileName = "C" +
-                    (cdt.Year % 100).ToString("N0") +
+                    (cdt.Year % 100).ToString("00") +
                     (cdt.Month < 10 ? "0" + cdt.Month.ToString("N0") : cdt.Month.ToString("N0")) + ".TXT";
             }
             else

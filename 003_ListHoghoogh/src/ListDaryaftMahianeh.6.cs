@@ -352,7 +352,7 @@ namespace ListHoghoogh
                         }
                     }
                 }
-                Language.Keyboard = Language.Keyboards.Farsi;
+                Language.Keyboard = Language.Keyboards.Persian;
             }
         }
         private void miGroupSearch_Click(object sender, EventArgs e)

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DorraTia;
 using Tools;
-using Tools.Shared;
+using static Tools.Shared;
 using System.IO;
 
 

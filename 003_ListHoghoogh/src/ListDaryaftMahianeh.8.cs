@@ -74,7 +74,7 @@ namespace ListHoghoogh {
                 PersianDate Now = new PersianDate();
                 // Builds "C" plus a two-digit year and a zero-padded month from the Persian
                 // calendar date.
-                SFD.FileName = "C" + (Now.Year % 100).ToString("N0") + (Now.Month < 10 ? "0" + Now.Month.ToString("N0") : Now.Month.ToString("N0")) + ".TXT";
+                SFD.FileName = "C" + (Now.Year % 100).ToString("00") + (Now.Month < 10 ? "0" + Now.Month.ToString("N0") : Now.Month.ToString("N0")) + ".TXT";
             }
             else
             {
@@ -83,7 +83,7 @@ namespace ListHoghoogh {
 
             // The keyboard is switched to Farsi while the dialog is open and set back to English
             // at the end, whether or not the dialog is confirmed.
-            Language.Keyboard = Language.Keyboards.Farsi;
+            Language.Keyboard = Language.Keyboards.Persian;
 
             if (SFD.ShowDialog() == DialogResult.OK) {
                 NewFile = SFD.FileName;

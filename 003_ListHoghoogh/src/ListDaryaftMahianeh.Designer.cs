@@ -763,6 +763,7 @@ namespace ListHoghoogh
 			this.cbShowSayer.TabIndex = 10;
 			this.cbShowSayer.Text = "سایر";
 			this.cbShowSayer.UseVisualStyleBackColor = true;
+			this.cbShowSayer.CheckedChanged += new System.EventHandler(this.UserFilter);
 			// 
 			// cbShowPeymani
 			// 

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DorraTia;
-using FenletorTools;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using HoghoogSazmani;
 using MoreReports;
 
 namespace ListHoghoogh

@@ -5,7 +5,6 @@ using Microsoft.VisualBasic;
 using ComponentFactory.Krypton.Toolkit;
 using CrystalDecisions.CrystalReports.Engine;
 using DorraTia;
-using AzimiTools;
 using System.Drawing;
 #endregion
 

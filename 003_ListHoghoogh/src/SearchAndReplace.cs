@@ -38,7 +38,7 @@ namespace ListHoghoogh
         private Button btnBadFiles;
         private KryptonButton btnRefresh;
         private KryptonButton btnSelectNone;
-        private SelectMonth txtMonth;
+        private Tools.SelectMonth txtMonth;
         private Label label5;
         private KryptonButton btnSelectAll;
         private Panel panel4;
@@ -92,7 +92,7 @@ namespace ListHoghoogh
             this.panel3 = new Panel();
             this.btnBadFiles = new Button();
             this.btnSelectNone = new KryptonButton();
-            this.txtMonth = new SelectMonth();
+            this.txtMonth = new Tools.SelectMonth();
             this.label5 = new Label();
             this.btnSelectAll = new KryptonButton();
             this.panel4 = new Panel();
@@ -417,7 +417,7 @@ namespace ListHoghoogh
             this.txtMonth.Size = new System.Drawing.Size(0xf1, 30);
             this.txtMonth.TabIndex = 6;
             this.txtMonth.ValueInt = 0x21d6e;
-            this.txtMonth.MonthValueChanged += new EventHandler<SelectMonth.MonthValueChangedEventArgs>(this.txtMonth_MonthValueChanged);
+            this.txtMonth.MonthValueChanged += new EventHandler<Tools.SelectMonth.MonthValueChangedEventArgs>(this.txtMonth_MonthValueChanged);
             this.label5.AutoSize = true;
             this.label5.Dock = DockStyle.Right;
             this.label5.Location = new System.Drawing.Point(0x235, 0);
@@ -996,7 +996,7 @@ namespace ListHoghoogh
             this.txtFolder_Validating(null, null);
         }
 
-        private void txtMonth_MonthValueChanged(object sender, SelectMonth.MonthValueChangedEventArgs e)
+        private void txtMonth_MonthValueChanged(object sender, Tools.SelectMonth.MonthValueChangedEventArgs e)
         {
             // The Visible checks keep the scan from running while the dialog is being set up.
             // SearchAndReplace_Load sets txtMonth, which would otherwise trigger a rescan before

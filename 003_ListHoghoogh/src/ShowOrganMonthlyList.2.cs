@@ -140,7 +140,7 @@ namespace ListHoghoogh
                 // is an ordinary income row at order 28, and SayerPardakhti and Eidy follow at 29
                 // and 30. In the other layout it takes type 11 or 12 at order 30, and the other
                 // two move up to 28 and 29.
-                if (Shared.ItemNames.ItemType == Shared.ItemNames.ItemTypes.OldFormat)
+                if (Shared.ItemNames.ItemType == Shared.ItemNames.ItemTypes.Old)
                 {
                     dsRasmi.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", 1, 28);
                     dsRasmi.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 29);
@@ -208,7 +208,7 @@ namespace ListHoghoogh
                 dsPeymani.MonthlySummary.AddMonthlySummaryRow("25", Shared.ItemNames.Item(39), 0, 0, 0, 0, 0, "FoghKhas", 1, 25);
                 dsPeymani.MonthlySummary.AddMonthlySummaryRow("26", Shared.ItemNames.Item(40), 0, 0, 0, 0, 0, "FoghSarparasti", 1, 26);
                 dsPeymani.MonthlySummary.AddMonthlySummaryRow("27", Shared.ItemNames.Item(41), 0, 0, 0, 0, 0, "FoghModiriat", 1, 27);
-                if (Shared.ItemNames.ItemType == Shared.ItemNames.ItemTypes.OldFormat)
+                if (Shared.ItemNames.ItemType == Shared.ItemNames.ItemTypes.Old)
                 {
                     dsPeymani.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", 1, 28);
                     dsPeymani.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 29);
@@ -266,7 +266,7 @@ namespace ListHoghoogh
                 dsSayer.MonthlySummary.AddMonthlySummaryRow("25", Shared.ItemNames.Item(39), 0, 0, 0, 0, 0, "FoghKhas", 1, 25);
                 dsSayer.MonthlySummary.AddMonthlySummaryRow("26", Shared.ItemNames.Item(40), 0, 0, 0, 0, 0, "FoghSarparasti", 1, 26);
                 dsSayer.MonthlySummary.AddMonthlySummaryRow("27", Shared.ItemNames.Item(41), 0, 0, 0, 0, 0, "FoghModiriat", 1, 27);
-                if (Shared.ItemNames.ItemType == Shared.ItemNames.ItemTypes.OldFormat)
+                if (Shared.ItemNames.ItemType == Shared.ItemNames.ItemTypes.Old)
                 {
                     dsSayer.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", 1, 28);
                     dsSayer.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 29);
@@ -668,7 +668,7 @@ namespace ListHoghoogh
                 // affects every other caller of Shared.ItemNames.
                 if (dtOldFormat != null || dtOldMoawaghe != null)
                 {
-                    Shared.ItemNames.ItemType = Shared.ItemNames.ItemTypes.OldFormat;
+                    Shared.ItemNames.ItemType = Shared.ItemNames.ItemTypes.Old;
                     if (dtOldFormat != null || dtOldMoawaghe != null)
                     {
                         // One separate summary table per employment group, in the older layout.
@@ -1165,7 +1165,7 @@ namespace ListHoghoogh
                     }
                     // Always sets NewFormat, whatever the setting held before this screen switched
                     // it.
-                    Shared.ItemNames.ItemType = Shared.ItemNames.ItemTypes.NewFormat;
+                    Shared.ItemNames.ItemType = Shared.ItemNames.ItemTypes.Unified;
                     if (ds2 != null)
                     {
                         // Only rows with some non-zero value are folded in. A row whose FieldName

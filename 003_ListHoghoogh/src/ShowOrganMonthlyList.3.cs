@@ -3,15 +3,12 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Prs;
-using Prs.Components;
-using BaseInfo;
 using DorraTia;
 using Tools;
 
 namespace ListHoghoogh
 {
-    public partial class ShowOrganMonthlyList : Prs.BaseForm
+    public partial class ShowOrganMonthlyList : BaseForm
     {
         /// <summary>
         /// Merges the insurance and base lines, sums costs and deductions, and numbers the lines in

@@ -6,7 +6,7 @@ using Microsoft.VisualBasic;
 
 namespace ListHoghoogh
 {
-    public partial class ShowOrganMonthlyList : Tools.BaseForm
+    public partial class ShowOrganMonthlyList : BaseForm
     {
         /// <summary>
         /// Declared without an initializer, so it is zero until assigned.

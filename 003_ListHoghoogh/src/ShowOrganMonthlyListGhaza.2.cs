@@ -1,5 +1,4 @@
 using System;
-using ClassFactory.VL_MOSHAKHASAT;
 using ComponentFactory.Krypton.Toolkit;
 using MoreReports;
 namespace ListHoghoogh

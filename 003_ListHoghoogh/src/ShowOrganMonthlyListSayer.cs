@@ -1,4 +1,3 @@
-using FenletorTools;
 using DorraTia;
 using Tools;
 using System;

@@ -300,7 +300,7 @@ namespace ListHoghoogh
 						ListDaryaftMahianeh dfrm = null;
 						dsMain df  = new dsMain();
 						Microsoft.VisualBasic.Devices.Computer cmp = DorraTia.Tools.Computer();
-						Microsoft.VisualBasic.Devices.FileSystemProxy comp = cmp.FileSystem;
+						Microsoft.VisualBasic.MyServices.FileSystemProxy comp = cmp.FileSystem;
 						DirectoryInfo di = comp.GetDirectoryInfo(frm.SelectedFile);
 						if (di != null)
 						{
@@ -484,7 +484,7 @@ namespace ListHoghoogh
             // clock is earlier than LastDate.
             if (DateTime.Compare(DateTime.Now.AddHours(-1), Settings.Default.LastDate) < 0)
 			{
-				pMessageBox.Show("در حال حاضر امکان تغییر کد دستگاه را ندارید.\n\nساعتی دیگر اقدام نمایید.","عدم امکان");
+				AzMsgBox.Show("در حال حاضر امکان تغییر کد دستگاه را ندارید.\n\nساعتی دیگر اقدام نمایید.","عدم امکان");
 				return;
 			}
 			//-------
@@ -516,10 +516,10 @@ namespace ListHoghoogh
             // cbType_SelectedIndexChanged and switches the type to Ghadimi.
             switch (Shared.ItemNames.ItemType)
             {
-                case Shared.ItemNames.ItemTypes.Ghadimi:
+                case Shared.ItemNames.ItemTypes.Old:
                     cbType.SelectedIndex = 0;
                     break;
-                case Shared.ItemNames.ItemTypes.Khedmat:
+                case Shared.ItemNames.ItemTypes.Unified:
                     cbType.SelectedIndex = 0;
                     break;
                 default:
@@ -553,7 +553,7 @@ namespace ListHoghoogh
 
         private void btnMoreReports_Click(object sender, EventArgs e)
         {
-            int i = Settings.Default.MaxEydi;
+            decimal i = Settings.Default.MaxEydi;
             MoreReports.MainForm frm = new MoreReports.MainForm(i);
             frm.Owner = this;
             frm.ShowDialog();
@@ -568,11 +568,11 @@ namespace ListHoghoogh
             {
                 case 0:
                     btnType.Text                  = "وضعیت موجود:              ساختار قدیم           \u200C";
-                    Shared.ItemNames.ItemType     = Shared.ItemNames.ItemTypes.Ghadimi;
+                    Shared.ItemNames.ItemType     = Shared.ItemNames.ItemTypes.Old;
                     break;
                 case 1:
                     btnType.Text                  = "وضعیت موجود:   قانون مدیریت خدمات کشوری";
-                    Shared.ItemNames.ItemType     = Shared.ItemNames.ItemTypes.Khedmat;
+                    Shared.ItemNames.ItemType     = Shared.ItemNames.ItemTypes.Unified;
                     break;
                 default:
                     return;

@@ -21,10 +21,7 @@ namespace MoreReports {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SummaryRow : global::System.Data.DataRow {
-            
-            private SummaryDataTable tableSummary;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDarmaniKolNull() {

@@ -763,7 +763,7 @@ namespace Tools
                 }
                 // When no unticked row remains, the all-ticked icon is drawn; otherwise the
                 // empty-box icon is drawn.
-                if (!IsAnyUnSelected)
+                else if (!IsAnyUnSelected)
                 {
                     if (Over)
                     {
@@ -812,7 +812,7 @@ namespace Tools
                         WaitM.AddOne();
                         // Only rows that are ticked are touched. Unticking also clears a
                         // "BackColor" value when that column exists.
-                        if (Row.DataBoundItem != null && ((bool)((DataRowView)(Row.DataBoundItem)).Row["Selected"]) == true)
+                        if (Row.DataBoundItem != null && ((DataRowView)(Row.DataBoundItem)).Row["Selected"] != System.DBNull.Value && ((bool)((DataRowView)(Row.DataBoundItem)).Row["Selected"]) == true)
                         {
                             ((DataRowView)(Row.DataBoundItem)).Row["Selected"] = false;
                             if (((DataRowView)(Row.DataBoundItem)).Row.Table.Columns.Contains("BackColor"))
