@@ -645,7 +645,7 @@ namespace ListHoghoogh
                 dir += "\\";
             // A missing folder makes GetFiles throw; the event handlers that call this method do
             // not catch it.
-            string[] files = Directory.GetFiles(dir, "*.txt", SearchOption.TopDirectoryOnly);
+            string[] files = Directory.GetFiles(dir, "*.TXT", SearchOption.TopDirectoryOnly);
             ListViewItem lvi;
             string file, badFiles = "";
             int fileType;
@@ -891,7 +891,7 @@ namespace ListHoghoogh
             if (!txtFolderResult.SelectedFolder.EndsWith("\\"))
                 txtFolderResult.SelectedFolder += "\\";
 
-            string[] files = Directory.GetFiles(txtFolderSource.SelectedFolder, "*.txt");
+            string[] files = Directory.GetFiles(txtFolderSource.SelectedFolder, "*.TXT");
             foreach (string s in files)
             {
                 int sal_mah;

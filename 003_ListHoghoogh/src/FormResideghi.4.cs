@@ -17,13 +17,11 @@ namespace ListHoghoogh {
 			InitializeComponent();
 
 			// Runs before the assignments below so the passed figures win over the saved ones.
-			// Fields not passed, such as txtValue2, keep their saved values.
+			// Fields not passed, such as txtValue21, keep their saved values.
 			LoadData();
 
 			txtValue1.Value = Val01;
-			// Val02 goes into txtValue3, but RefreshAll then overwrites txtValue3 with txtValue1 +
-			// txtValue2.
-			txtValue3.Value = Val02;
+			txtValue2.Value = Val02;
 			txtValue4.Value = Val04;
 			txtValue5.Value = Val05;
 			txtValue6.Value = Val06;

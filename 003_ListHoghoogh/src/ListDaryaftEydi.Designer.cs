@@ -5,7 +5,6 @@ namespace ListHoghoogh
     partial class ListDaryaftEydi
     {
         private System.ComponentModel.IContainer components = null;
-        private Tools.dsMain dsoMain;
         private Label lblFileName;
         private Label lblTotal;
         private Panel pnlKeys;
@@ -35,7 +34,6 @@ namespace ListHoghoogh
 
         private void InitializeComponent()
         {
-            this.dsoMain = new Tools.dsMain();
             this.lblFileName = new Label();
             this.lblTotal = new Label();
             this.pnlKeys = new Panel();
@@ -57,7 +55,6 @@ namespace ListHoghoogh
             this.pnlKeys.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgMain)).BeginInit();
             this.SuspendLayout();
-            this.dsoMain.DataSetName = "dsMain";
             // lblFileName
             this.lblFileName.Dock = DockStyle.Top;
             this.lblFileName.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -12,7 +11,7 @@ namespace ListHoghoogh
 {
     /// <summary>
     /// Bonus (Eydi) list window: the bonus counterpart of ListDaryaftMahianeh. It reads one bonus
-    /// file into dsoMain.ListEydi, lets the user edit and delete rows and writes the file back.
+    /// file into dtEydi, lets the user edit and delete rows and writes the file back.
     /// </summary>
     public partial class ListDaryaftEydi : ComponentFactory.Krypton.Toolkit.KryptonForm
     {
@@ -20,19 +19,26 @@ namespace ListHoghoogh
         // Files of 11 fields carry no Maliat; such a file is written back with 11 fields.
         private bool HasMaliat = true;
         private string _CodeMelliToShow = "";
+        private dsMain.ListEydiDataTable dtEydi = new dsMain.ListEydiDataTable();
 
         public ListDaryaftEydi(string FileName, bool Load, string CodeMelliToShow)
         {
             InitializeComponent();
             _CodeMelliToShow = CodeMelliToShow ?? "";
             lblFileName.Text = FileName;
-            if (Load)
-                DaryaftFile(lblFileName.Text, dsoMain.ListEydi, out SalMah, out HasMaliat);
-            dsoMain.ListEydi.AcceptChanges();
+            // The field count of the first record tells whether the file carries Maliat.
+            if (Load && DaryaftFile(FileName, dtEydi, out SalMah))
+                foreach (string s in File.ReadLines(FileName, Tools.Tools.FileIsDos(FileName) ? Encoding.GetEncoding(28591) : Encoding.Unicode))
+                    if (s.IndexOf(',') >= 0)
+                    {
+                        HasMaliat = s.Split(',').Length > 11;
+                        break;
+                    }
+            dtEydi.AcceptChanges();
             dgcMaliat.Visible = HasMaliat;
-            dgMain.DataSource = dsoMain.ListEydi.DefaultView;
-            dsoMain.ListEydi.RowChanged += (s, e) => ShowTotals();
-            dsoMain.ListEydi.RowDeleted += (s, e) => ShowTotals();
+            dgMain.DataSource = dtEydi.DefaultView;
+            dtEydi.RowChanged += (s, e) => ShowTotals();
+            dtEydi.RowDeleted += (s, e) => ShowTotals();
             ShowTotals();
         }
 
@@ -43,56 +49,14 @@ namespace ListHoghoogh
         }
 
         /// <summary>
-        /// Appends the rows of a bonus file to t. SalMah gets the two year digits after "WE1"
-        /// (after "WOE1" for old-rules files), 0 when they are missing. Lines without a comma
-        /// (the trailer) are skipped. Returns false, after a message, when the file cannot be read.
+        /// Appends the rows of a bonus file to t through Tools.DaryaftFile (UTF-16 W/M files and
+        /// Iran System D files). SalMah gets the two year digits of the name. False, after a
+        /// message, when the file cannot be read.
         /// </summary>
         public static bool DaryaftFile(string path, dsMain.ListEydiDataTable t, out int SalMah)
         {
-            bool HasMaliat;
-            return DaryaftFile(path, t, out SalMah, out HasMaliat);
-        }
-
-        private static bool DaryaftFile(string path, dsMain.ListEydiDataTable t, out int SalMah, out bool HasMaliat)
-        {
-            string n = ShortName(path);
-            int.TryParse(n.Length > 5 ? n.Substring(n[1] == 'O' ? 4 : 3, 2) : "", out SalMah);
-            HasMaliat = false;
-            int line = 0, rows = 0;
-            try
-            {
-                using (StreamReader sr = new StreamReader(path, Encoding.Unicode, true))
-                {
-                    string s;
-                    while ((s = sr.ReadLine()) != null)
-                    {
-                        line++;
-                        if (s.IndexOf(',') < 0) continue;
-                        string[] f = s.Split(',');
-                        int rouz;
-                        decimal eydi, maliat = 0;
-                        if (f.Length < 11 || !int.TryParse(f[3].Trim(), out rouz)
-                            || !decimal.TryParse(f[4].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out eydi)
-                            || (f.Length > 11 && !decimal.TryParse(f[11].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out maliat)))
-                        {
-                            AzMsgBox.Show("سطر " + line + " فایل " + n + " صحیح نیست.", "خطا در بازخوانی فایل");
-                            return false;
-                        }
-                        HasMaliat |= f.Length > 11;
-                        rows++;
-                        t.AddListEydiRow(f[0].Trim(), f[1].Trim(), f[2].Trim(), rouz, eydi, "", f[5].Trim(), "", f[6].Trim(),
-                            f[7].Trim(), "", f[8].Trim(), "", f[9].Trim(), f[10].Trim(), false, 0, 0, line, n, maliat);
-                    }
-                }
-                // An empty file keeps the 12-field layout.
-                if (rows == 0) HasMaliat = true;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                AzMsgBox.Show("امکان خواندن فایل " + path + " وجود ندارد." + "\n\n" + "اطلاعات فنی:" + "\n" + ex.Message, "خطا در بازخوانی فایل");
-                return false;
-            }
+            SalMah = 0;
+            return Tools.Tools.DaryaftFile(path, t, ref SalMah, Settings.Default.MaxEydi);
         }
 
         /// <summary>
@@ -133,8 +97,8 @@ namespace ListHoghoogh
 
         private void ShowTotals()
         {
-            object e = dsoMain.ListEydi.Compute("Sum(Eydi)", ""), m = dsoMain.ListEydi.Compute("Sum(Maliat)", "");
-            lblTotal.Text = "تعداد: " + dsoMain.ListEydi.Select().Length
+            object e = dtEydi.Compute("Sum(Eydi)", ""), m = dtEydi.Compute("Sum(Maliat)", "");
+            lblTotal.Text = "تعداد: " + dtEydi.Select().Length
                 + "    جمع عیدی: " + (e is decimal ? (decimal)e : 0).ToString("N0")
                 + (HasMaliat ? "    جمع مالیات: " + (m is decimal ? (decimal)m : 0).ToString("N0") : "");
         }
@@ -165,8 +129,18 @@ namespace ListHoghoogh
             sfd.FilterIndex = ShortName(lblFileName.Text).StartsWith("M") ? 2 : 1;
             sfd.FileName = lblFileName.Text;
             sfd.Title = "تعیین فایل جهت ذخیره اطلاعات";
-            if (sfd.ShowDialog() == DialogResult.OK && SaveFile(sfd.FileName, dsoMain.ListEydi, HasMaliat, false))
-                lblFileName.Text = sfd.FileName;
+            // The file is written as UTF-16, so a DOS name (D...) is refused.
+            while (sfd.ShowDialog() == DialogResult.OK)
+            {
+                if (ShortName(sfd.FileName).StartsWith("D"))
+                    AzMsgBox.Show("فایلی که ذخیره میکنید، تحت ویندوز است، لذا نباید با «D» شروع شود.", "انتخاب اشتباه نام فایل");
+                else
+                {
+                    if (SaveFile(sfd.FileName, dtEydi, HasMaliat, false))
+                        lblFileName.Text = sfd.FileName;
+                    break;
+                }
+            }
             sfd.Dispose();
         }
 
@@ -196,7 +170,7 @@ namespace ListHoghoogh
         {
             dgMain.EndEdit();
             BindingContext[dgMain.DataSource].EndCurrentEdit();
-            if (dsoMain.ListEydi.GetChanges() != null)
+            if (dtEydi.GetChanges() != null)
                 if (AzMsgBox.Show("برخی از اطلاعات شما ذخیره نشده است." + "\n" +
                     "برای ذخیره باید کلید «ذخیره فایل متنی» را بزنید." + "\n\n" +
                     "آیا مطمئن هستید؟ بدون ذخیره خارج میشوید؟", "احتمال از دست دادن اطلاعات", MessageBoxButtons.YesNo) != DialogResult.Yes)

@@ -17,101 +17,107 @@ namespace ListHoghoogh
         private void InitListDaryaftMahianeh(string FileName, bool Load = false)
         {
             InitializeComponent();
+            // The grid is bound to the list's view below, so the designer's binding to the DataSet
+            // member is cleared first (Mono does not drop a member that the new source lacks).
+            dgMain.DataSource = null;
+            dgMain.DataMember = "";
             btnSave60.Visible = false;
             miSave60.Visible = false;
             // Every column heading comes from Shared.ItemNames, taken from fixed positions.
             // Columns whose text ends up blank are then hidden by HideEmptyCols. The array must
             // hold at least 0x6e entries, or indexing throws while the form is being built.
-            MabnadataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[14];
-            SanavatidataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[15];
-            FogShoghldataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x10];
-            TafavotTatbigdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x11];
-            TafavotHamtarazidataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x12];
-            SakhtiMohitdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x13];
-            foghBadiAboHavaDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[20];
-            foghTashilatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x15];
-            foghMahalKhedmatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x16];
-            NobatKaridataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x17];
-            foghVijehDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x18];
-            haghBarjesteghiDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x19];
-            KomakAyelehdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x1a];
-            KomakOladdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x1b];
-            FoghJazbdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x1c];
-            TafavotHadaghaldataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x1d];
-            FoghTadildataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x1e];
-            haghMasoliatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x1f];
-            foghMahroomDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x20];
-            FoghMakhsosdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x21];
-            foghKharejDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x22];
-            haghMatabDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x23];
-            haghNavarMarziDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x24];
-            tafavotGhorohDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x25];
-            haghAshaehDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x26];
-            foghKhasDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x27];
-            foghSarparastiDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[40];
-            foghModiriatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x29];
-            foghIsarghariDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x2a];
-            BazDolatdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x2b];
-            bimeTaminDolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x2c];
-            bimeDarmaniDolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x2d];
-            BazDolatKeshavarzidataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x2e];
-            sayerPardakhtiDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x2f];
-            maliatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x30];
-            bazKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x31];
-            bimeTaminKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[50];
-            bimeDarmaniKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x33];
-            bazKarmandKeshavarziDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x34];
-            mahAvvalVaSayerDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x35];
-            sayerKosorDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x36];
-            BarghastSetad.HeaderText = Shared.ItemNames[0x43];
-            VaziatShaghel.HeaderText = Shared.ItemNames[0x44];
-            KasreKar.HeaderText = Shared.ItemNames[0x45];
-            dgcFatherName.HeaderText = Shared.ItemNames[0x46];
-            HesabBonKartDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x47];
-            HesabPasandazDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x48];
-            HesabBimeTakmDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x49];
-            ShomarehTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x4a];
-            NameKarghahTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x4b];
-            ShomKarghahTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x4c];
-            NameShobeTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x4d];
-            CodeShobeTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x4e];
-            Balaye30SalDataGridViewCheckBoxColumn.HeaderText = Shared.ItemNames[0x4f];
-            BanuyeNimeDataGridViewCheckBoxColumn.HeaderText = Shared.ItemNames[80];
-            NoeMaliat.HeaderText = Shared.ItemNames[0x51];
-            PasandazDastghah.HeaderText = Shared.ItemNames[0x52];
-            TedadBimehAsliTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x53];
-            TedadbimeTab1TaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x54];
-            TedadbimeTab2TaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x55];
-            TedadbimeTab3TaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x56];
-            TedadbimeTakmiliTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x57];
-            SaatEzafeKarTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x58];
-            RouzKarkardTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x59];
-            BonKardMablaghDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[90];
-            HoghooghSaraneDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x5b];
-            HoghooghKosorBazDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x5c];
-            BimehAsli1KarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x5d];
-            BimehTabi2KarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x5e];
-            BimehTabi3KarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x5f];
-            BimehAsli1DastghahDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x60];
-            BimehAsli1DolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x61];
-            BimehMoavEnferadiKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x62];
-            BimehMoavEnferadiDastghahDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x63];
-            BimehMoavEnferadiDolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[100];
-            BimehBedehiGhablKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x65];
-            BimehBedehiGhablDastghahDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x66];
-            BimehBedehiGhablDolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x67];
-            KomakGazaDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x68];
-            KomakServiceDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x69];
-            BimehTakmiliKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x6a];
-            EzafeKar1SaatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x6b];
-            MizanGestDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x6c];
-            MaliatSayerDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames[0x6d];
+            MabnadataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(14);
+            SanavatidataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(15);
+            FogShoghldataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x10);
+            TafavotTatbigdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x11);
+            TafavotHamtarazidataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x12);
+            SakhtiMohitdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x13);
+            foghBadiAboHavaDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(20);
+            foghTashilatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x15);
+            foghMahalKhedmatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x16);
+            NobatKaridataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x17);
+            foghVijehDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x18);
+            haghBarjesteghiDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x19);
+            KomakAyelehdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x1a);
+            KomakOladdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x1b);
+            FoghJazbdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x1c);
+            TafavotHadaghaldataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x1d);
+            FoghTadildataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x1e);
+            haghMasoliatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x1f);
+            foghMahroomDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x20);
+            FoghMakhsosdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x21);
+            foghKharejDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x22);
+            haghMatabDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x23);
+            haghNavarMarziDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x24);
+            tafavotGhorohDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x25);
+            haghAshaehDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x26);
+            foghKhasDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x27);
+            foghSarparastiDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(40);
+            foghModiriatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x29);
+            foghIsarghariDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x2a);
+            BazDolatdataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x2b);
+            bimeTaminDolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x2c);
+            bimeDarmaniDolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x2d);
+            BazDolatKeshavarzidataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x2e);
+            sayerPardakhtiDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x2f);
+            maliatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x30);
+            bazKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x31);
+            bimeTaminKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(50);
+            bimeDarmaniKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x33);
+            bazKarmandKeshavarziDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x34);
+            mahAvvalVaSayerDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x35);
+            sayerKosorDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x36);
+            BarghastSetad.HeaderText = Shared.ItemNames.Item(0x43);
+            VaziatShaghel.HeaderText = Shared.ItemNames.Item(0x44);
+            KasreKar.HeaderText = Shared.ItemNames.Item(0x45);
+            dgcFatherName.HeaderText = Shared.ItemNames.Item(0x46);
+            HesabBonKartDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x47);
+            HesabPasandazDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x48);
+            HesabBimeTakmDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x49);
+            ShomarehTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x4a);
+            NameKarghahTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x4b);
+            ShomKarghahTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x4c);
+            NameShobeTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x4d);
+            CodeShobeTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x4e);
+            Balaye30SalDataGridViewCheckBoxColumn.HeaderText = Shared.ItemNames.Item(0x4f);
+            BanuyeNimeDataGridViewCheckBoxColumn.HeaderText = Shared.ItemNames.Item(80);
+            NoeMaliat.HeaderText = Shared.ItemNames.Item(0x51);
+            PasandazDastghah.HeaderText = Shared.ItemNames.Item(0x52);
+            TedadBimehAsliTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x53);
+            TedadbimeTab1TaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x54);
+            TedadbimeTab2TaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x55);
+            TedadbimeTab3TaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x56);
+            TedadbimeTakmiliTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x57);
+            SaatEzafeKarTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x58);
+            RouzKarkardTaminDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x59);
+            BonKardMablaghDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(90);
+            HoghooghSaraneDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x5b);
+            HoghooghKosorBazDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x5c);
+            BimehAsli1KarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x5d);
+            BimehTabi2KarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x5e);
+            BimehTabi3KarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x5f);
+            BimehAsli1DastghahDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x60);
+            BimehAsli1DolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x61);
+            BimehMoavEnferadiKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x62);
+            BimehMoavEnferadiDastghahDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x63);
+            BimehMoavEnferadiDolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(100);
+            BimehBedehiGhablKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x65);
+            BimehBedehiGhablDastghahDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x66);
+            BimehBedehiGhablDolatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x67);
+            KomakGazaDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x68);
+            KomakServiceDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x69);
+            BimehTakmiliKarmandDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x6a);
+            EzafeKar1SaatDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x6b);
+            MizanGestDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x6c);
+            MaliatSayerDataGridViewTextBoxColumn.HeaderText = Shared.ItemNames.Item(0x6d);
             // This must run after all the headings are assigned, so that a blank heading from
             // ItemNames hides its column.
             HideEmptyCols();
-            // The upper-cased name is what gets passed to Tools.DaryaftFile, so loading goes
-            // through the upper-cased path.
-            lblFileName.Text = FileName.ToUpper();
+            // The name is upper-cased and passed to Tools.DaryaftFile that way; the folder keeps
+            // its case, for file systems that tell case apart, and its separators are backslashes
+            // as the other jobs expect.
+            int iName = FileName.LastIndexOfAny(new char[] { '/', '\\' }) + 1;
+            lblFileName.Text = FileName.Substring(0, iName).Replace("/", "\\") + FileName.Substring(iName).ToUpper();
             if (Load)
             {
                 // The grid is unbound while rows are being added, so it does not refresh for each
@@ -124,7 +130,7 @@ namespace ListHoghoogh
                 }
                 // Each imported row is stamped with the configured OrganCode. This happens only
                 // when the load reports success.
-                if (Tools.Tools.DaryaftFile(lblFileName.Text, dsoMain.ListMahianeh, ref SalMah, Properties.Settings.Default.SumEqualCodeMelli))
+                if (global::Tools.Tools.DaryaftFile(lblFileName.Text, dsoMain.ListMahianeh, ref SalMah, Properties.Settings.Default.SumEqualCodeMelli))
                 {
                     using (IEnumerator<dsMain.ListMahianehRow> enumerator = dsoMain.ListMahianeh.Cast<dsMain.ListMahianehRow>().GetEnumerator())
                     {
@@ -226,8 +232,8 @@ namespace ListHoghoogh
             int fileKind = 0;
             // The return value of FileIsDos is thrown away, so this call has no effect on the
             // result.
-            Tools.Tools.FileIsDos(shortName);
-            bool isEydi = Tools.Tools.FileIsEydi(shortName);
+            global::Tools.Tools.FileIsDos(shortName);
+            bool isEydi = global::Tools.Tools.FileIsEydi(shortName);
             if (!isEydi)
             {
                 return false;
@@ -245,7 +251,7 @@ namespace ListHoghoogh
                 dsMain.ListMahianehDataTable dt = new dsMain.ListMahianehDataTable();
                 // The file is read into a fresh table and never into dsoMain, so the grid shown on
                 // screen is not affected.
-                Tools.Tools.DaryaftFile(FileName, dt, true, false);
+                global::Tools.Tools.DaryaftFile(FileName, dt, true, false);
                 bool result = true;
                 try
                 {

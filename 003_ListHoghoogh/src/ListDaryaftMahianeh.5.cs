@@ -349,9 +349,9 @@ namespace ListHoghoogh
                 {
                     foreach (ListViewItem item in dlgShow.lvFiles.CheckedItems)
                     {
-                        // The open file name is compared in upper case, since lblFileName is
-                        // stored upper-cased.
-                        if (lblFileName.Text == (SourceFolder + item.Text).ToUpper())
+                        // The open file name is compared without regard to case, since
+                        // lblFileName holds the name upper-cased.
+                        if (string.Equals(lblFileName.Text, (SourceFolder + item.Text).Replace("/", "\\"), StringComparison.OrdinalIgnoreCase))
                         {
                             // The whole open list is cleared when a checked file is the one
                             // currently open, so that file is not loaded twice.
@@ -528,8 +528,7 @@ namespace ListHoghoogh
                     }
                     break;
                 default:
-                    // This offset of 4 differs from the Col1 + 10 used by the add and percent
-                    // methods.
+                    // The add and percent methods use the same offset of 4.
                     Row[Col1 + 4] = Value;
                     break;
             }
@@ -538,7 +537,7 @@ namespace ListHoghoogh
 
         /// <summary>
         /// Adds Value to a column. Numeric fields 2 to 4 are handled by name, and every other
-        /// column is treated as decimal at table column Col1 + 10, so coded fields get no range
+        /// column is treated as decimal at table column Col1 + 4, so coded fields get no range
         /// check here.
         /// </summary>
         private void AddRowValue(dsMain.ListMahianehRow Row, int Col1, decimal Value)
@@ -555,7 +554,7 @@ namespace ListHoghoogh
                     Row.Olad += (short)Value;
                     break;
                 default:
-                    Row[Col1 + 10] = (decimal)(Row[Col1 + 10]) + Value;
+                    Row[Col1 + 4] = (decimal)(Row[Col1 + 4]) + Value;
                     break;
             }
         }
@@ -577,7 +576,7 @@ namespace ListHoghoogh
                 default:
                     // The increase is cut to a whole number before it is added: 3% of 1,234,567
                     // adds 37,037.
-                    Row[Col1 + 10] = (decimal)(Row[Col1 + 10]) + (long)(Value * (decimal)(Row[Col1 + 10]) / 100);
+                    Row[Col1 + 4] = (decimal)(Row[Col1 + 4]) + (long)(Value * (decimal)(Row[Col1 + 4]) / 100);
                     break;
             }
         }

@@ -98,10 +98,8 @@ namespace ListHoghoogh
                             else
                             {
                                 // An account that is already present is matched against the stored
-                                // ID. This compares the padded stored ID with the unpadded
-                                // incoming one, so the same ID written without leading zeros also
-                                // counts as a clash.
-                                if (rwBankMelli.CodeMelli != r.CodeMelli)
+                                // ID, both zero-padded, so leading zeros alone are no clash.
+                                if (rwBankMelli.CodeMelli != AddZero(r.CodeMelli, 10))
                                 {
                                     dsMain.ErrorListRow rwError = ds.ErrorList.AddErrorListRow(ds.ErrorList.Count + 1, false, 4, 0, "شماره حساب یکی است ولی کد ملی متفاوت است", r.ShomarehHesab + ":" + rwBankMelli.CodeMelli + "<>" + r.CodeMelli,
                                         r.Name, r.CodeMelli, r.CodePersonel, 0, 0, "", i.Text);
@@ -166,7 +164,7 @@ namespace ListHoghoogh
                             }
                             else
                             {
-                                if (rwBankMelli.CodeMelli != r.CodeMelli)
+                                if (rwBankMelli.CodeMelli != AddZero(r.CodeMelli, 10))
                                 {
                                     dsMain.ErrorListRow rwError = ds.ErrorList.AddErrorListRow(ds.ErrorList.Count + 1, false, 4, 0, "شماره حساب یکی است ولی کد ملی متفاوت است", r.ShomarehHesab + ":" + rwBankMelli.CodeMelli + "<>" + r.CodeMelli,
                                         r.Name, r.CodeMelli, r.CodePersonel, 0, 0, "", i.Text);
@@ -192,7 +190,7 @@ namespace ListHoghoogh
 
                 if (f.ShowListAfterImport)
                 {
-                    // TotalValue here still holds the last row's net amount, not a grand total.
+                    TotalValue = 0; foreach (dsMain.BankMelliRow rw in dtBank) TotalValue += rw.Value;
                     ShowBankList f2 = new ShowBankList(dtBank, f.FilePath + "\\" + f.FileName, f.BranchCode, f.OrganCode, f.Serial, f.Date, f.Reserved,
                         f.SayerAccount, TotalValue);
                     f2.ShowDialog();
@@ -405,9 +403,8 @@ namespace ListHoghoogh
                     return;
                 }
             }
-            // The mapped name is placed back into the full upper-cased path. That path equals the
-            // label text only when the label was already upper case.
-            EydiFilePath = lblFileName.Text.ToUpper().Replace(MahianehFilePath, EydiFilePath);
+            // The mapped name is placed back into the label's path, whose name is upper case.
+            EydiFilePath = lblFileName.Text.Replace(MahianehFilePath, EydiFilePath);
             if (dsoMain.ListMahianeh.Count > 0 && SalMah > 100)
             {
                 SelectMonthlyListType f1 = new SelectMonthlyListType();
@@ -427,10 +424,10 @@ namespace ListHoghoogh
                     }
                 }
                 
-                // The first bonus file is named WE1/DE1 followed by the year as 4 digits. For
-                // example, SalMah 1402 maps to "\WE10014", since 1402 / 100 = 14.
-                EydiFilePath = lblFileName.Text.Replace("\\W" + SalMah.ToString("0000"), "\\WE1" + (SalMah / 100).ToString("0000"));
-                EydiFilePath = EydiFilePath.Replace("\\D" + SalMah.ToString("0000"), "\\DE1" + (SalMah / 100).ToString("0000"));
+                // The bonus file is named as EydiCreateFromFiles writes it: WE1/DE1, the two year
+                // digits, then the list's number. For example, "\W1402005.TXT" maps to "\WE114005.TXT".
+                EydiFilePath = lblFileName.Text.Replace("\\W" + SalMah.ToString("0000"), "\\WE1" + (SalMah / 100).ToString("00"));
+                EydiFilePath = EydiFilePath.Replace("\\D" + SalMah.ToString("0000"), "\\DE1" + (SalMah / 100).ToString("00"));
                 decimal Eydi1 = 0, Eydi2 = 0, Eydi3 = 0, Eydi4 = 0, Eydi5 = 0, Eydi6 = 0, Eydi7 = 0, Eydi8 = 0, Eydi9 = 0, EydiMoaf1 = 0, EydiMoaf2 = 0,
                     EydiMoaf3 = 0, EydiMoaf4 = 0, EydiMoaf5 = 0, EydiMoaf6 = 0, EydiMoaf7 = 0, EydiMoaf8 = 0, EydiMoaf9 = 0;
                 int EydiCount = 0, EydiCount1 = 0, EydiCount2 = 0, EydiCount3 = 0, EydiCount4 = 0, EydiCount5 = 0,

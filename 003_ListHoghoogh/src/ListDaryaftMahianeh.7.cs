@@ -13,8 +13,7 @@ namespace ListHoghoogh
     {
         /// <summary>
         /// Builds the receipt totals from the main list and the three extra tables, then shows them
-        /// in a modal receipt form. The main data is read from dsoMain, not from the dtMain
-        /// parameter, and any table that is null is skipped.
+        /// in a modal receipt form. Any table that is null is skipped.
         /// </summary>
         private void ShowFormResideghi(dsMain.ListMahianehDataTable dtMain, dsMain.ListMahianehDataTable dtMoawaghe, dsMain.ListMahianehDataTable dtOldFormat, dsMain.ListMahianehDataTable dtOldMoawaghe)
         {
@@ -31,9 +30,9 @@ namespace ListHoghoogh
             decimal SumBimeDarmaniKarmand = 0;
 
             //اطلاعات نوع رسمی و پیمانی
-            if (dsoMain != null)
+            if (dtMain != null)
             {
-                foreach (dsMain.ListMahianehRow row in dsoMain.ListMahianeh)
+                foreach (dsMain.ListMahianehRow row in dtMain)
                 {
                     // Adds every allowance column of the row into one running total. The same list
                     // is repeated in each loop below, so a new column must be added to all four
@@ -331,7 +330,7 @@ namespace ListHoghoogh
             FileMoavagh = FileMoavagh.Replace("D", "M");
             if (FileMoavagh != FilePath)
             {
-                FileMoavagh = lblFileName.Text.ToUpper().Replace(FilePath, FileMoavagh);
+                FileMoavagh = lblFileName.Text.Replace(FilePath, FileMoavagh);
                 if (dsoMain.ListMahianeh.Count > 0 && SalMah > 100)
                 {
                     if (File.Exists(FileMoavagh))
@@ -339,8 +338,8 @@ namespace ListHoghoogh
                         Tools.Tools.DaryaftFile(FileMoavagh, dt);
                     }
                     //اگر فایل عیدی  وجو داشته باشد
-                    FileMoavagh = lblFileName.Text.Replace("\\W" + SalMah.ToString("0000"), "\\WE1" + (SalMah / 100).ToString("0000"));
-                    FileMoavagh = FileMoavagh.Replace("\\D" + SalMah.ToString("0000"), "\\DE1" + (SalMah / 100).ToString("0000"));
+                    FileMoavagh = lblFileName.Text.Replace("\\W" + SalMah.ToString("0000"), "\\WE1" + (SalMah / 100).ToString("00"));
+                    FileMoavagh = FileMoavagh.Replace("\\D" + SalMah.ToString("0000"), "\\DE1" + (SalMah / 100).ToString("00"));
                     // If neither replacement matched, the name equals the open file and no bonus
                     // data is loaded.
                     if (FileMoavagh != lblFileName.Text && File.Exists(FileMoavagh))
@@ -568,7 +567,7 @@ namespace ListHoghoogh
                     return;
                 }
             }
-            FileMoavagh = lblFileName.Text.ToUpper().Replace(FilePath, FileMoavagh);
+            FileMoavagh = lblFileName.Text.Replace(FilePath, FileMoavagh);
             if (dsoMain.ListMahianeh.Count > 0 && SalMah > 100)
             {
                 SelectMonthlyListType dlg = new SelectMonthlyListType();

@@ -72,9 +72,9 @@ namespace ListHoghoogh {
             {
                 SFD.InitialDirectory = NewFile;
                 PersianDate Now = new PersianDate();
-                // Builds "C" plus a two-digit year and a zero-padded month from the Persian
+                // Builds "N" plus a two-digit year and a zero-padded month from the Persian
                 // calendar date.
-                SFD.FileName = "C" + (Now.Year % 100).ToString("00") + (Now.Month < 10 ? "0" + Now.Month.ToString("N0") : Now.Month.ToString("N0")) + ".TXT";
+                SFD.FileName = "N" + (Now.Year % 100).ToString("00") + (Now.Month < 10 ? "0" + Now.Month.ToString("N0") : Now.Month.ToString("N0")) + ".TXT";
             }
             else
             {

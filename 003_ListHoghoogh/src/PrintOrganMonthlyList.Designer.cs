@@ -122,6 +122,7 @@ namespace ListHoghoogh
             this.rbSayer.TabIndex = 24;
             this.rbSayer.Text = "س&ایر";
             this.rbSayer.UseVisualStyleBackColor = true;
+            this.rbSayer.CheckedChanged += new System.EventHandler(this.rbRasmi_CheckedChanged);
             // 
             // PrintOrganMonthlyList
             // 
@@ -145,6 +146,7 @@ namespace ListHoghoogh
             this.StateCommon.Header.Border.Rounding = 7;
             this.Text = "نمایش گزارش";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.rptCrysAccList_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

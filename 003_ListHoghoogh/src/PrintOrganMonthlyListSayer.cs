@@ -76,23 +76,21 @@ namespace ListHoghoogh
                 if (Shobeh.Length == 0) Shobeh = "................";
                 if (SayerSandogh.Length == 0) SayerSandogh = ".....................................";
                 if (SayerKosor.Length == 0) SayerKosor = ".....................................";
-                bool Maliat = MonthlyListInfo.Maliat;
-                bool Baz = MonthlyListInfo.Baz;
-                bool Tamin = MonthlyListInfo.Tamin;
-                bool Darmani = MonthlyListInfo.Darmani;
-                bool MasolEtebar = MonthlyListInfo.MasolEtebar;
-                bool RaeesEtebar = MonthlyListInfo.RaeesEtebar;
-                bool ModirKhazaneh = MonthlyListInfo.ModirKhazaneh;
-                bool MasolCheque = MonthlyListInfo.MasolCheque;
-                bool RaeesCheque = MonthlyListInfo.RaeesCheque;
+                string Maliat = MonthlyListInfo.Maliat;
+                string Baz = MonthlyListInfo.Baz;
+                string Tamin = MonthlyListInfo.Tamin;
+                string Darmani = MonthlyListInfo.Darmani;
+                string MasolEtebar = MonthlyListInfo.MasolEtebar;
+                string RaeesEtebar = MonthlyListInfo.RaeesEtebar;
+                string ModirKhazaneh = MonthlyListInfo.ModirKhazaneh;
+                string MasolCheque = MonthlyListInfo.MasolCheque;
+                string RaeesCheque = MonthlyListInfo.RaeesCheque;
                 bool HideBesm = MonthlyListInfo.HideBesm;
 
-                LetterText = LetterText.Replace("«ردیف بودجه»", Radif);
+                // The letter printed is the text as edited in the dialog, its placeholders filled.
+                LetterText = MonthlyListInfo.LetterText.Replace("«ردیف بودجه»", Radif);
                 LetterText = LetterText.Replace("«نام بانک»", Bank);
                 LetterText = LetterText.Replace("«نام شعبه»", Shobeh);
-                // The letter that is printed is the text as returned by the dialog, which may have
-                // been edited there, and not the text built above.
-                LetterText = MonthlyListInfo.LetterText;
 
                 // A fresh report instance is created on every call, so parameters from an earlier
                 // run never carry over.
@@ -364,6 +362,7 @@ namespace ListHoghoogh
             this.StateCommon.Header.Border.Rounding = 7;
             this.Text = "نمایش گزارش";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.rptCrysAccList_Load);
             this.ResumeLayout(false);
 
         }

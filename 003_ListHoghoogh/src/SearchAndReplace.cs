@@ -471,6 +471,7 @@ namespace ListHoghoogh
             this.cbIncludeC.TabIndex = 0x1a;
             this.cbIncludeC.Text = "سرباز";
             this.cbIncludeC.UseVisualStyleBackColor = true;
+            this.cbIncludeC.CheckedChanged += new EventHandler(this.cbInclude0_CheckedChanged);
             this.cbIncludeA.AutoSize = true;
             this.cbIncludeA.Checked = true;
             this.cbIncludeA.CheckState = CheckState.Checked;
@@ -823,7 +824,7 @@ namespace ListHoghoogh
             int month;
             // This throws if the folder is empty or does not exist. Only top-level .txt files are
             // scanned.
-            string[] files = Directory.GetFiles(folder, "*.txt", SearchOption.TopDirectoryOnly);
+            string[] files = Directory.GetFiles(folder, "*.TXT", SearchOption.TopDirectoryOnly);
             int badCount = 0;
             string badFiles = "";
 
@@ -1053,6 +1054,7 @@ namespace ListHoghoogh
             this.cbInclude3.Checked = true;
             this.cbInclude4.Checked = true;
             this.cbIncludeA.Checked = true;
+            this.cbIncludeC.Checked = true;
         }
 
 

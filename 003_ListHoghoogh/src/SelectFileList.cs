@@ -123,7 +123,7 @@ namespace ListHoghoogh
                 path += "\\";
             }
             ListViewItem lvi2;
-            foreach (string file in System.IO.Directory.GetFiles(path, "*.txt", cbSearchSubdirs.Checked ? System.IO.SearchOption.AllDirectories : System.IO.SearchOption.TopDirectoryOnly))
+            foreach (string file in System.IO.Directory.GetFiles(path, "*.TXT", cbSearchSubdirs.Checked ? System.IO.SearchOption.AllDirectories : System.IO.SearchOption.TopDirectoryOnly))
             {
                 // Names are stored relative to the chosen folder and upper-cased, so the same file
                 // found again is matched by text and kept.

@@ -69,6 +69,7 @@ namespace ListHoghoogh
 
 
             WaitMessage.Show(this, "در حال تهیه گزارش...");
+            Shared.ItemNames.ItemTypes __ItemType = Shared.ItemNames.ItemType;
             try
             {
                 // Suspends notifications, index upkeep and constraints during the bulk adds and
@@ -166,7 +167,7 @@ namespace ListHoghoogh
 
                 // JameHazineh, JameKosor, Pardakht and Tedad carry type codes 3, 4, 5 and 6.
                 // Amounts in the monthly lists only reach them if a list column has the same name.
-                dsRasmi.MonthlySummary.AddMonthlySummaryRow("36", Shared.ItemNames.Item(161), 0, 0, 0, 0, 0, "JameHazineh", 3, 35);
+                dsRasmi.MonthlySummary.AddMonthlySummaryRow("36", Shared.ItemNames.Item(161), 0, 0, 0, 0, 0, "JameHazineh", 3, 36);
                 dsRasmi.MonthlySummary.AddMonthlySummaryRow("37", Shared.ItemNames.Item(48), 0, MaliatEydiRasmi, MaliatEydiRasmi, 0, MaliatEydiRasmi, "Maliat", 2, 37);
                 dsRasmi.MonthlySummary.AddMonthlySummaryRow("38", Shared.ItemNames.Item(162), 0, 0, 0, 0, 0, "BazKarmand", 2, 38);
                 dsRasmi.MonthlySummary.AddMonthlySummaryRow("39", Shared.ItemNames.Item(163), 0, 0, 0, 0, 0, "BimeTaminKarmand", 2, 39);
@@ -292,11 +293,11 @@ namespace ListHoghoogh
                 dsSayer.MonthlySummary.AddMonthlySummaryRow("39", Shared.ItemNames.Item(163), 0, 0, 0, 0, 0, "BimeTaminKarmand", 2, 39);
                 dsSayer.MonthlySummary.AddMonthlySummaryRow("40", Shared.ItemNames.Item(164), 0, 0, 0, 0, 0, "BimeDarmaniKarmand", 2, 40);
                 dsSayer.MonthlySummary.AddMonthlySummaryRow("41", Shared.ItemNames.Item(165), 0, 0, 0, 0, 0, "BazKarmandKeshavarzi", 2, 41);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("42", Shared.ItemNames.Item(106), 0, 0, 0, 0, 0, "BimehTakmiliKarmand", 2, 43);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("43", Shared.ItemNames.Item(53), 0, 0, 0, 0, 0, "MahAvvalVaSayer", 2, 44);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("44", Shared.ItemNames.Item(54), 0, 0, 0, 0, 0, "SayerKosor", 2, 45);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("45", Shared.ItemNames.Item(166), 0, 0, 0, 0, 0, "JameKosor", 4, 46);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("46", Shared.ItemNames.Item(167), 0, 0, 0, 0, 0, "Pardakht", 5, 47);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("42", Shared.ItemNames.Item(106), 0, 0, 0, 0, 0, "BimehTakmiliKarmand", 2, 42);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("43", Shared.ItemNames.Item(53), 0, 0, 0, 0, 0, "MahAvvalVaSayer", 2, 43);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("44", Shared.ItemNames.Item(54), 0, 0, 0, 0, 0, "SayerKosor", 2, 44);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("45", Shared.ItemNames.Item(166), 0, 0, 0, 0, 0, "JameKosor", 4, 45);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("46", Shared.ItemNames.Item(167), 0, 0, 0, 0, 0, "Pardakht", 5, 46);
                 dsSayer.MonthlySummary.AddMonthlySummaryRow("47", Shared.ItemNames.Item(170), 0, 0, 0, 0, 0, "Tedad", 6, 47);
 
 
@@ -663,9 +664,8 @@ namespace ListHoghoogh
 
 
                 // Item(n) returns titles for the layout selected by this shared setting, so ds2,
-                // ds3 and ds4 below get the older layout's titles. The setting is put back to
-                // NewFormat only when the block reaches its end without throwing. Until then it
-                // affects every other caller of Shared.ItemNames.
+                // ds3 and ds4 below get the older layout's titles. The setting is put back at the
+                // block's end, or by the finally below when it throws.
                 if (dtOldFormat != null || dtOldMoawaghe != null)
                 {
                     Shared.ItemNames.ItemType = Shared.ItemNames.ItemTypes.Old;
@@ -893,7 +893,7 @@ namespace ListHoghoogh
                                     _CPey++;
                                 }
                                 //سایر
-                                else if (row.NoeEstekhdam == 7)
+                                else
                                 {
                                     SumSayer += row.Sum - (row.Maliat + row.BazKarmand + row.BimeDarmaniKarmand + row.BimeTaminKarmand + row.BazKarmandKeshavarzi + row.MahAvvalVaSayer + row.SayerKosor);
                                     MalSayer += row.Maliat;
@@ -1163,9 +1163,7 @@ namespace ListHoghoogh
                         if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
                             ds.Credit = _CSayer;
                     }
-                    // Always sets NewFormat, whatever the setting held before this screen switched
-                    // it.
-                    Shared.ItemNames.ItemType = Shared.ItemNames.ItemTypes.Unified;
+                    Shared.ItemNames.ItemType = __ItemType;
                     if (ds2 != null)
                     {
                         // Only rows with some non-zero value are folded in. A row whose FieldName
@@ -1332,6 +1330,10 @@ namespace ListHoghoogh
                 // Rethrowing skips the WaitMessage.Hide call after this block, so the wait message
                 // is hidden only when the whole load succeeds.
                 throw;
+            }
+            finally
+            {
+                Shared.ItemNames.ItemType = __ItemType;
             }
             WaitMessage.Hide();
         }

@@ -305,10 +305,10 @@ namespace ListHoghoogh
 						if (di != null)
 						{
 							// This pattern matches one character, the year and month as four
-							// digits, three more characters and ".txt", in the top folder only.
+							// digits, three more characters and ".TXT", in the top folder only.
 							// The name check below then requires exactly 12 characters with digits
 							// in places 2 to 8.
-							FileInfo[] fil = di.GetFiles("?" + frm.SelectYearMonth.ToString("D4") + "???.txt",SearchOption.TopDirectoryOnly);
+							FileInfo[] fil = di.GetFiles("?" + frm.SelectYearMonth.ToString("D4") + "???.TXT",SearchOption.TopDirectoryOnly);
 							if (fil != null && fil.Length > 0)
 							{
 								foreach (FileInfo fi in fil)
@@ -668,7 +668,7 @@ namespace ListHoghoogh
                 }
                 //--------
                 #region لیست حقوق
-                string[] sFiles = Directory.GetFiles(s, "*.txt", SearchOption.AllDirectories);
+                string[] sFiles = Directory.GetFiles(s, "*.TXT", SearchOption.AllDirectories);
                 if (sFiles != null && sFiles.Length > 0)
                 {
                     dsMain.ListMahianehDataTable ldt;

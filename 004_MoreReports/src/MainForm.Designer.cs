@@ -86,10 +86,12 @@ namespace MoreReports
             this.txtMonth.Name = "txtMonth";
             this.txtMonth.Size = new System.Drawing.Size(240, 30);
             this.btnRefresh.Dock = DockStyle.Right;
+            this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Size = new System.Drawing.Size(110, 30);
             this.btnRefresh.Text = "بازخوانی";
             this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             this.btnClose.Dock = DockStyle.Left;
+            this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(100, 30);
             this.btnClose.Text = "بستن";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
@@ -105,6 +107,7 @@ namespace MoreReports
             this.pnlTop.Size = new System.Drawing.Size(1000, 34);
             // dgFiles, dgSummary
             SetGrid(this.dgFiles, "dgFiles");
+            this.dgFiles.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.dgFiles.Columns.AddRange(new DataGridViewColumn[] { Col("FileName", "نام فایل", false), Col("Noe", "نوع فایل", false), Col("SalMah", "سال و ماه", false) });
             SetGrid(this.dgSummary, "dgSummary");
             // splitMain

@@ -14,6 +14,7 @@ namespace MoreReports
     public partial class MainForm : ComponentFactory.Krypton.Toolkit.KryptonForm
     {
         private decimal _MaxEydi;
+        private string _Folder;
         // Summary field <- ListMahianeh column, summed over the rows of a salary or arrears file.
         private static readonly string[,] Sums = {
             { "BazKarmand", "BazKarmand" }, { "BazDolat", "BazDolat" }, { "MahAvval", "MahAvvalVaSayer" },
@@ -71,14 +72,14 @@ namespace MoreReports
             if (s != null && !s.IsValueNull() && int.TryParse(s.Value, out m))
                 txtMonth.ValueInt = m;
             txtMonth.MonthValueChanged += (o, e) => Fill();
-            txtFolder.Validating += (o, e) => Fill();
+            txtFolder.Validating += (o, e) => { if (txtFolder.SelectedFolder != _Folder) Fill(); };
         }
 
         private void Fill()
         {
             dsoMain.Summary.Clear();
             dsoMain.Files.Clear();
-            string dir = txtFolder.SelectedFolder;
+            string dir = _Folder = txtFolder.SelectedFolder;
             if (!Directory.Exists(dir))
                 return;
             string m = txtMonth.Value4;

@@ -385,7 +385,6 @@ namespace MoreReports {
                     this.filesRowDeleted(this, new FilesRowChangeEvent(((FilesRow)(e.Row)), e.Action));
                 }
             }
-
         }
 
         public partial class SummaryDataTable {
@@ -807,7 +806,6 @@ namespace MoreReports {
             public void RemoveCodesRow(CodesRow row) {
                 this.Rows.Remove(row);
             }
-
         }
 
         /// <summary>
@@ -972,7 +970,6 @@ namespace MoreReports {
             public void RemoveNamesRow(NamesRow row) {
                 this.Rows.Remove(row);
             }
-
         }
 
         /// <summary>
@@ -1137,7 +1134,6 @@ namespace MoreReports {
             public void RemoveSettingRow(SettingRow row) {
                 this.Rows.Remove(row);
             }
-
         }
 
         /// <summary>
@@ -1367,7 +1363,6 @@ namespace MoreReports {
             public void RemoveCodeMelliRow(CodeMelliRow row) {
                 this.Rows.Remove(row);
             }
-
         }
 
         /// <summary>

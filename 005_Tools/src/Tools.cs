@@ -228,7 +228,7 @@ namespace Tools
                 catch (Exception)
                 {
                     BadLines += (BadLines.Length > 0 ? "، " : "") + l.Key;
-                    AddError(ds, Name, l.Key, 1, "سطر قابل خواندن نیست (تعداد فیلدها یا مقادیر نادرست است).", f.Length + " فیلد", "", f.Length > 1 ? f[1] : "", "");
+                    AddError(ds, Name, l.Key, 1, "سطر قابل خواندن نیست (تعداد فیلدها یا مقادیر نادرست است).", f.Length + " فیلد", "", f.Length > 1 ? f[1] : "", "", -1);
                     continue;
                 }
                 if (!Common.Trial || ++Count <= 10)
@@ -299,14 +299,14 @@ namespace Tools
                 catch (Exception)
                 {
                     BadLines += (BadLines.Length > 0 ? "، " : "") + l.Key;
-                    AddError(ds, Name, l.Key, 1, "سطر قابل خواندن نیست (تعداد فیلدها یا مقادیر نادرست است).", f.Length + " فیلد", "", "", "");
+                    AddError(ds, Name, l.Key, 1, "سطر قابل خواندن نیست (تعداد فیلدها یا مقادیر نادرست است).", f.Length + " فیلد", "", f.Length > 1 ? f[1] : "", "", -1);
                     continue;
                 }
                 if (!Common.Trial || ++Count <= 10)
                 {
                     CheckPerson(ds, Name, l.Key, r.CodeMelli, r.CodePersonel, r.Name, r.Family, r.ShomarehHesab);
                     if (MaxEydi > 0 && r.Eydi > MaxEydi)
-                        AddError(ds, Name, l.Key, 2, "عیدی بیش از حداکثر است.", r.Eydi.ToString("N0") + " > " + MaxEydi.ToString("N0"), r.Name + " " + r.Family, r.CodeMelli, r.CodePersonel);
+                        AddError(ds, Name, l.Key, 2, "عیدی بیش از حداکثر است.", r.Eydi.ToString("N0") + " > " + MaxEydi.ToString("N0"), r.Name + " " + r.Family, r.CodeMelli, r.CodePersonel, 160);
                 }
                 t.AddListEydiRow(r);
             }
@@ -383,45 +383,46 @@ namespace Tools
         {
             string Who = Name + " " + Family;
             if (MCC.CheckMCFull(CodeMelli) != 1)
-                AddError(ds, FileName, Line, 1, "کد ملی صحیح نیست.", CodeMelli, Who, CodeMelli, CodePersonel);
+                AddError(ds, FileName, Line, 1, "کد ملی صحیح نیست.", CodeMelli, Who, CodeMelli, CodePersonel, 1);
             if (Name.Length == 0 || Family.Length == 0)
-                AddError(ds, FileName, Line, 2, "نام یا نام خانوادگی خالی است.", Who, Who, CodeMelli, CodePersonel);
+                AddError(ds, FileName, Line, 2, "نام یا نام خانوادگی خالی است.", Who, Who, CodeMelli, CodePersonel, Name.Length == 0 ? 5 : 6);
             if (ShomarehHesab.Length == 0)
-                AddError(ds, FileName, Line, 2, "شماره حساب خالی است.", "", Who, CodeMelli, CodePersonel);
+                AddError(ds, FileName, Line, 2, "شماره حساب خالی است.", "", Who, CodeMelli, CodePersonel, 56);
         }
 
         static void CheckCodes(dsMain ds, string FileName, int Line, string[] f, dsMain.ListMahianehRow r)
         {
             string Who = r.Name + " " + r.Family;
             if (f[7] != "2" && f[7] != "4")
-                AddError(ds, FileName, Line, 2, "جنسیت نادرست است (2= مذکر، 4= مؤنث).", f[7], Who, r.CodeMelli, r.CodePersonel);
+                AddError(ds, FileName, Line, 2, "جنسیت نادرست است (2= مذکر، 4= مؤنث).", f[7], Who, r.CodeMelli, r.CodePersonel, 7);
             if (f[8] != "1" && f[8] != "3")
-                AddError(ds, FileName, Line, 2, "تأهل نادرست است (1= مجرد، 3= متأهل).", f[8], Who, r.CodeMelli, r.CodePersonel);
+                AddError(ds, FileName, Line, 2, "تأهل نادرست است (1= مجرد، 3= متأهل).", f[8], Who, r.CodeMelli, r.CodePersonel, 8);
             if (r.NoeEstekhdam < 5 || r.NoeEstekhdam > 9)
-                AddError(ds, FileName, Line, 2, "نوع استخدام نادرست است (5= رسمی، 6= پیمانی، 7= سایر، 8= قراردادی، 9= کارآموز).", f[10], Who, r.CodeMelli, r.CodePersonel);
+                AddError(ds, FileName, Line, 2, "نوع استخدام نادرست است (5= رسمی، 6= پیمانی، 7= سایر، 8= قراردادی، 9= کارآموز).", f[10], Who, r.CodeMelli, r.CodePersonel, 10);
             if (r.Madrak < 1 || r.Madrak > 6)
-                AddError(ds, FileName, Line, 2, "مدرک تحصیلی نادرست است (1= دکترا ... 6= باسواد بدون مدرک).", f[11], Who, r.CodeMelli, r.CodePersonel);
+                AddError(ds, FileName, Line, 2, "مدرک تحصیلی نادرست است (1= دکترا ... 6= باسواد بدون مدرک).", f[11], Who, r.CodeMelli, r.CodePersonel, 11);
             if (r.Sandogh < 7 || r.Sandogh > 9)
-                AddError(ds, FileName, Line, 2, "نام صندوق نادرست است (7= بازنشستگی کشوری، 8= تأمین اجتماعی، 9= سایر).", f[12], Who, r.CodeMelli, r.CodePersonel);
+                AddError(ds, FileName, Line, 2, "نام صندوق نادرست است (7= بازنشستگی کشوری، 8= تأمین اجتماعی، 9= سایر).", f[12], Who, r.CodeMelli, r.CodePersonel, 12);
             if (r.Bimeh < 1 || r.Bimeh > 3)
-                AddError(ds, FileName, Line, 2, "وضعیت بیمه نادرست است (1= خدمات درمانی، 2= تأمین اجتماعی، 3= سایر).", f[13], Who, r.CodeMelli, r.CodePersonel);
+                AddError(ds, FileName, Line, 2, "وضعیت بیمه نادرست است (1= خدمات درمانی، 2= تأمین اجتماعی، 3= سایر).", f[13], Who, r.CodeMelli, r.CodePersonel, 13);
             decimal Sum = 0;
             for (int i = 15; i <= 55; i++)
                 Sum += (decimal)r[i];
             if (Sum != r.Sum)
-                AddError(ds, FileName, Line, 2, "جمع کل با جمع اقلام برابر نیست.", r.Sum.ToString("N0") + " <> " + Sum.ToString("N0"), Who, r.CodeMelli, r.CodePersonel);
+                AddError(ds, FileName, Line, 2, "جمع کل با جمع اقلام برابر نیست.", r.Sum.ToString("N0") + " <> " + Sum.ToString("N0"), Who, r.CodeMelli, r.CodePersonel, 55);
         }
 
         /// <summary>
-        /// One ErrorList row for the fault, and its line number added to the row of
-        /// ErrorListGroupByDescription with the same description and file. Nothing without ds.
+        /// One ErrorList row for the fault (FieldName the caption of file field Field, if not
+        /// -1), and its line number added to the ErrorListGroupByDescription row of the same
+        /// description and file. Nothing without ds.
         /// </summary>
-        static void AddError(dsMain ds, string FileName, int Line, byte Priority, string Description, string Value, string Name, string CodeMelli, string CodePersonel)
+        static void AddError(dsMain ds, string FileName, int Line, byte Priority, string Description, string Value, string Name, string CodeMelli, string CodePersonel, int Field)
         {
             if (ds == null)
                 return;
             dsMain.ErrorListRow e = ds.ErrorList.AddErrorListRow(ds.ErrorList.Count + 1, false, Priority, Line, Description, Value,
-                Name, CodeMelli, CodePersonel, 0, 0, "", FileName);
+                Name, CodeMelli, CodePersonel, 0, 0, Field < 0 ? "" : Shared.ItemNames.Item(Field), FileName);
             e.SetBackColorNull();
             e.SetForeColorNull();
             foreach (dsMain.ErrorListGroupByDescriptionRow g in ds.ErrorListGroupByDescription)
@@ -430,13 +431,10 @@ namespace Tools
                     g.RowNo += "، " + Line;
                     return;
                 }
-            dsMain.ErrorListGroupByDescriptionRow gr = ds.ErrorListGroupByDescription.NewErrorListGroupByDescriptionRow();
-            gr.Selected = false;
-            gr.Priority = Priority;
-            gr.RowNo = Line.ToString();
-            gr.Description = Description;
-            gr.FileName = FileName;
-            ds.ErrorListGroupByDescription.AddErrorListGroupByDescriptionRow(gr);
+            dsMain.ErrorListGroupByDescriptionRow gr = ds.ErrorListGroupByDescription.AddErrorListGroupByDescriptionRow(
+                ds.ErrorListGroupByDescription.Count + 1, false, Priority, Line.ToString(), Description, 0, 0, FileName);
+            gr.SetBackColorNull();
+            gr.SetForeColorNull();
         }
     }
 }

@@ -10,7 +10,6 @@ namespace Tools {
         ///</summary>
         public partial class ListMahianehRow : global::System.Data.DataRow {
             
-            private ListMahianehDataTable tableListMahianeh;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ForeColor {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
@@ -211,10 +212,35 @@ namespace ComponentFactory.Krypton.Toolkit
         public KryptonRichTextBox() { ButtonSpecs = new ButtonSpecAnyCollection(this); }
         public ButtonSpecAnyCollection ButtonSpecs { get; }
         public PaletteState StateCommon { get; } = new PaletteState();
+
+        /// <summary>
+        /// Mono's RichTextBox writes characters above 255 as broken escapes, so the text is written
+        /// here as plain RTF the way Windows writes Persian: code page 1256, other characters as \uN.
+        /// </summary>
+        public new string Rtf
+        {
+            get
+            {
+                Encoding enc = Encoding.GetEncoding(1256, EncoderFallback.ExceptionFallback, DecoderFallback.ExceptionFallback);
+                StringBuilder sb = new StringBuilder(@"{\rtf1\ansi\ansicpg1256\deff0{\fonttbl{\f0\fnil\fcharset178 " + Font.Name + @";}}\f0\fs" + (int)(Font.SizeInPoints * 2) + " ");
+                foreach (char c in Text)
+                {
+                    if (c == '\\' || c == '{' || c == '}') sb.Append('\\').Append(c);
+                    else if (c == '\n') sb.Append(@"\par ");
+                    else if (c < 128) sb.Append(c);
+                    else try { sb.Append(@"\'" + enc.GetBytes(new[] { c })[0].ToString("x2")); }
+                        catch (EncoderFallbackException) { sb.Append(@"\u" + (short)c + "?"); }
+                }
+                return sb.Append('}').ToString();
+            }
+            set { base.Rtf = value; }
+        }
     }
 
-    public class KryptonPanel : Panel
+    public class KryptonPanel : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>Panel inside a split container side (the plain SplitterPanel is sealed).</summary>

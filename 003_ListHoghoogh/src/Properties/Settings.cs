@@ -26,6 +26,17 @@ namespace ListHoghoogh.Properties {
 				return defaultInstance;
 			}
 		}
+
+		/// <summary>
+		/// Mono writes a setting that was never read in this run as an empty value, so each one is
+		/// read once before saving.
+		/// </summary>
+		public override void Save() {
+			foreach (global::System.Configuration.SettingsProperty p in this.Properties) {
+				object o = this[p.Name];
+			}
+			base.Save();
+		}
 		
 		#region دستگاه هویت گزار
 		/// <summary>
