@@ -177,6 +177,7 @@ namespace ListHoghoogh.Tests
             r.Name = name; r.Family = family; r.Jensiat = true; r.Tahol = true; r.Olad = 1; r.NoeEstekhdam = 5; r.Madrak = 3; r.Sandogh = 7; r.Bimeh = 1;
             r.Mabna = mabna; r.Maliat = maliat;
             r.ShomarehHesab = "123456"; r.BankTitle = "ملی"; r.ShobehTitle = "مرکزی"; r.ShobehCode = "100";
+            r.NameNoSpace = name; r.FamilyNoSpace = family; r.BankTitleNoSpace = r.BankTitle; r.ShobehTitleNoSpace = r.ShobehTitle;
             t.AddListMahianehRow(r);
             return r;
         }
