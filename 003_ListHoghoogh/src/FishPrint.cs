@@ -1277,7 +1277,14 @@ namespace ListHoghoogh
                 // The font size is multiplied by ZoomRatio, as well as the PageScale set in
                 // DrawItems. The scaled copy is disposed right after drawing.
                 ItemFont = new Font(ItemFont.FontFamily, ItemFont.Size * ZoomRatio, ItemFont.Style, ItemFont.Unit, ItemFont.GdiCharSet);
-                gr.DrawString(Text, ItemFont, ItemBrush, RectP, StrFormat);
+                // libgdiplus (Mono) lays text out in pixels whatever the page unit, so the cell is
+                // turned from millimetres into pixels and the text drawn in pixel units.
+                float fx = gr.PageScale * gr.DpiX / 25.4f, fy = gr.PageScale * gr.DpiY / 25.4f, scale = gr.PageScale;
+                gr.PageUnit = GraphicsUnit.Pixel;
+                gr.PageScale = 1;
+                gr.DrawString(Text, ItemFont, ItemBrush, new RectangleF(RectP.X * fx, RectP.Y * fy, RectP.Width * fx, RectP.Height * fy), StrFormat);
+                gr.PageUnit = GraphicsUnit.Millimeter;
+                gr.PageScale = scale;
                 ItemFont.Dispose();
                 if (DefineFactor)
                 {

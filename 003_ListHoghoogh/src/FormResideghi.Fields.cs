@@ -4,6 +4,10 @@ using ComponentFactory.Krypton.Toolkit;
 
 namespace ListHoghoogh
 {
+    /// <summary>
+    /// The controls that InitializeComponent (FormResideghi.cs, .2.cs, FormResideghi_3.cs, .3.cs)
+    /// creates, and Dispose.
+    /// </summary>
     public partial class FormResideghi
     {
         private System.ComponentModel.IContainer components = null;

@@ -142,6 +142,10 @@ namespace ListHoghoogh
                 }
                 dgMain.DataSource = dsoMain.ListMahianeh.DefaultView;
             }
+            else
+                // A list handed in by the caller (a combined month) takes its year-month from the
+                // name, as a loaded one does.
+                int.TryParse(lblFileName.Text.Substring(iName + 1, 4), out SalMah);
             // Hide is called even when Load is false and no wait message was shown.
             WaitMessage.Hide();
         }

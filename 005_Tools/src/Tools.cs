@@ -188,6 +188,10 @@ namespace Tools
                         r.ShobehCode = f[10];
                         r.Maliat = f.Length > 11 ? Num(f[11]) : 0;
                         r.Sum = r.Mabna + r.Maliat;
+                        // The bonus file holds no personal codes; the typed columns read as zero.
+                        r.SaleTavallod = r.SanavatKhedmat = 0;
+                        r.Olad = r.NoeEstekhdam = r.Madrak = r.Sandogh = r.Bimeh = 0;
+                        r.Jensiat = r.Tahol = false;
                     }
                     else
                     {
