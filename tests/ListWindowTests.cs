@@ -88,8 +88,8 @@ namespace ListHoghoogh.Tests
                     f.DialogResult = reply;
                 else if (f.GetType().Name == "DialogForm")
                 {
-                    ((FileDialog)Dialogs.Field(f, "owner")).FileName = path;
-                    f.DialogResult = DialogResult.OK;
+                    ((ComboBox)Dialogs.Field(Dialogs.Field(f, "owner"), "fileNameComboBox")).Text = path;
+                    f.AcceptButton.PerformClick();
                 }
                 else
                     return other(f);

@@ -8,6 +8,9 @@ using System.Windows.Forms;
 using ListHoghoogh.Properties;
 using Xunit;
 
+// Windows and libgdiplus are not safe on several threads at once: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ListHoghoogh.Tests
 {
     public class MainWindowTests
@@ -46,6 +49,20 @@ namespace ListHoghoogh.Tests
             for (int i = 0; i < codeNameFamily.Length; i += 3)
                 sb.Append(string.Join(",", TestFiles.Fields(codeNameFamily[i], codeNameFamily[i + 1], codeNameFamily[i + 2], 1000 * (i + 3), 100)) + "\r\n");
             File.WriteAllText(file, sb.ToString(), Encoding.Unicode);
+        }
+
+        /// <summary>Answers a save: the file dialog (Mono's form) gets path, a question Yes, a message OK.</summary>
+        internal static bool SaveAs(Form f, string path, List<string> proposed)
+        {
+            if (f.GetType().Name != "DialogForm")
+            {
+                f.DialogResult = f is DorraTia.AzMsgBox ? DialogResult.OK : DialogResult.Yes;
+                return true;
+            }
+            ComboBox name = f.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".TXT"));
+            proposed.Add(name.Text);
+            name.Text = path;
+            return Later(f, () => f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick());
         }
 
         static string[] Families(global::Tools.dsMain.ListMahianehDataTable t)
@@ -172,22 +189,12 @@ namespace ListHoghoogh.Tests
             Assert.Contains(seen, s => s.StartsWith("PrintDaryaftMahianeh"));
             Assert.Equal(both, printed);
 
-            string proposed = null;
-            seen = Combine(dir, "rbSave", f =>
-            {
-                if (f.GetType().Name != "DialogForm")
-                {
-                    f.DialogResult = f is DorraTia.AzMsgBox ? DialogResult.OK : DialogResult.Yes;
-                    return true;
-                }
-                proposed = f.Controls.OfType<ComboBox>().Select(c => c.Text).First(t => t.EndsWith(".TXT"));
-                f.Controls.OfType<ComboBox>().First(c => c.Text == proposed).Text = first;
-                return Later(f, () => f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick());
-            });
+            List<string> proposed = new List<string>();
+            Combine(dir, "rbSave", f => SaveAs(f, first, proposed));
             global::Tools.dsMain back = new global::Tools.dsMain();
             global::Tools.Tools.DaryaftFile(first, back.ListMahianeh);
             Assert.Equal(both, Families(back.ListMahianeh));
-            Assert.EndsWith("W0306001.TXT", proposed);
+            Assert.EndsWith("W0306001.TXT", Assert.Single(proposed));
         }
 
         [Fact]

@@ -25,8 +25,8 @@ namespace ListHoghoogh
                 return;
             }
             AllFileNames = "";
-            string FullName = lblFileName.Text.ToUpper();
-            string Folder = FullName.Substring(0, Math.Max(FullName.LastIndexOf('\\'), FullName.LastIndexOf('/')) + 1), Name = FullName.Substring(Folder.Length);
+            // The folder keeps its case; the name is upper case.
+            string Folder = lblFileName.Text.Substring(0, lblFileName.Text.LastIndexOfAny(new char[] { '/', '\\' }) + 1), Name = lblFileName.Text.Substring(Folder.Length).ToUpper();
             bool Old = Name.Length > 1 && Name[1] == 'O';
             if (Name.Length < 6 || !int.TryParse(Name.Substring(Old ? 2 : 1, 4), out SalMah))
                 SalMah = 0;

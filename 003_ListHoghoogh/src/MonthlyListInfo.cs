@@ -182,6 +182,9 @@ namespace ListHoghoogh
             Field(this.txtPardakhTa, "پرداخت تا");
             Field(this.txtTakhsis, "تخصیص");
             this.nudTakhsisMonth.Maximum = 12;
+            this.nudTakhsisMonth.RightToLeft = RightToLeft.No;
+            this.btnNumFont.RightToLeft = RightToLeft.No;
+            this.btnNumFont.AutoSize = true;
             Field(this.nudTakhsisMonth, "ماه‌های تخصیص");
             Field(this.btnNumFont, "قلم اعداد");
             this.btnNumFont.Click += new EventHandler(this.btnNumFont_Click);

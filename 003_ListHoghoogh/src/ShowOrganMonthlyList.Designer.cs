@@ -177,7 +177,7 @@ namespace ListHoghoogh
             Head(this.label21, "سایر کارمندان", 1, 5, 1, 1);
             Head(this.label19, "جمـع کل", 0, 6, 2, 1);
             Head(this.label20, "سهم دولت از بازنشستگی (جزء مبالغ بالا)", 0, 7, 4, 1);
-            Head(this.label1, "سهم دولت از درمان", 5, 7, 1, 1);
+            Head(this.label1, "سهم دولت درمان", 5, 7, 1, 1);
             Cells(3, this.txtSumRas, this.txtMaliatRas, this.txtBazRas, this.txtTaminRas, this.txtDarmaniRas, this.txtBazSayRas, this.txtSayerRas, this.txtKosorRas, this.txtParRas);
             Cells(4, this.txtSumPey, this.txtMaliatPey, this.txtBazPey, this.txtTaminPey, this.txtDarmaniPey, this.txtBazSayPey, this.txtSayerPey, this.txtKosorPey, this.txtParPey);
             Cells(5, this.txtSumSayer, this.txtMaliatSayer, this.txtBazSayer, this.txtTaminSayer, this.txtDarmaniSayer, this.txtBazSaySayer, this.txtSayerSayer, this.txtKosorSayer, this.txtParSayer);
@@ -266,15 +266,21 @@ namespace ListHoghoogh
                 dgc[i].ReadOnly = true;
                 dgc[i].SortMode = DataGridViewColumnSortMode.NotSortable;
                 if (i > 1)
+                {
                     dgc[i].DefaultCellStyle.Format = "#,#;(#,#);0";
+                    dgc[i].MinimumWidth = 85;
+                }
             }
-            dgc[0].Width = 24;
-            dgc[1].MinimumWidth = 150;
+            dgc[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+            dgc[0].Width = 28;
+            dgc[1].FillWeight = 250;
+            dgc[1].MinimumWidth = 120;
             dgc[1].DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             dg.AllowUserToAddRows = false;
             dg.AllowUserToDeleteRows = false;
             dg.AutoGenerateColumns = false;
-            dg.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            dg.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dg.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             dg.ColumnHeadersHeight = 45;
             dg.Columns.AddRange(dgc);
             dg.DataSource = bs;

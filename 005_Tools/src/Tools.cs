@@ -188,9 +188,7 @@ namespace Tools
                         r.ShobehCode = f[10];
                         r.Maliat = f.Length > 11 ? Num(f[11]) : 0;
                         r.Sum = r.Mabna + r.Maliat;
-                        // The bonus file holds no personal codes; the typed columns read as zero.
-                        r.SaleTavallod = r.SanavatKhedmat = 0;
-                        r.Olad = r.NoeEstekhdam = r.Madrak = r.Sandogh = r.Bimeh = 0;
+                        // The bonus file holds no personal codes.
                         r.Jensiat = r.Tahol = false;
                     }
                     else
@@ -219,6 +217,10 @@ namespace Tools
                         r.ShobehTitle = f[58];
                         r.ShobehCode = f[59];
                     }
+                    // The numbers the file does not hold read as zero.
+                    foreach (System.Data.DataColumn c in t.Columns)
+                        if (r.IsNull(c) && c.Expression.Length == 0 && (c.DataType == typeof(decimal) || c.DataType == typeof(double) || c.DataType == typeof(int) || c.DataType == typeof(short)))
+                            r[c] = System.Convert.ChangeType(0, c.DataType);
                     r.NameNoSpace = NoSpace(r.Name);
                     r.FamilyNoSpace = NoSpace(r.Family);
                     r.BankTitleNoSpace = NoSpace(r.BankTitle);
