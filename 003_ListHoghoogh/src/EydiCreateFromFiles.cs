@@ -655,7 +655,7 @@ namespace ListHoghoogh
             foreach (string s in files)
             {
                 // Names are upper-cased, so every later prefix test is case-insensitive.
-                file = s.Substring(dir.Length).ToUpper();
+                file = s.Substring(dir.Length).TrimStart('/').ToUpper();
                 fileType = Tools.Tools.FileType(file);
                 // Types 0-4 are paired with 5-9, and 10 with 11, each pair under one category box.
                 // Other types are not filtered here.
@@ -895,7 +895,7 @@ namespace ListHoghoogh
             foreach (string s in files)
             {
                 int sal_mah;
-                string t = s.Substring(txtFolderSource.SelectedFolder.Length).ToUpper();
+                string t = s.Substring(txtFolderSource.SelectedFolder.Length).TrimStart('/').ToUpper();
                 // Deferred files, the routing lists and names starting ME1 are not processed here.
                 if (!t.StartsWith("ME1") && !t.StartsWith("WE999999.TXT") && !t.StartsWith("WE199999.TXT"))
                 {

@@ -359,9 +359,9 @@ namespace ListHoghoogh
                 DorraTia.AzMsgBox.Show("شما امکان اضافه نمودن اطلاعات را ندارید.", "توجه");
                 return;
             }
-            // Organ code 000000 marks a trial copy; it caps the list at ten rows as counted by the
-            // current view, so an active filter changes the count.
-            if (Settings.Default.OrganCode == "000000" && dsoMain.ListMahianeh.DefaultView.Count >= 10)
+            // Organ code 000000 marks a trial copy; it caps the list at ten rows, whatever the
+            // current view shows.
+            if (Settings.Default.OrganCode == "000000" && dsoMain.ListMahianeh.Count >= 10)
             {
                 DorraTia.AzMsgBox.Show("با توجه به اینکه شما هنوز این نرم افزار را خریداری ننموده\u200Cاید،" + "\n" +
                     "نمیتوانید بیش از 10 نفر اضافه نمایید.", "نسخه آزمایشی");

@@ -822,9 +822,8 @@ namespace ListHoghoogh
             string fileName;
             int fileType;
             int month;
-            // This throws if the folder is empty or does not exist. Only top-level .txt files are
-            // scanned.
-            string[] files = Directory.GetFiles(folder, "*.TXT", SearchOption.TopDirectoryOnly);
+            // A folder that does not exist lists no file. Only top-level .txt files are scanned.
+            string[] files = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.TXT", SearchOption.TopDirectoryOnly) : new string[0];
             int badCount = 0;
             string badFiles = "";
 
@@ -832,7 +831,7 @@ namespace ListHoghoogh
             {
                 // The name is upper-cased, so the "W"/"D" prefix test and FindItemWithText work on
                 // upper-case names.
-                fileName = file.Substring(folder.Length).ToUpper();
+                fileName = file.Substring(folder.Length).TrimStart('/').ToUpper();
                 fileType = Tools.Tools.FileType(fileName);
                 // Any type not listed in this switch falls through with no category filter and
                 // goes straight to the month check.

@@ -123,11 +123,11 @@ namespace ListHoghoogh
                 path += "\\";
             }
             ListViewItem lvi2;
-            foreach (string file in System.IO.Directory.GetFiles(path, "*.TXT", cbSearchSubdirs.Checked ? System.IO.SearchOption.AllDirectories : System.IO.SearchOption.TopDirectoryOnly))
+            foreach (string file in !System.IO.Directory.Exists(path) ? new string[0] : System.IO.Directory.GetFiles(path, "*.TXT", cbSearchSubdirs.Checked ? System.IO.SearchOption.AllDirectories : System.IO.SearchOption.TopDirectoryOnly))
             {
                 // Names are stored relative to the chosen folder and upper-cased, so the same file
                 // found again is matched by text and kept.
-                fileName = file.Substring(path.Length).ToUpper();
+                fileName = file.Substring(path.Length).TrimStart('/').ToUpper();
                 // An item already listed is kept with its tick state and its "Old" mark is cleared
                 // so the sweep below leaves it.
                 lvi2 = lvFiles.FindItemWithText(fileName);
