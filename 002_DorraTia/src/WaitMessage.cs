@@ -42,7 +42,8 @@ namespace DorraTia
 			}
 			frm.Text = Caption ?? "";
 			lblMsg.Text = Message;
-			// The caller keeps the UI thread busy, so the window is painted now.
+			// The caller keeps the UI thread busy, so the window is shown and painted now.
+			Application.DoEvents();
 			frm.Refresh();
 		}
 
