@@ -7,6 +7,7 @@ using Xunit;
 
 namespace ListHoghoogh.Tests
 {
+    /// <summary>The Bank Melli (SIBA) salary file with its error list, bank list and letter.</summary>
     [Collection("Windows")]
     public class BankMelliTests
     {
@@ -31,7 +32,8 @@ namespace ListHoghoogh.Tests
         public void BankFileOfTwoSalaryFilesAndABonusFileWithItsErrorsListAndLetter()
         {
             // Person 4 is paid into person 1's account (a clash); the bonus file gives person 1
-            // without the leading zeros of the national code, which is no clash.
+            // without the leading zeros of the national code, which is no clash. BANK1.TXT is
+            // written by the list window itself, BANK2.TXT from the bank list it can show instead.
             using (OpenList l = new OpenList("W0306001.TXT", OpenList.Line(1, 10000), OpenList.Line(2, 20000, change: Set(54, 300))))
             {
                 OpenList.Write(l.Folder, "W0306002.TXT", OpenList.Line(3, 30000), OpenList.Line(4, 40000, change: f => f[56] = "50001"));
@@ -55,22 +57,21 @@ namespace ListHoghoogh.Tests
                                     Tuple.Create("txtDate", "030720"), Tuple.Create("txtReserved", "0"), Tuple.Create("txtSayer", "9999999999") })
                                     Dialogs.Find<TextBox>(f, t.Item1).Text = t.Item2;
                                 Dialogs.Find<CheckBox>(f, "cbShowList").Checked = showList;
-                                return MainWindowTests.Later(f, () => MainWindowTests.Click(f, "btnOk"));
+                                MainWindowTests.Click(f, "btnOk");
                             }
-                            if (f is ShowErrors)
+                            else if (f is ShowErrors)
                                 errors.AddRange(((global::Tools.dsMain)Dialogs.Field(f, "dsError")).ErrorList.Cast<global::Tools.dsMain.ErrorListRow>().Select(r => r.Description + ":" + r.CodeMelli));
                             else if (f is ShowBankList)
                             {
                                 total = Dialogs.Find<Label>(f, "lblTotal").Text;
-                                return MainWindowTests.Later(f, () => { MainWindowTests.Click(f, "btnSave"); MainWindowTests.Click(f, "btnLetter"); f.Close(); });
+                                MainWindowTests.Click(f, "btnSave");
+                                MainWindowTests.Click(f, "btnLetter");
                             }
-                            else if (f is global::Tools.BankMelliLetterPrint)
+                            else
                             {
                                 var p = ((CrystalDecisions.CrystalReports.Engine.ReportDocument)Dialogs.Find<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crystalReportViewer1").ReportSource).ParameterValues;
                                 letter = p["Count"] + " " + p["SumValue"] + " " + p["FileName"];
                             }
-                            f.Close();
-                            return true;
                         }));
                     }
                 });

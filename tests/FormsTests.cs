@@ -69,23 +69,19 @@ namespace ListHoghoogh.Tests
                             {
                                 offered.AddRange(new[] { "cbMoawaghe", "cbEydi" }.Select(c => Dialogs.Find<CheckBox>(f, c).Enabled));
                                 f.DialogResult = DialogResult.OK;
-                                return true;
                             }
-                            if (f is FormResideghiPrint)
-                            {
+                            else if (f is FormResideghiPrint)
                                 rpt = Viewed(f);
-                                f.Close();
-                                return true;
-                            }
-                            shown.AddRange(new[] { "txtValue1", "txtValue2", "txtValue3", "txtValue5", "txtValue7", "txtValue21" }.Select(c => V(f, c)));
-                            if (first)
+                            else
                             {
-                                ((AccNumber)Dialogs.Field(f, "txtValue21")).Value = 777;
-                                Dialogs.Find<RichTextBox>(f, "txtTop").Text = "درخواست «ماه» «سال»";
-                                return MainWindowTests.Later(f, () => { MainWindowTests.Click(f, "btnPrint"); f.Close(); });
+                                shown.AddRange(new[] { "txtValue1", "txtValue2", "txtValue3", "txtValue5", "txtValue7", "txtValue21" }.Select(c => V(f, c)));
+                                if (first)
+                                {
+                                    ((AccNumber)Dialogs.Field(f, "txtValue21")).Value = 777;
+                                    Dialogs.Find<RichTextBox>(f, "txtTop").Text = "درخواست «ماه» «سال»";
+                                    MainWindowTests.Click(f, "btnPrint");
+                                }
                             }
-                            f.Close();
-                            return true;
                         }));
                     Assert.Equal(new[] { true, true, true, true }, offered);
                     // Allowances of the list and its arrears, the employer's costs, their sum, the
@@ -117,11 +113,7 @@ namespace ListHoghoogh.Tests
                             f.DialogResult = DialogResult.OK;
                         }
                         else
-                        {
                             shown = V(f, "txtValue1");
-                            f.Close();
-                        }
-                        return true;
                     }));
                     Assert.Equal(9000, shown);
                 });
@@ -140,18 +132,8 @@ namespace ListHoghoogh.Tests
                         l.Run("miFormBimehDarmani_Click", OpenList.Answer(reply: DialogResult.OK, other: f =>
                         {
                             if (!(f is FormBimehDarmani))
-                            {
                                 rpt = Viewed(f);
-                                f.Close();
-                                return true;
-                            }
-                            if (!first)
-                            {
-                                shown.AddRange(cells.Select(c => V(f, c)));
-                                f.Close();
-                                return true;
-                            }
-                            return MainWindowTests.Later(f, () =>
+                            else if (first)
                             {
                                 MainWindowTests.Click(f, "btnLoad");
                                 foreach (var c in new[] { Tuple.Create("ValCount10", 3m), Tuple.Create("ValCount20", 1m), Tuple.Create("ValKarmand11", 15m),
@@ -161,7 +143,9 @@ namespace ListHoghoogh.Tests
                                 MainWindowTests.Click(f, "btnSave");
                                 MainWindowTests.Click(f, "btnPrint");
                                 MainWindowTests.Click(f, "btnCancel");
-                            });
+                            }
+                            else
+                                shown.AddRange(cells.Select(c => V(f, c)));
                         }));
                     // The files' employee and government health insurance (list and arrears), the
                     // typed counts and shares summed, and the differences; the same after reopening.
@@ -180,7 +164,7 @@ namespace ListHoghoogh.Tests
                 l.Person(1).Selected = l.Person(3).Selected = true;
                 l.Select(3);
                 List<string> seen = new List<string>();
-                l.Run("miFishHoghogh_Click", OpenList.Answer(other: f => MainWindowTests.Later(f, () =>
+                l.Run("miFishHoghogh_Click", OpenList.Answer(other: f =>
                 {
                     ToolStripButton next = (ToolStripButton)Dialogs.Field(f, "btnPageNext"), prev = (ToolStripButton)Dialogs.Field(f, "btnPagePrev");
                     Action look = () =>
@@ -200,8 +184,7 @@ namespace ListHoghoogh.Tests
                     next.PerformClick();
                     next.PerformClick();
                     look();
-                    f.Close();
-                })));
+                }));
                 // Person 3 (the current row) with its bonus, person 1 with its arrears, and Next
                 // off at the last.
                 Assert.Equal(new[] { "3 2 از 2 0 4000 True False", "1 1 از 2 500 0 True True", "3 2 از 2 0 4000 True False" }, seen);

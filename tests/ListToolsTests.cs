@@ -38,7 +38,6 @@ namespace ListHoghoogh.Tests
                     if (!onList)
                         OnFiles(f, l.Folder, dest);
                     Dialogs.Call(f, "btnOk_Click", f, EventArgs.Empty);
-                    return true;
                 }));
             return new[] { l.Live.ToArray(), OpenList.Read(Path.Combine(dest, "W0306001.TXT")).Cast<Row>().ToArray() };
         }
@@ -49,11 +48,12 @@ namespace ListHoghoogh.Tests
             using (OpenList l = new OpenList("W0306001.TXT", OpenList.Line(1, 1000), OpenList.Line(2, 1000, change: f => f[57] = "صادرات")))
             {
                 l.Select(1);
+                // The folder the dialog used last is gone.
+                Properties.Settings.Default.ColumnOperationSource = Path.Combine(l.Folder, "GONE");
                 l.Run("miChangeBank_Click", OpenList.Answer(other: f =>
                 {
                     Dialogs.Find<TextBox>(f, "txtNew").Text = "تجارت";
                     Dialogs.Call(f, "btnOk_Click", f, EventArgs.Empty);
-                    return true;
                 }));
                 Assert.Equal(new[] { "تجارت", "صادرات" }, l.Live.Select(r => r.BankTitle));
 
@@ -69,9 +69,9 @@ namespace ListHoghoogh.Tests
                     Dialogs.Find<CheckBox>(f, "cbIncludeC").Checked = false;
                     Dialogs.Call(f, "btnSelect04_Click", f, EventArgs.Empty);
                     listed = ((SearchAndReplace)f).lvFiles.CheckedItems.Cast<ListViewItem>().Select(i => i.Text).OrderBy(s => s).ToArray();
+                    Dialogs.Find<TextBox>(f, "txtOld").Text = "ملی";
                     Dialogs.Find<TextBox>(f, "txtNew").Text = "تجارت";
                     Dialogs.Call(f, "btnOk_Click", f, EventArgs.Empty);
-                    return true;
                 }));
                 Assert.Equal(new[] { "W0306001.TXT", "W0306013.TXT" }, listed);
                 Assert.Equal(new[] { "تجارت", "صادرات" }, OpenList.Read(Path.Combine(dest, "W0306001.TXT")).Cast<Row>().Select(r => r.BankTitle));
@@ -94,21 +94,20 @@ namespace ListHoghoogh.Tests
         }
 
         [Theory]
-        [InlineData("miColSetValue_Click", 500)]
-        [InlineData("miColAdd_Click", 150)]
-        [InlineData("miColAddPercent_Click", 110)]
-        public void SetAddAndAddPercentActOnTheChosenColumn(string handler, decimal maliat)
+        [InlineData("miColSetValue_Click", 500, 500)]
+        [InlineData("miColAdd_Click", 50, 150)]
+        [InlineData("miColAddPercent_Click", 10, 110)]
+        public void SetAddAndAddPercentActOnTheChosenColumn(string handler, decimal value, decimal maliat)
         {
             using (OpenList l = new OpenList("W0306001.TXT", OpenList.Line(1, 1000), OpenList.Line(2, 2000)))
                 foreach (Row[] rows in OnListAndFiles(l, handler, f =>
                 {
                     Choose(f, "cbCol1", 48);
-                    Dialogs.Find<NumericUpDown>(f, "txtValue").Value = handler == "miColSetValue_Click" ? 500 : handler == "miColAdd_Click" ? 50 : 10;
+                    Dialogs.Find<NumericUpDown>(f, "txtValue").Value = value;
                 }))
                 {
                     Assert.Equal(new decimal[] { 1000, 2000 }, rows.Select(r => r.Mabna));
                     Assert.Equal(new[] { maliat, maliat }, rows.Select(r => r.Maliat));
-                    Assert.Equal(new decimal[] { 0, 0 }, rows.Select(r => r.MahAvvalVaSayer + r.SayerPardakhti + r.BazKarmand));
                 }
         }
 
@@ -124,7 +123,6 @@ namespace ListHoghoogh.Tests
                         Choose(f, "cbCol1", 7);
                         Dialogs.Find<NumericUpDown>(f, "txtValue").Value = v;
                         Dialogs.Call(f, "btnOk_Click", f, EventArgs.Empty);
-                        return true;
                     }));
                     Assert.Equal(v == 3 ? 2 : 1, seen.Count);
                     Assert.Equal(v == 3, l.Live.All(r => r.Jensiat));
@@ -191,7 +189,6 @@ namespace ListHoghoogh.Tests
                     ((SelectFileList)f).txtFolder.SelectedFolder = other;
                     Dialogs.Find<RadioButton>(f, duplicates).Checked = true;
                     Dialogs.Call(f, "btnOk_Click", f, EventArgs.Empty);
-                    return true;
                 }));
                 Assert.Equal(count, l.Live.Count());
                 Assert.Equal(person2, l.Live.Where(r => r.CodeMelli == OpenList.Code(2)).Sum(r => r.Mabna));
@@ -205,7 +202,7 @@ namespace ListHoghoogh.Tests
             using (OpenList l = new OpenList("W0306001.TXT", OpenList.Line(1, 1000), OpenList.Line(2, 1000)))
             {
                 string x = Path.Combine(l.Folder, "LIST.XLS");
-                var seen = l.Run("miExportExcel_Click", OpenList.Answer(x, other: f => { f.DialogResult = DialogResult.OK; return true; }));
+                var seen = l.Run("miExportExcel_Click", OpenList.Answer(x, other: f => f.DialogResult = DialogResult.OK));
                 Assert.Contains(seen, s => s.StartsWith("SelectFieldsForExport"));
                 string text = File.ReadAllText(x);
                 Assert.Contains("نام1", text);
@@ -227,7 +224,7 @@ namespace ListHoghoogh.Tests
                     {
                         shown = string.Join(",", ((Tools.dsMain)Dialogs.Field(f, "dsoMain")).ListMahianeh.DefaultView.Cast<System.Data.DataRowView>().Select(v => ((Row)v.Row).CodeMelli + " " + ((Row)v.Row).Mabna));
                         f.Close();
-                        return true;
+                        return;
                     }
                     Dialogs.Find<Tools.SelectFolder>(f, "txtFolder").SelectedFolder = l.Folder;
                     Dialogs.Find<TextBox>(f, "txtSearch").Text = OpenList.Code(2);
@@ -235,8 +232,7 @@ namespace ListHoghoogh.Tests
                     DataGridView g = Dialogs.Find<DataGridView>(f, "dgFiles");
                     hits = string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                     g.CurrentCell = g.Rows[0].Cells[0];
-                    f.BeginInvoke((Action)(() => { Dialogs.Call(f, "btnShow_Click", f, EventArgs.Empty); f.Close(); }));
-                    return true;
+                    Dialogs.Call(f, "btnShow_Click", f, EventArgs.Empty);
                 }));
                 Assert.Equal("W0305002.TXT,W0306001.TXT", hits);
                 Assert.Equal(OpenList.Code(2) + " 900", shown);

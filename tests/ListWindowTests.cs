@@ -77,22 +77,29 @@ namespace ListHoghoogh.Tests
         }
 
         /// <summary>
-        /// Answers the file dialog with path, each message box with reply and hands other windows
-        /// to other.
+        /// Answers each message box with reply; the file dialog (with path) and other windows
+        /// (with other) are answered from their own message loop, so that the windows they open
+        /// are answered too, and closed if still open.
         /// </summary>
-        public static Func<Form, bool> Answer(string path = null, DialogResult reply = DialogResult.Yes, Func<Form, bool> other = null)
+        public static Func<Form, bool> Answer(string path = null, DialogResult reply = DialogResult.Yes, Action<Form> other = null)
         {
             return f =>
             {
                 if (f is AzMsgBox)
                     f.DialogResult = reply;
-                else if (f.GetType().Name == "DialogForm")
-                {
-                    ((ComboBox)Dialogs.Field(Dialogs.Field(f, "owner"), "fileNameComboBox")).Text = path;
-                    f.AcceptButton.PerformClick();
-                }
                 else
-                    return other(f);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        if (f.GetType().Name == "DialogForm")
+                        {
+                            ((ComboBox)Dialogs.Field(Dialogs.Field(f, "owner"), "fileNameComboBox")).Text = path;
+                            f.AcceptButton.PerformClick();
+                        }
+                        else
+                            other?.Invoke(f);
+                        if (f.Visible && f.DialogResult == DialogResult.None)
+                            f.Close();
+                    }));
                 return true;
             };
         }
@@ -114,21 +121,6 @@ namespace ListHoghoogh.Tests
     [Collection("Windows")]
     public class ListWindowTests
     {
-        static void Fill(Form f, string code, string name, decimal mabna)
-        {
-            Dialogs.Find<TextBox>(f, "txtCodeMelli").Text = code;
-            Dialogs.Find<TextBox>(f, "txtCodePersonel").Text = "77";
-            Dialogs.Find<TextBox>(f, "txtName").Text = name;
-            Dialogs.Find<TextBox>(f, "txtFamily").Text = "احمدی";
-            Dialogs.Find<TextBox>(f, "txtShomarehHesab").Text = "777";
-            Dialogs.Find<TextBox>(f, "txtBankName").Text = "ملت";
-            Dialogs.Find<TextBox>(f, "txtShobehName").Text = "مرکزی";
-            Dialogs.Find<TextBox>(f, "txtShobehCode").Text = "12";
-            Dialogs.Find<AccCurrency>(f, "txtTavallod").Value = 1365;
-            Dialogs.Find<AccCurrency>(f, "txtMabna").Value = mabna;
-            Dialogs.Find<AccCurrency>(f, "txtMaliat").Value = 50;
-        }
-
         [Fact]
         public void NewPersonIsAddedThroughThePersonDialogAndTheEleventhIsRefusedInTrial()
         {
@@ -136,9 +128,14 @@ namespace ListHoghoogh.Tests
             {
                 var seen = l.Run("btnNew_Click", OpenList.Answer(other: f =>
                 {
-                    Fill(f, OpenList.Code(10), "رضا", 2500);
+                    foreach (var t in new[] { Tuple.Create("txtCodeMelli", OpenList.Code(10)), Tuple.Create("txtCodePersonel", "77"), Tuple.Create("txtName", "رضا"),
+                        Tuple.Create("txtFamily", "احمدی"), Tuple.Create("txtShomarehHesab", "777"), Tuple.Create("txtBankName", "ملت"),
+                        Tuple.Create("txtShobehName", "مرکزی"), Tuple.Create("txtShobehCode", "12") })
+                        Dialogs.Find<TextBox>(f, t.Item1).Text = t.Item2;
+                    Dialogs.Find<AccCurrency>(f, "txtTavallod").Value = 1365;
+                    Dialogs.Find<AccCurrency>(f, "txtMabna").Value = 2500;
+                    Dialogs.Find<AccCurrency>(f, "txtMaliat").Value = 50;
                     Dialogs.Call(f, "btnAdd_Click", f, EventArgs.Empty);
-                    return true;
                 }));
                 Assert.Equal(10, l.T.Count);
                 Row r = l.Person(10);
@@ -146,11 +143,26 @@ namespace ListHoghoogh.Tests
                 Assert.Equal(2500, r.Mabna);
                 Assert.Equal("777", r.ShomarehHesab);
 
-                seen = l.Run("btnNew_Click", OpenList.Answer(other: f => { f.Close(); return true; }));
+                seen = l.Run("btnNew_Click", OpenList.Answer(other: f => f.Close()));
                 Assert.Equal(new[] { "AzMsgBox" }, seen.Select(s => s.Split(':')[0]));
                 Assert.Contains("بیش از 10 نفر", seen[0]);
                 Assert.Equal(10, l.T.Count);
             }
+        }
+
+        [Fact]
+        public void PersonDialogsRefuseTheEleventhInTrial()
+        {
+            Tools.dsMain.ListMahianehDataTable t = OpenList.Read(OpenList.Write(TestFiles.NewFolder(), "W0306001.TXT", Enumerable.Range(1, 10).Select(n => OpenList.Line(n, 1000)).ToArray()));
+            Properties.Settings.Default.OrganCode = "000000";
+            foreach (Form f in new Form[] { new DefineHoghoogh(t[0]), new DefineHoghoogh3(t[0]) })
+                using (f)
+                {
+                    var seen = Dialogs.RunAcceptingAll(() => Dialogs.Call(f, "btnNew_Click", f, EventArgs.Empty));
+                    Assert.Contains("بیش از 10 نفر", Assert.Single(seen));
+                    Assert.Same(t[0], Dialogs.Field(f, "MainRow"));
+                    Assert.Equal(10, t.Count);
+                }
         }
 
         [Fact]
@@ -160,7 +172,7 @@ namespace ListHoghoogh.Tests
             {
                 l.Get<TextBox>("txtSearch").Text = OpenList.Code(1);
                 l.Run("btnSearch_Click", OpenList.Answer());
-                var seen = l.Run("btnNew_Click", OpenList.Answer(other: f => { f.Close(); return true; }));
+                var seen = l.Run("btnNew_Click", OpenList.Answer(other: f => f.Close()));
                 Assert.Contains("بیش از 10 نفر", Assert.Single(seen));
             }
         }
@@ -178,18 +190,13 @@ namespace ListHoghoogh.Tests
                     var seen = l.Run("btnEdit_Click", OpenList.Answer(other: f =>
                     {
                         if (f is DefineHoghoogh4)
-                        {
                             Dialogs.Find<TextBox>(f, "txtFatherName").Text = "حسن";
-                            Dialogs.Call(f, "btnAdd_Click", f, EventArgs.Empty);
-                            return true;
-                        }
-                        Dialogs.Find<AccCurrency>(f, "txtMabna").Value = 3000;
-                        f.BeginInvoke((Action)(() =>
+                        else
                         {
+                            Dialogs.Find<AccCurrency>(f, "txtMabna").Value = 3000;
                             Dialogs.Call(f, "btnMore_Click", f, EventArgs.Empty);
-                            Dialogs.Call(f, "btnAdd_Click", f, EventArgs.Empty);
-                        }));
-                        return true;
+                        }
+                        Dialogs.Call(f, "btnAdd_Click", f, EventArgs.Empty);
                     }));
                     Assert.Contains(seen, s => s.StartsWith("DefineHoghoogh4"));
                     Assert.Equal(3000, l.Person(2).Mabna);
@@ -253,12 +260,13 @@ namespace ListHoghoogh.Tests
         {
             using (OpenList l = new OpenList("W0306001.TXT", OpenList.Line(1, 1000), OpenList.Line(2, 1000, change: f => f[1] = "0013542418"), OpenList.Line(3, 1000)))
             {
+                string shown = null;
                 var seen = l.Run("btnRecCheck_Click", OpenList.Answer(other: f =>
                 {
-                    Assert.Equal("0013542418", Dialogs.Find<TextBox>(f, "txtCodeMelli").Text);
+                    shown = Dialogs.Find<TextBox>(f, "txtCodeMelli").Text;
                     f.DialogResult = DialogResult.OK;
-                    return true;
                 }));
+                Assert.Equal("0013542418", shown);
                 Assert.Equal(new[] { "DefineHoghoogh3", "AzMsgBox" }, seen.Select(s => s.Split(':')[0]));
                 Assert.Contains("با موفقیت پایان یافت", seen[1]);
             }
@@ -273,10 +281,9 @@ namespace ListHoghoogh.Tests
                 l.Run("btnPrint_Click", OpenList.Answer(other: f =>
                 {
                     rpt = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Dialogs.Find<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crystalReportViewer1").ReportSource;
-                    Assert.Equal(2, rpt.Rows.Count);
                     f.Close();
-                    return true;
                 }));
+                Assert.Equal(2, rpt.Rows.Count);
                 Assert.Contains("شهریور ماه 1403", (string)rpt.ParameterValues["Title"]);
             }
         }

@@ -284,5 +284,48 @@ namespace ListHoghoogh.Tests
                     Assert.Contains(seen, s => s.StartsWith("AzMsgBox") && s.Contains(code == "12" ? "6 رقم" : "معتبر نیست"));
                 }
         }
+    
+
+        [Fact]
+        public void ItemTypeBoxAndHeaderButtonSwitchTheListStructure()
+        {
+            KeepSettings(() =>
+            {
+                using (frmMain frm = new frmMain())
+                {
+                    frm.Show();
+                    ComboBox cb = Dialogs.Find<ComboBox>(frm, "cbType");
+                    Assert.Equal("حق شغل", global::Tools.Shared.ItemNames.Item(14));
+                    cb.SelectedIndex = 0;
+                    Assert.Equal(global::Tools.Shared.ItemNames.ItemTypes.Old, global::Tools.Shared.ItemNames.ItemType);
+                    Assert.Equal("حقوق مبنا", global::Tools.Shared.ItemNames.Item(14));
+                    cb.SelectedIndex = 1;
+                    Dialogs.Call(frm, "btnType_Click", frm, System.EventArgs.Empty);
+                    Assert.Equal(0, cb.SelectedIndex);
+                    Assert.Equal(global::Tools.Shared.ItemNames.ItemTypes.Old, global::Tools.Shared.ItemNames.ItemType);
+                    cb.SelectedIndex = 1;
+                }
+            });
+        }
+
+        [Fact]
+        public void OtherFundNameIsKeptForTheNextStart()
+        {
+            KeepSettings(() =>
+            {
+                using (frmMain frm = new frmMain())
+                {
+                    frm.Show();
+                    Dialogs.Find<TextBox>(frm, "txtSayerSandog").Text = "صندوق آزمایشی";
+                    Dialogs.Call(frm, "frmMain_FormClosing", frm, new FormClosingEventArgs(CloseReason.UserClosing, false));
+                }
+                Assert.Equal("صندوق آزمایشی", Settings.Default.SayerSandoghName);
+                using (frmMain frm = new frmMain())
+                {
+                    frm.Show();
+                    Assert.Equal("صندوق آزمایشی", global::Tools.Common.SayerSandoghName);
+                }
+            });
+        }
     }
 }

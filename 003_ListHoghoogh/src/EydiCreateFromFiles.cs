@@ -49,9 +49,9 @@ namespace ListHoghoogh
 
             dsMain.ListEydiDataTable dtSalWith = null;
             StreamWriter swSal = null;
-            // If WE199999.TXT is also in the source folder, the block below replaces this table
-            // and writer, so that file's list is the one used.
-            if (File.Exists(@txtFolderSource.SelectedFolder + "WE999999.TXT"))
+            // If WE199999.TXT is also in the source folder, the block below reads it instead, so
+            // that file's list is the one used.
+            if (File.Exists(@txtFolderSource.SelectedFolder + "WE999999.TXT") && !File.Exists(@txtFolderSource.SelectedFolder + "WE199999.TXT"))
             {
                 dtSalWith = new dsMain.ListEydiDataTable();
                 // Only the national codes in this table are used, to decide which employees are
@@ -207,6 +207,7 @@ namespace ListHoghoogh
                                             // در این حالت این فایل همان فایل دوم است که با فایل موردنظر تشابه در کد ابتدای فایل و شماره سوکت دارد
                                             if (skip2 == skip && sokFile2 == sokFile)
                                             {
+                                                lvi.Checked = false;
                                                 dsMain.ListEydiDataTable dtEydi = new dsMain.ListEydiDataTable();
                                                 // skip is passed by ref, so this call may change it;
                                                 // later comparisons in this loop then use the new
@@ -310,6 +311,7 @@ namespace ListHoghoogh
                                                 // salary file's digits at 1-2.
                                                 if (skip3 == skip2 && sokFile3 == sokFile2)
                                                 {
+                                                    lvi.Checked = false;
                                                     // اگر حقوق هستند
                                                     dsMain.ListMahianehDataTable dtMahianeh = new dsMain.ListMahianehDataTable();
                                                     Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + lvi.Text, dtMahianeh, true, true);
@@ -394,6 +396,7 @@ namespace ListHoghoogh
                                             // در این حالت این فایل همان فایل دوم است که با فایل موردنظر تشابه در کد ابتدای فایل و شماره سوکت دارد
                                             if (skip2 == skip && sokFile2 == sokFile)
                                             {
+                                                lvi.Checked = false;
                                                 dsMain.ListEydiDataTable dtEydi = new dsMain.ListEydiDataTable();
                                                 Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + lvi.Text, dtEydi, ref skip,txtMaxEydi.Value);
 
@@ -643,9 +646,8 @@ namespace ListHoghoogh
             string dir = txtFolderSource.SelectedFolder;
             if (!dir.EndsWith("\\"))
                 dir += "\\";
-            // A missing folder makes GetFiles throw; the event handlers that call this method do
-            // not catch it.
-            string[] files = Directory.GetFiles(dir, "*.TXT", SearchOption.TopDirectoryOnly);
+            // A folder that does not exist lists no file.
+            string[] files = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.TXT", SearchOption.TopDirectoryOnly) : new string[0];
             ListViewItem lvi;
             string file, badFiles = "";
             int fileType;
@@ -767,7 +769,7 @@ namespace ListHoghoogh
                     // here.
                     if (file.StartsWith("W") || file.StartsWith("D") || file.StartsWith("ME"))
                     {
-                        lvi = lvFiles.FindItemWithText(file, false, 0);
+                        lvi = lvFiles.Items.Count > 0 ? lvFiles.FindItemWithText(file, false, 0) : null;
                         // A checked existing item is kept as it is, so the user's choices survive
                         // a refresh.
                         if (lvi != null && lvi.Checked)
@@ -1002,7 +1004,7 @@ namespace ListHoghoogh
 
             dsMain.ListEydiDataTable dtSalWith = null;
             StreamWriter swSal = null;
-            if (File.Exists(@txtFolderSource.SelectedFolder + "WE999999.TXT"))
+            if (File.Exists(@txtFolderSource.SelectedFolder + "WE999999.TXT") && !File.Exists(@txtFolderSource.SelectedFolder + "WE199999.TXT"))
             {
                 dtSalWith = new dsMain.ListEydiDataTable();
                 Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + "WE999999.TXT", dtSalWith, ref Sal_Mah, txtMaxEydi.Value);

@@ -428,10 +428,14 @@ namespace ListHoghoogh
 
         private void btnSaveEydi_Click(object sender, EventArgs e)
         {
-            // SalMah is YYMM; the month box takes YYYYMM.
+            // SalMah is YYMM; the month box takes YYYYMM. The form's own Load sets today's month,
+            // so the list's month and folder are set after it.
             EydiCreateFromFiles f = new EydiCreateFromFiles();
-            f.SalMah = ((SalMah / 100 < 70) ? 1400 : 1300) * 100 + SalMah;
-            f.SourceFilePath = System.IO.Path.GetDirectoryName(lblFileName.Text);
+            f.Load += (s, a) =>
+            {
+                f.SalMah = ((SalMah / 100 < 70) ? 1400 : 1300) * 100 + SalMah;
+                f.SourceFilePath = System.IO.Path.GetDirectoryName(lblFileName.Text);
+            };
             f.Owner = this;
             f.ShowDialog();
             f.Dispose();
