@@ -65,6 +65,7 @@ namespace ListHoghoogh.Tests
             TestFiles.AddPerson(ds.ListMahianeh, "0000000001", "مریم", "احمدی", 2000000, 300000);
             string file = Path.Combine(dir, "W0306001.TXT");
             ListDaryaftMahianeh.SaveFile(file, ds.ListMahianeh, false, false, true);
+            Assert.Equal(2, File.ReadAllText(file, Encoding.Unicode).Split(new[] { "\r\n" }, StringSplitOptions.None).Length - 1);
 
             dsMain back = new dsMain();
             int salMah = 0;

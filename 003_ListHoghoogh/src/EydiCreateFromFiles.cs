@@ -58,13 +58,13 @@ namespace ListHoghoogh
                 // routed to the separate file.
                 Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + "WE999999.TXT", dtSalWith, ref Sal_Mah, txtMaxEydi.Value);
                 // The routed file is always named WE199999.TXT, whichever list file was read.
-                swSal = new StreamWriter(txtFolderResult.SelectedFolder + "WE199999.TXT", false, Encoding.Unicode);
+                swSal = new StreamWriter(txtFolderResult.SelectedFolder + "WE199999.TXT", false, Encoding.Unicode) { NewLine = "\r\n" };
             }
             if (File.Exists(@txtFolderSource.SelectedFolder + "WE199999.TXT"))
             {
                 dtSalWith = new dsMain.ListEydiDataTable();
                 Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + "WE199999.TXT", dtSalWith, ref Sal_Mah, txtMaxEydi.Value);
-                swSal = new StreamWriter(txtFolderResult.SelectedFolder + "WE199999.TXT", false, Encoding.Unicode);
+                swSal = new StreamWriter(txtFolderResult.SelectedFolder + "WE199999.TXT", false, Encoding.Unicode) { NewLine = "\r\n" };
             }
 
             // Items can be unchecked inside the loop, in cases 2 and 3, so the Checked test below
@@ -87,7 +87,7 @@ namespace ListHoghoogh
 
                     // Opened with append false, so two source files that map to the same name
                     // leave only the last one's records.
-                    StreamWriter sw = new StreamWriter(dest, false, Encoding.Unicode);
+                    StreamWriter sw = new StreamWriter(dest, false, Encoding.Unicode) { NewLine = "\r\n" };
 
                     DorraTia.WaitMessage.Show(this, "در حال ایجاد فایل\n" + dest, "");
                     try
@@ -944,7 +944,7 @@ namespace ListHoghoogh
                                 dtSource.AddListEydiRow(ERow.OrganCode, ERow.CodeMelli, ERow.CodePersonel, ERow.EydiRouz, ERow.Eydi, "", ERow.Name, "", ERow.Family, ERow.ShomarehHesab, "", ERow.BankTitle, "", ERow.ShobehTitle, ERow.ShobehCode, false, 0, 0, ERow.FileLine, ERow.FileName, ERow.Maliat);
                         }
                         // The result overwrites any file of the same name.
-                        StreamWriter sw = new StreamWriter(txtFolderResult.SelectedFolder + t, false, Encoding.Unicode);
+                        StreamWriter sw = new StreamWriter(txtFolderResult.SelectedFolder + t, false, Encoding.Unicode) { NewLine = "\r\n" };
                         try
                         {
                             foreach (dsMain.ListEydiRow ERow in dtSource)
@@ -1008,13 +1008,13 @@ namespace ListHoghoogh
             {
                 dtSalWith = new dsMain.ListEydiDataTable();
                 Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + "WE999999.TXT", dtSalWith, ref Sal_Mah, txtMaxEydi.Value);
-                swSal = new StreamWriter(txtFolderResult.SelectedFolder + "WE199999.TXT", false, Encoding.Unicode);
+                swSal = new StreamWriter(txtFolderResult.SelectedFolder + "WE199999.TXT", false, Encoding.Unicode) { NewLine = "\r\n" };
             }
             if (File.Exists(@txtFolderSource.SelectedFolder + "WE199999.TXT"))
             {
                 dtSalWith = new dsMain.ListEydiDataTable();
                 Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + "WE199999.TXT", dtSalWith, ref Sal_Mah, txtMaxEydi.Value);
-                swSal = new StreamWriter(txtFolderResult.SelectedFolder + "WE199999.TXT", false, Encoding.Unicode);
+                swSal = new StreamWriter(txtFolderResult.SelectedFolder + "WE199999.TXT", false, Encoding.Unicode) { NewLine = "\r\n" };
             }
 
 
@@ -1041,10 +1041,10 @@ namespace ListHoghoogh
                         // show an older time.
                         DateTime keep2 = File.GetCreationTime(dest);
                         if (keep2 < keep)
-                            sw = new StreamWriter(dest, false, Encoding.Unicode);
-                        else sw = new StreamWriter(dest, true, Encoding.Unicode);
+                            sw = new StreamWriter(dest, false, Encoding.Unicode) { NewLine = "\r\n" };
+                        else sw = new StreamWriter(dest, true, Encoding.Unicode) { NewLine = "\r\n" };
                     }
-                    else sw = new StreamWriter(dest, false, Encoding.Unicode);
+                    else sw = new StreamWriter(dest, false, Encoding.Unicode) { NewLine = "\r\n" };
 
                     DorraTia.WaitMessage.Show(this, "در حال ایجاد فایل\n" + dest, "");
                     try

@@ -162,7 +162,7 @@ namespace ListHoghoogh
         {
             // Opens in append mode when AddToEnd is set, otherwise truncates; Unicode encoding
             // writes UTF-16 with a byte order mark, which an appended file does not get again.
-            System.IO.StreamWriter sw = new System.IO.StreamWriter(FileName, AddToEnd, Encoding.Unicode);
+            System.IO.StreamWriter sw = new System.IO.StreamWriter(FileName, AddToEnd, Encoding.Unicode) { NewLine = "\r\n" };
             try
             {
                 System.Diagnostics.Stopwatch s = new System.Diagnostics.Stopwatch();

@@ -111,7 +111,7 @@ namespace ListHoghoogh
                 // The file is opened with overwrite and UTF-16 encoding, because the rows hold
                 // Persian names.
                 System.IO.StreamWriter sw =
-                    new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Unicode);
+                    new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Unicode) { NewLine = "\r\n" };
 
                 try
                 {

@@ -217,7 +217,7 @@ namespace ListHoghoogh
                     if (s.ShowDialog() == DialogResult.OK)
                     {
                         // باید فایل ایجاد شود
-                        StreamWriter sw = new StreamWriter(s.FileName, false, Encoding.GetEncoding("ASCII"));
+                        StreamWriter sw = new StreamWriter(s.FileName, false, Encoding.GetEncoding("ASCII")) { NewLine = "\r\n" };
                         // شکل فایل
                         // MMOOSSDDhhhhhhhhhhhhhhhllll
                         // MM  شماره شعبه 4 رقم

@@ -89,7 +89,7 @@ namespace ListHoghoogh {
                 NewFile = SFD.FileName;
                 lblFileName.Text = NewFile;
 
-                System.IO.StreamWriter WR = new System.IO.StreamWriter(NewFile, false, Encoding.Unicode);
+                System.IO.StreamWriter WR = new System.IO.StreamWriter(NewFile, false, Encoding.Unicode) { NewLine = "\r\n" };
 
                 try{
                     // AcceptChanges commits pending deletions, so rows removed by

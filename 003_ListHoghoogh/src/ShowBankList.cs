@@ -50,7 +50,7 @@ namespace ListHoghoogh
                 sayerSum += rw.SayerKosor;
             }
             if (sayer) total += sayerSum;
-            using (StreamWriter sw = new StreamWriter(FileName, false, Encoding.GetEncoding("ASCII")))
+            using (StreamWriter sw = new StreamWriter(FileName, false, Encoding.GetEncoding("ASCII")) { NewLine = "\r\n" })
             {
                 sw.WriteLine(AddZero(Branch, 4) + AddZero(Organ, 4) + AddZero(Serial, 4) + AddZero(Date, 6) + AddZero(total.ToString(), 15)
                     + AddZero((dt.Count + (sayer ? 1 : 0)).ToString(), 5) + AddZero(Reserved, 10));
