@@ -279,7 +279,7 @@ namespace ListHoghoogh
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Size = new System.Drawing.Size(1000, 202);
             this.panel1.TabIndex = 0;
-            Header(this.label28, "مشخصات فردی و حساب بانکی");
+            DefineLayout.Header(this.label28, "مشخصات فردی و حساب بانکی");
             this.label28.Dock = System.Windows.Forms.DockStyle.Top;
             Field(this.panel1, this.lblCodeMelli, this.txtCodeMelli, 0, 0, "کد ملی:");
             this.txtCodeMelli.MaxLength = 10;
@@ -348,10 +348,10 @@ namespace ListHoghoogh
             this.panel2.Controls.Add(this.label30);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel2.TabIndex = 1;
-            Header(this.label29, "حقوق و مزایا");
+            DefineLayout.Header(this.label29, "حقوق و مزایا");
             this.label29.Location = new System.Drawing.Point(333, 0);
             this.label29.Size = new System.Drawing.Size(646, 22);
-            Header(this.label30, "سهم دولت، سایر پرداختی‌ها و کسور");
+            DefineLayout.Header(this.label30, "سهم دولت، سایر پرداختی‌ها و کسور");
             this.label30.Location = new System.Drawing.Point(6, 0);
             this.label30.Size = new System.Drawing.Size(319, 22);
             Money(this.panel2, this.lblMabna, this.txtMabna, 0, 0);
@@ -402,14 +402,14 @@ namespace ListHoghoogh
             this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel4.Size = new System.Drawing.Size(1000, 36);
             this.panel4.TabIndex = 2;
-            Sum(this.panel4, this.label20, this.txtJameDaryafti, 745, "جمع دریافتی:");
-            Sum(this.panel4, this.label59, this.txtJameDaryaftiKhales, 497, "جمع خالص دریافتی:");
-            Sum(this.panel4, this.label21, this.txtJameKosor, 249, "جمع کسور:");
+            DefineLayout.Sum(this.panel4, this.label20, this.txtJameDaryafti, 745, "جمع دریافتی:");
+            DefineLayout.Sum(this.panel4, this.label59, this.txtJameDaryaftiKhales, 497, "جمع خالص دریافتی:");
+            DefineLayout.Sum(this.panel4, this.label21, this.txtJameKosor, 249, "جمع کسور:");
             this.panel5.BackColor = System.Drawing.Color.Gold;
             this.panel5.Location = new System.Drawing.Point(0, 0);
             this.panel5.Size = new System.Drawing.Size(248, 36);
             this.panel4.Controls.Add(this.panel5);
-            Sum(this.panel5, this.label31, this.txtTotal, 1, "خالص پرداختی:");
+            DefineLayout.Sum(this.panel5, this.label31, this.txtTotal, 1, "خالص پرداختی:");
             this.label31.ForeColor = System.Drawing.Color.Black;
             // 
             // DefineHoghoogh
@@ -443,11 +443,41 @@ namespace ListHoghoogh
             this.ResumeLayout(false);
         }
 
+
+        /// <summary>
+        /// A personal or bank field; each edit checks the form again when cbAutoCheck is ticked.
+        /// </summary>
+        private void Field(Control parent, Label lbl, Control box, int col, int row, string caption)
+        {
+            DefineLayout.Place(parent, lbl, box, col, row, caption);
+            if (box is ComboBox)
+                ((ComboBox)box).SelectedIndexChanged += new System.EventHandler(this.CheckValidaty);
+            else
+                box.TextChanged += new System.EventHandler(this.CheckValidaty);
+        }
+
+        /// <summary>
+        /// An amount box, captioned by the constructor; each edit recomputes the sums.
+        /// </summary>
+        private void Money(Control parent, Label lbl, DorraTia.AccCurrency box, int col, int row)
+        {
+            DefineLayout.Place(parent, lbl, box, col, row, null);
+            box.AllowNegative = true;
+            box.MaxLength = 12;
+            box.TextChanged += new System.EventHandler(this.ComputeSum);
+        }
+    }
+
+    /// <summary>
+    /// The layout that DefineHoghoogh and DefineHoghoogh3 share.
+    /// </summary>
+    internal static class DefineLayout
+    {
         /// <summary>
         /// Puts a caption and its box on a row of a column (column 0 is the rightmost), in the
         /// fonts of DefineHoghoogh4; a null caption is set by the constructor.
         /// </summary>
-        private static void Place(Control parent, Label lbl, Control box, int col, int row, string caption)
+        internal static void Place(Control parent, Label lbl, Control box, int col, int row, string caption)
         {
             int x = 660 - col * 327, y = 26 + row * 29;
             lbl.AutoEllipsis = true;
@@ -469,34 +499,10 @@ namespace ListHoghoogh
             parent.Controls.Add(lbl);
             parent.Controls.Add(box);
         }
-
-        /// <summary>
-        /// A personal or bank field; each edit checks the form again when cbAutoCheck is ticked.
-        /// </summary>
-        private void Field(Control parent, Label lbl, Control box, int col, int row, string caption)
-        {
-            Place(parent, lbl, box, col, row, caption);
-            if (box is ComboBox)
-                ((ComboBox)box).SelectedIndexChanged += new System.EventHandler(this.CheckValidaty);
-            else
-                box.TextChanged += new System.EventHandler(this.CheckValidaty);
-        }
-
-        /// <summary>
-        /// An amount box, captioned by the constructor; each edit recomputes the sums.
-        /// </summary>
-        private void Money(Control parent, Label lbl, DorraTia.AccCurrency box, int col, int row)
-        {
-            Place(parent, lbl, box, col, row, null);
-            box.AllowNegative = true;
-            box.MaxLength = 12;
-            box.TextChanged += new System.EventHandler(this.ComputeSum);
-        }
-
         /// <summary>
         /// A read-only sum box with its caption to the right of it, at x in the bottom strip.
         /// </summary>
-        private static void Sum(Control parent, Label lbl, DorraTia.AccCurrency box, int x, string caption)
+        internal static void Sum(Control parent, Label lbl, DorraTia.AccCurrency box, int x, string caption)
         {
             lbl.Font = new System.Drawing.Font("B Titr", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             lbl.ForeColor = System.Drawing.Color.Yellow;
@@ -513,11 +519,10 @@ namespace ListHoghoogh
             parent.Controls.Add(lbl);
             parent.Controls.Add(box);
         }
-
         /// <summary>
         /// A section title in the colours of DefineHoghoogh4's title bar.
         /// </summary>
-        private static void Header(Label lbl, string caption)
+        internal static void Header(Label lbl, string caption)
         {
             lbl.BackColor = System.Drawing.Color.ForestGreen;
             lbl.Font = new System.Drawing.Font("B Titr", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));

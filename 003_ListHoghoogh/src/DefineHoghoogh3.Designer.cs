@@ -283,7 +283,7 @@ namespace ListHoghoogh
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Size = new System.Drawing.Size(1000, 202);
             this.panel1.TabIndex = 0;
-            Header(this.label28, "مشخصات فردی و حساب بانکی");
+            DefineLayout.Header(this.label28, "مشخصات فردی و حساب بانکی");
             this.label28.Dock = System.Windows.Forms.DockStyle.Top;
             Field(this.panel1, this.label23, this.txtCodeMelli, 0, 0, Cap(1));
             this.txtCodeMelli.MaxLength = 10;
@@ -352,10 +352,10 @@ namespace ListHoghoogh
             this.panel2.Controls.Add(this.label30);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel2.TabIndex = 1;
-            Header(this.label29, "حقوق و مزایا");
+            DefineLayout.Header(this.label29, "حقوق و مزایا");
             this.label29.Location = new System.Drawing.Point(333, 0);
             this.label29.Size = new System.Drawing.Size(646, 22);
-            Header(this.label30, "سهم دولت، سایر پرداختی‌ها و کسور");
+            DefineLayout.Header(this.label30, "سهم دولت، سایر پرداختی‌ها و کسور");
             this.label30.Location = new System.Drawing.Point(6, 0);
             this.label30.Size = new System.Drawing.Size(319, 22);
             Money(this.panel2, this.label5, this.txtMabna, 0, 0, Cap(14));
@@ -405,14 +405,14 @@ namespace ListHoghoogh
             this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel4.Size = new System.Drawing.Size(1000, 36);
             this.panel4.TabIndex = 2;
-            Sum(this.panel4, this.label20, this.txtJameDaryafti, 745, "جمع دریافتی:");
-            Sum(this.panel4, this.label59, this.txtJameDaryaftiKhales, 497, "جمع خالص دریافتی:");
-            Sum(this.panel4, this.label21, this.txtJameKosor, 249, "جمع کسور:");
+            DefineLayout.Sum(this.panel4, this.label20, this.txtJameDaryafti, 745, "جمع دریافتی:");
+            DefineLayout.Sum(this.panel4, this.label59, this.txtJameDaryaftiKhales, 497, "جمع خالص دریافتی:");
+            DefineLayout.Sum(this.panel4, this.label21, this.txtJameKosor, 249, "جمع کسور:");
             this.panel5.BackColor = System.Drawing.Color.Gold;
             this.panel5.Location = new System.Drawing.Point(0, 0);
             this.panel5.Size = new System.Drawing.Size(248, 36);
             this.panel4.Controls.Add(this.panel5);
-            Sum(this.panel5, this.label31, this.txtTotal, 1, "خالص پرداختی:");
+            DefineLayout.Sum(this.panel5, this.label31, this.txtTotal, 1, "خالص پرداختی:");
             this.label31.ForeColor = System.Drawing.Color.Black;
             // 
             // DefineHoghoogh
@@ -446,39 +446,13 @@ namespace ListHoghoogh
             this.ResumeLayout(false);
         }
 
-        /// <summary>
-        /// Puts a caption and its box on a row of a column (column 0 is the rightmost), in the
-        /// fonts of DefineHoghoogh4.
-        /// </summary>
-        private static void Place(Control parent, Label lbl, Control box, int col, int row, string caption)
-        {
-            int x = 660 - col * 327, y = 26 + row * 29;
-            lbl.AutoEllipsis = true;
-            lbl.Font = new System.Drawing.Font("B Titr", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            lbl.Location = new System.Drawing.Point(x + 134, y);
-            lbl.Size = new System.Drawing.Size(185, 27);
-            lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            lbl.Text = caption;
-            if (box is ComboBox)
-            {
-                ((ComboBox)box).DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-                box.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            }
-            else
-                box.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            box.Location = new System.Drawing.Point(x, y);
-            box.Size = new System.Drawing.Size(130, 27);
-            box.TabIndex = col * 100 + row;
-            parent.Controls.Add(lbl);
-            parent.Controls.Add(box);
-        }
 
         /// <summary>
         /// A personal or bank field; each edit checks the form again when cbAutoCheck is ticked.
         /// </summary>
         private void Field(Control parent, Label lbl, Control box, int col, int row, string caption)
         {
-            Place(parent, lbl, box, col, row, caption);
+            DefineLayout.Place(parent, lbl, box, col, row, caption);
             if (box is ComboBox)
                 ((ComboBox)box).SelectedIndexChanged += new System.EventHandler(this.CheckValidaty);
             else
@@ -490,31 +464,10 @@ namespace ListHoghoogh
         /// </summary>
         private void Money(Control parent, Label lbl, DorraTia.AccCurrency box, int col, int row, string caption)
         {
-            Place(parent, lbl, box, col, row, caption);
+            DefineLayout.Place(parent, lbl, box, col, row, caption);
             box.AllowNegative = true;
             box.MaxLength = 12;
             box.TextChanged += new System.EventHandler(this.ComputeSum);
-        }
-
-        /// <summary>
-        /// A read-only sum box with its caption to the right of it, at x in the bottom strip.
-        /// </summary>
-        private static void Sum(Control parent, Label lbl, DorraTia.AccCurrency box, int x, string caption)
-        {
-            lbl.Font = new System.Drawing.Font("B Titr", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            lbl.ForeColor = System.Drawing.Color.Yellow;
-            lbl.Location = new System.Drawing.Point(x + 114, 4);
-            lbl.Size = new System.Drawing.Size(130, 27);
-            lbl.Text = caption;
-            lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            box.AllowNegative = true;
-            box.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            box.Location = new System.Drawing.Point(x, 4);
-            box.ReadOnly = true;
-            box.Size = new System.Drawing.Size(110, 27);
-            box.TabStop = false;
-            parent.Controls.Add(lbl);
-            parent.Controls.Add(box);
         }
 
         /// <summary>
@@ -523,19 +476,6 @@ namespace ListHoghoogh
         private static string Cap(int n)
         {
             return Tools.Shared.ItemNames.Item(n) + ":";
-        }
-
-        /// <summary>
-        /// A section title in the colours of DefineHoghoogh4's title bar.
-        /// </summary>
-        private static void Header(Label lbl, string caption)
-        {
-            lbl.BackColor = System.Drawing.Color.ForestGreen;
-            lbl.Font = new System.Drawing.Font("B Titr", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            lbl.ForeColor = System.Drawing.Color.Yellow;
-            lbl.Size = new System.Drawing.Size(1000, 22);
-            lbl.Text = caption;
-            lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         }
     }
 }

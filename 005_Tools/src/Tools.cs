@@ -107,18 +107,18 @@ namespace Tools
         {
             string s = ShortName(FileName);
             bool Eydi = FileIsEydi(s), Old = s.Length > 1 && s[1] == 'O';
-            int Start = (Old ? 2 : 1) + (Eydi ? 1 : 0);
+            int Start = (Old ? 2 : 1) + (Eydi ? 1 : 0), Period = NameSalMah(s);
             Message = "";
             if (s.Length != 12 || !s.EndsWith(".TXT") || "WDM".IndexOf(s[0]) < 0 || !DorraTia.Tools.AllIsDigit(s.Substring(Start, 8 - Start)))
                 Message = "نام فایل «" + s + "» صحیح نیست." + "\n" +
                     "نام فایل 12 حرفی است: W، D یا M و سپس سال، ماه و شماره فایل به عدد (مانند W0306001.TXT).";
             else if (Kind >= 1 && Kind <= 3 && (Eydi != (Kind == 3) || (Kind == 1 && s[0] == 'M')))
                 Message = "فایل «" + s + "» فایل " + KindNames[Kind] + " نیست.";
-            else if (!Eydi && (NameSalMah(s) % 100 < 1 || NameSalMah(s) % 100 > 12))
+            else if (!Eydi && (Period % 100 < 1 || Period % 100 > 12))
                 Message = "ماه در نام فایل «" + s + "» صحیح نیست.";
             if (Message.Length > 0)
                 return false;
-            SalMah = NameSalMah(s);
+            SalMah = Period;
             EydiName = Eydi ? s : s.Substring(0, Start) + "E1" + s.Substring(Start, 2) + s.Substring(Start + 4);
             return true;
         }
