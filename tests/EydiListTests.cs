@@ -13,8 +13,10 @@ namespace ListHoghoogh.Tests
         const string Ali = "000000,0013542419,12,365,5000000,علی,کریمی,123456,ملی,مرکزی,100";
         const string Maryam = "000000,0000000001,13,180,2500000,مریم,احمدی,654321,ملی,مرکزی,100";
 
+        /// <summary>Writes a bonus file; editing is allowed, as the program's start in trial mode leaves it.</summary>
         static string BonusFile(string name, string text)
         {
+            Properties.Settings.Default.CanEdit = true;
             string file = Path.Combine(TestFiles.NewFolder(), name);
             File.WriteAllText(file, text + "10", Encoding.Unicode);
             return file;

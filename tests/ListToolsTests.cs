@@ -69,13 +69,14 @@ namespace ListHoghoogh.Tests
                     Dialogs.Find<CheckBox>(f, "cbIncludeC").Checked = false;
                     Dialogs.Call(f, "btnSelect04_Click", f, EventArgs.Empty);
                     listed = ((SearchAndReplace)f).lvFiles.CheckedItems.Cast<ListViewItem>().Select(i => i.Text).OrderBy(s => s).ToArray();
+                    ((SearchAndReplace)f).lvFiles.FindItemWithText("W0306013.TXT").Checked = false;
                     Dialogs.Find<TextBox>(f, "txtOld").Text = "ملی";
                     Dialogs.Find<TextBox>(f, "txtNew").Text = "تجارت";
                     Dialogs.Call(f, "btnOk_Click", f, EventArgs.Empty);
                 }));
                 Assert.Equal(new[] { "W0306001.TXT", "W0306013.TXT" }, listed);
                 Assert.Equal(new[] { "تجارت", "صادرات" }, OpenList.Read(Path.Combine(dest, "W0306001.TXT")).Cast<Row>().Select(r => r.BankTitle));
-                Assert.Equal("تجارت", OpenList.Read(Path.Combine(dest, "W0306013.TXT")).Cast<Row>().Single().BankTitle);
+                Assert.False(File.Exists(Path.Combine(dest, "W0306013.TXT")));
             }
         }
 

@@ -1136,6 +1136,7 @@ namespace ListHoghoogh
                                             // در این حالت این فایل همان فایل دوم است که با فایل موردنظر تشابه در کد ابتدای فایل و شماره سوکت دارد
                                             if (skip2 == skip && sokFile2 == sokFile)
                                             {
+                                                lvi.Checked = false;
                                                 dsMain.ListEydiDataTable dtEydi = new dsMain.ListEydiDataTable();
                                                 Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + lvi.Text, dtEydi, ref skip,txtMaxEydi.Value);
                                                 foreach (dsMain.ListEydiRow ERow in dtEydi)
@@ -1216,6 +1217,7 @@ namespace ListHoghoogh
                                                 int.TryParse(lvi.Text.Substring(5, 3), out sokFile2);
                                                 if (skip3 == skip2 && sokFile3 == sokFile2)
                                                 {
+                                                    lvi.Checked = false;
                                                     // اگر حقوق هستند
                                                     dsMain.ListMahianehDataTable dtMahianeh = new dsMain.ListMahianehDataTable();
                                                     Tools.Tools.DaryaftFile(@txtFolderSource.SelectedFolder + lvi.Text, dtMahianeh, true, true);
@@ -1292,6 +1294,7 @@ namespace ListHoghoogh
                                             // در این حالت این فایل همان فایل دوم است که با فایل موردنظر تشابه در کد ابتدای فایل و شماره سوکت دارد
                                             if (skip2 == skip && sokFile2 == sokFile4)
                                             {
+                                                lvi.Checked = false;
                                                 dsMain.ListEydiDataTable dtEydi = new dsMain.ListEydiDataTable();
                                                 // skip is passed by ref and may be changed by the
                                                 // read, affecting later comparisons in this loop.

@@ -285,7 +285,7 @@ namespace ListHoghoogh
             sfd.ValidateNames = true;
             // The dialog starts on the M filter only when the file name part of the current path
             // begins with M, ignoring case; all other names start on the W filter.
-            if (FileName.Substring(FileName.LastIndexOf('\\') + 1).ToUpper().StartsWith("M"))
+            if (FileName.Substring(FileName.LastIndexOfAny(new[] { '\\', '/' }) + 1).ToUpper().StartsWith("M"))
                 sfd.FilterIndex = 2;
             else sfd.FilterIndex = 1;
             if (SelectedOnly)
@@ -311,7 +311,7 @@ namespace ListHoghoogh
             // the user cancels.
             while (sfd.ShowDialog() == DialogResult.OK)
             {
-                if (sfd.FileName.Substring(sfd.FileName.LastIndexOf('\\') + 1).ToUpper().StartsWith("D"))
+                if (sfd.FileName.Substring(sfd.FileName.LastIndexOfAny(new[] { '\\', '/' }) + 1).ToUpper().StartsWith("D"))
                     DorraTia.AzMsgBox.Show("فایلی که ذخیره میکنید، تحت ویندوز است، لذا نباید با «D» شروع شود.", "انتخاب اشتباه نام فایل");
                 else
                 {

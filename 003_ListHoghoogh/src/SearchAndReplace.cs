@@ -775,7 +775,6 @@ namespace ListHoghoogh
             else
             {
                 base.DialogResult = DialogResult.OK;
-                base.Close();
             }
         }
 
