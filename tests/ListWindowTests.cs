@@ -446,8 +446,12 @@ namespace ListHoghoogh.Tests
             using (OpenList l = new OpenList("W0306001.TXT", OpenList.Line(1, 1000)))
             {
                 l.Person(1).Mabna = 1;
-                var seen = l.Run("btnCancel2_Click", OpenList.Answer(reply: DialogResult.No));
-                Assert.Contains("ذخیره نشده", Assert.Single(seen));
+                string shown = null;
+                Func<Form, bool> no = OpenList.Answer(reply: DialogResult.No);
+                var seen = l.Run("btnCancel2_Click", f => { shown = ((Control)Dialogs.Field(f, "_lblMsg")).Text; return no(f); });
+                Assert.Single(seen);
+                Assert.Contains("ذخیره نشده", shown);
+                Assert.DoesNotMatch("</?(GRN|RED)>", shown);
                 Assert.True(l.W.Visible);
                 l.Run("btnCancel2_Click", OpenList.Answer());
                 Assert.False(l.W.Visible);

@@ -820,12 +820,9 @@ namespace DorraTia
             lblTemp.Text = msg;
             if (UseRtf)
             {
-                // msg is spliced into an RTF document whose font table is left out and whose
-                // color table holds one red entry, each character outside ASCII as an RTF Unicode
-                // escape and the leading "\r" as "par", so that with the header's trailing
-                // backslash it is a paragraph mark that every RTF reader takes. msg must therefore
-                // be valid RTF body text. Braces and backslashes in it are read as RTF syntax.
-                msg = System.Text.RegularExpressions.Regex.Replace(msg, "^\r|[^\\x00-\\x7F]", c => c.Value == "\r" ? "par " : "\\u" + (short)c.Value[0] + "?");
+                // msg is spliced raw into an RTF document whose font table is left out and whose
+                // color table holds one red entry. msg must therefore be valid RTF body text.
+                // Braces and backslashes in it are read as RTF syntax.
                 lblMsg.Rtf = "{\\rtf1\\fbidis\\ansi\\ansicpg1256\\deff0\\deflang1065{\\colortbl ;\\red255\\green0\\blue0;}\\viewkind4\\uc1\\pard\\rtlpar\\qr\\rtlch\\fs24\\" + msg + "}";
             }
             else

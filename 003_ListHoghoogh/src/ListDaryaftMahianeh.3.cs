@@ -402,7 +402,7 @@ namespace ListHoghoogh
                 if (c > 0)
                     if (DorraTia.AzMsgBox.Show("برخی از اطلاعات شما ذخیره نشده است." + "\n" +
                         "برای ذخیره باید کلید <GRN>«ذخیره/ایجاد فایل متنی»</GRN> را بزنید." + "\n" + "\n" +
-                        "آیا مطمئن هستید؟ <RED>بدون ذخیره خارج میشوید؟</RED>", "احتمال از دست دادن اطلاعات", MessageBoxButtons.YesNo, RightToLeft.Yes, true) != DialogResult.Yes)
+                        "آیا مطمئن هستید؟ <RED>بدون ذخیره خارج میشوید؟</RED>", "احتمال از دست دادن اطلاعات", MessageBoxButtons.YesNo, RightToLeft.Yes, false) != DialogResult.Yes)
                         e.Cancel = true;
             }
         }
