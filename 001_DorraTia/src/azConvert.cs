@@ -60,7 +60,7 @@ namespace DorraTia
 						//Char class: Space 
 						case ' ':
 							q3 = " ";
-							Code = 1;
+							Code = 0;
 							break;
 						case '/':
 							q3 = "/";
