@@ -20,6 +20,8 @@ namespace DorraTia
 			get
 			{
 				decimal _val;
+				if (DecimalSeparator == "")
+					DecimalSeparator = 1.1.ToString("#.#").Substring(1, 1);
 				// Reading Value can change Text: a typed "." becomes the culture's separator,
 				// which raises TextChanged.
 				if (Text.Contains(".") && DecimalSeparator != ".")
