@@ -1220,7 +1220,7 @@ namespace DorraTia
 
         public static DialogResult Show(string msg, bool UseRtf)
         {
-            return Show(msg, "دقت نمایید", RightToLeft.Yes, false);
+            return Show(msg, "دقت نمایید", RightToLeft.Yes, UseRtf);
         }
 
         public static DialogResult Show(string msg, RightToLeft RTL)
