@@ -81,7 +81,11 @@ namespace DorraTia
         public bool ShowImage(string PictureFile)
         {
             // The image returned here keeps its file open until it is disposed. The previous
-            // PicMain.Image is replaced without being disposed.
+            // PicMain.Image is disposed before the next one is loaded.
+            System.Drawing.Image oldImage = PicMain.Image;
+            PicMain.Image = null;
+            if (oldImage != null)
+                oldImage.Dispose();
             System.Drawing.Image _image = LoadImage(FilePath: PictureFile);
             if (_image is null)
             {
@@ -234,9 +238,20 @@ namespace DorraTia
                 }
 
                 string[] Dirs;
-                // GetDirectories and GetFiles throw for unreadable or missing paths. Nothing here
-                // catches that, and the wait cursor stays set.
-                Dirs = Directory.GetDirectories(Path);
+                string[] Files;
+                // GetDirectories and GetFiles throw for unreadable or missing paths. Such a folder
+                // is reported and shown as empty.
+                try
+                {
+                    Dirs = Directory.GetDirectories(Path);
+                    Files = Directory.GetFiles(Path);
+                }
+                catch (Exception ex) when (ex is UnauthorizedAccessException || ex is IOException)
+                {
+                    MessageBox.Show(this, ex.Message);
+                    Dirs = new string[0];
+                    Files = new string[0];
+                }
 
                 // پر نمودن آلبوم ها از مسير داده شده
                 foreach (string dir in Dirs)
@@ -247,9 +262,6 @@ namespace DorraTia
                     lvItem.SubItems.Add(pTime[true, true, true, "-"]); // تاريخ ايجاد آلبوم
                     lvItem.ToolTipText = dir;
                 }
-
-                string[] Files;
-                Files = Directory.GetFiles(Path);
 
                 // پر نمودن فايلها از مسير داده شده
                 foreach (string file in Files)
