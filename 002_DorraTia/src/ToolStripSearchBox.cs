@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
@@ -25,6 +26,17 @@ namespace DorraTia
         public ToolStripSearchBox()
         {
             SearchTitle = "«جستجو»";
+            TextBox.HandleCreated += TextBox_HandleCreated;
+        }
+
+        private const int EM_SETCUEBANNER = 0x1501;
+
+        [DllImport("user32.dll", CharSet = CharSet.Unicode)]
+        private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, string lParam);
+
+        private void TextBox_HandleCreated(object sender, EventArgs e)
+        {
+            SendMessage(TextBox.Handle, EM_SETCUEBANNER, (IntPtr)1, SearchTitle);
         }
 
         protected override void OnPaint(PaintEventArgs pe)
