@@ -183,12 +183,16 @@ namespace DorraTia
 
         private void btnPrev_Click(System.Object sender, System.EventArgs e)
         {
-            if (LastEx.GetBaseException() != null)
+            if (LastEx != MyEx)
             {
-                // GetBaseException jumps straight to the innermost exception, which is LastEx
-                // itself when it has no inner exception.
-                LastEx = LastEx.GetBaseException();
+                // Walks from the exception passed in to the one whose inner exception is LastEx,
+                // which is the previous exception in the chain.
+                Exception prevEx = MyEx;
+                while (prevEx.InnerException != LastEx)
+                    prevEx = prevEx.InnerException;
+                LastEx = prevEx;
                 lblDetail.Text = LastEx.ToString();
+                btnNext.Visible = true;
             }
         }
     }
