@@ -422,8 +422,8 @@ namespace ListHoghoogh
                     if (this.MainRow.RowState == DataRowState.Detached)
                         ((dsMain.ListMahianehDataTable)MainRow.Table).AddListMahianehRow(this.MainRow);
 
-                    // The wait message is hidden only on success. If an exception is thrown, the
-                    // catch shows its message instead.
+                    // The wait message is hidden here on success. If an exception is thrown, the
+                    // catch hides it and shows its message instead.
                     WaitMessage.Hide();
                     this.DialogResult = DialogResult.OK;
                     this.Close();
@@ -431,6 +431,7 @@ namespace ListHoghoogh
             }
             catch (Exception ex)
             {
+                WaitMessage.Hide();
                 AzMsgBox.Show(ex.Message, "توجه");
             }
         }
