@@ -202,6 +202,7 @@ namespace ListHoghoogh
 		private void ClearForm()
 		{
             cbVaziatShaghel.SelectedIndex = 0;
+            this.cbKasreKar.SelectedIndex = 0;
             cbBalaye30Sal.Checked = false;
             cbBanuyeNime.Checked = false;
             cbNoeMaliat.SelectedIndex = 0;
