@@ -267,6 +267,7 @@ namespace ListHoghoogh
             // all pay fields zero. This gives them a slip of their own, whose amounts come from
             // the arrears row found by FindMoavaghRow. Copying Selected keeps them under the
             // "Selected" filter. Select searches the whole table, not the filtered view.
+            if (Moawaghe != null)
             foreach (Tools.dsMain.ListMahianehRow MoavRow in Moawaghe)
             {
                 if (Persons.Select("CodeMelli='" + (MoavRow.CodeMelli ?? "").Replace("'", "''") + "'").Length <= 0)
@@ -794,7 +795,9 @@ namespace ListHoghoogh
             // Drops the first N digits and left-pads to 10 with the mask character. For example,
             // 1234567890 with N = 3 becomes xxx4567890. When N is at least the code length, the
             // result is ten mask characters. Codes longer than 10 keep their length.
-            if (!DrawText(gr, false, ValueFont, RecPage, MainRow.CodeMelli.Substring(Math.Min(int.Parse(txtHideCodeMelliNum.Text), MainRow.CodeMelli.Length)).PadLeft(10, txtHideCodeMelliChar.Text.ToCharArray()[0]), RecPage))
+            int HideNum;
+            int.TryParse(txtHideCodeMelliNum.Text, out HideNum);
+            if (!DrawText(gr, false, ValueFont, RecPage, MainRow.CodeMelli.Substring(Math.Min(HideNum, MainRow.CodeMelli.Length)).PadLeft(10, txtHideCodeMelliChar.Text.ToCharArray()[0]), RecPage))
             {
                 return;
             }
@@ -1025,12 +1028,13 @@ namespace ListHoghoogh
             RecPage.Height = 5;
             {
                 int ItemsCount = 0;
-                // Eydi is drawn and counted only on the first page, where it takes one of the 13
-                // slots. It is still added to Total and Tanzil on every page.
+                // Eydi is drawn only on the first page, where it takes one of the 13 slots. It is
+                // counted and added to Total and Tanzil on every page.
                 if (EydiRow != null && EydiRow.Eydi != 0)
                 {
                     Total += +EydiRow.Eydi;
                     Tanzil += EydiRow.Eydi;
+                    ItemsCount++;
                     if (cbPageNumber.SelectedIndex == 0)
                     {
                         StrFormat.Alignment = StringAlignment.Near;
@@ -1048,7 +1052,6 @@ namespace ListHoghoogh
                             return;
                         }
                         RecPage.Y = RecPage.Bottom + 1;
-                        ItemsCount++;
                     }
                 }
                 foreach (Items Item in Titles)
@@ -1566,7 +1569,10 @@ namespace ListHoghoogh
                 NewZoom = NewZoom.Substring(0, NewZoom.Length - 1);
             }
 
-            ZoomRatio = (float)(double.Parse(NewZoom) / 100);
+            double ParsedZoom;
+            if (!double.TryParse(NewZoom, out ParsedZoom))
+                return;
+            ZoomRatio = (float)(ParsedZoom / 100);
             SetZoomCheck();
             SetPictureSize();
             pnlPaper.Refresh();
@@ -1683,7 +1689,7 @@ namespace ListHoghoogh
         /// </summary>
         private string FontToStr(Font fnt)
         {
-            return fnt.Name + ";" + fnt.Size + ";" + fnt.Style + ";" + fnt.Unit + ";" + fnt.GdiCharSet;
+            return fnt.Name + ";" + fnt.Size + ";" + (int)fnt.Style + ";" + fnt.Unit + ";" + fnt.GdiCharSet;
         }
 
         private Font StrToFont(string Str)
