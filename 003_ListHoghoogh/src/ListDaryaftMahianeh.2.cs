@@ -765,11 +765,15 @@ namespace ListHoghoogh
                     filterExpression = filterExpression + " OR ShomarehHesab Like '" + searchValue + "%'";
                 }
                 // Substring(4) removes the leading " OR " (four characters). If no search box is
-                // ticked the expression stays empty, and the next line produces "()", which
-                // RowFilter will not accept.
+                // ticked, an always-true clause is used instead, so the search text filters
+                // nothing.
                 if (filterExpression.Length > 0)
                 {
                     filterExpression = filterExpression.Substring(4);
+                }
+                else
+                {
+                    filterExpression = " 1=1 ";
                 }
                 filterExpression = "(" + filterExpression + ")";
             }
