@@ -20,7 +20,7 @@ namespace ListHoghoogh
         private void btnChangeBank_Click(object sender, EventArgs e)
         {
             {
-                if (this.dgMain.CurrentRow.Index >= 0)
+                if (this.dgMain.CurrentRow != null && this.dgMain.CurrentRow.Index >= 0)
                 {
                     // The grid is bound to a DataView, so each DataBoundItem is a DataRowView. The
                     // underlying typed row is reached through its Row property.
@@ -32,6 +32,8 @@ namespace ListHoghoogh
                     else
                         AzMsgBox.Show("برای سرعت، ابتدا یکی از کارمندان را انتخاب نمایید");
                 }
+                else
+                    AzMsgBox.Show("برای سرعت، ابتدا یکی از کارمندان را انتخاب نمایید");
             }
         }
 
@@ -41,7 +43,7 @@ namespace ListHoghoogh
         private void btnChangeShobeh_Click(object sender, EventArgs e)
         {
             {
-                if (this.dgMain.CurrentRow.Index >= 0)
+                if (this.dgMain.CurrentRow != null && this.dgMain.CurrentRow.Index >= 0)
                 {
                     dsMain.ListMahianehRow dr = (dsMain.ListMahianehRow)((DataRowView)(dgMain.Rows[dgMain.CurrentRow.Index].DataBoundItem)).Row;
                     if (dr != null)
@@ -61,7 +63,7 @@ namespace ListHoghoogh
         private void btnChangeCodeShobeh_Click(object sender, EventArgs e)
         {
             {
-                if (this.dgMain.CurrentRow.Index >= 0)
+                if (this.dgMain.CurrentRow != null && this.dgMain.CurrentRow.Index >= 0)
                 {
                     dsMain.ListMahianehRow dr = (dsMain.ListMahianehRow)((DataRowView)(dgMain.Rows[dgMain.CurrentRow.Index].DataBoundItem)).Row;
                     if (dr != null)
@@ -199,7 +201,8 @@ namespace ListHoghoogh
                             // Each file is loaded into a fresh table, so edits never touch the
                             // open list. The selected-only flag is not applied here; every row of
                             // the file is processed.
-                            if (Tools.Tools.DaryaftFile(stSource + lv.Text, dtMH, true, false))
+                            bool bLoaded = Tools.Tools.DaryaftFile(stSource + lv.Text, dtMH, true, false);
+                            if (bLoaded)
                             {
                                 if (bChangeAll)
                                 {
@@ -253,7 +256,8 @@ namespace ListHoghoogh
                             // The result is written to the destination folder under the same file
                             // name. When source and destination are the same folder, the original
                             // file is overwritten.
-                            SaveFile(stDest + lv.Text, dtMH, false, false, true);
+                            if (bLoaded)
+                                SaveFile(stDest + lv.Text, dtMH, false, false, true);
                         }
                     }
                     AzMsgBox.Show("تعداد " + iCount.ToString() + (f.Type == 1 ? " نام بانک" : f.Type == 2 ? " نام شعبه" : "کد شعبه") + " تغییر یافت.", "نتیجه");
@@ -269,7 +273,7 @@ namespace ListHoghoogh
 
         private void miChangeBank_Click(object sender, EventArgs e)
         {
-            if (this.dgMain.CurrentRow.Index >= 0)
+            if (this.dgMain.CurrentRow != null && this.dgMain.CurrentRow.Index >= 0)
             {
                 dsMain.ListMahianehRow dr = (dsMain.ListMahianehRow)((DataRowView)(dgMain.Rows[dgMain.CurrentRow.Index].DataBoundItem)).Row;
                 if (dr != null)
@@ -283,7 +287,7 @@ namespace ListHoghoogh
 
         private void miChangeShobehName_Click(object sender, EventArgs e)
         {
-            if (this.dgMain.CurrentRow.Index >= 0)
+            if (this.dgMain.CurrentRow != null && this.dgMain.CurrentRow.Index >= 0)
             {
                 dsMain.ListMahianehRow dr = (dsMain.ListMahianehRow)((DataRowView)(dgMain.Rows[dgMain.CurrentRow.Index].DataBoundItem)).Row;
                 if (dr != null)
@@ -297,7 +301,7 @@ namespace ListHoghoogh
 
         private void miChangeShobehCode_Click(object sender, EventArgs e)
         {
-            if (this.dgMain.CurrentRow.Index >= 0)
+            if (this.dgMain.CurrentRow != null && this.dgMain.CurrentRow.Index >= 0)
             {
                 dsMain.ListMahianehRow dr = (dsMain.ListMahianehRow)((DataRowView)(dgMain.Rows[dgMain.CurrentRow.Index].DataBoundItem)).Row;
                 if (dr != null)
