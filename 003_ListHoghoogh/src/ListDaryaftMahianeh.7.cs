@@ -348,9 +348,13 @@ namespace ListHoghoogh
                         ListDaryaftEydi.DaryaftFile(FileMoavagh, dtEydi, out y);
                     }
                 }
+                if (dgMain.CurrentRow == null)
+                {
+                    AzMsgBox.Show("اطلاعاتی وجود ندارد");
+                    return;
+                }
                 FishPrint dlg = new FishPrint();
-                // This assumes the grid has a current row; with an empty grid CurrentRow is null
-                // and this line throws.
+                // The grid has a current row here, since an empty CurrentRow returns above.
                 dlg.ShowDialog(dsoMain.ListMahianeh, dt, dtEydi, false, SalMah, dgMain.IsAnySelected, (dsMain.ListMahianehRow)((DataRowView)dgMain.CurrentRow.DataBoundItem).Row);
                 dlg.Dispose();
             }
@@ -395,7 +399,7 @@ namespace ListHoghoogh
                     // reposition for every removed row.
                     dgMain.DataSource = null;
                     WaitMessage.Show("در حال حذف انتخاب شده ها", "");
-                    foreach (dsMain.ListMahianehRow row in dsoMain.ListMahianeh)
+                    foreach (dsMain.ListMahianehRow row in dsoMain.ListMahianeh.Select())
                     {
                         // Rows already deleted or detached are skipped, since reading their fields
                         // would throw.
