@@ -237,6 +237,18 @@ namespace ListHoghoogh
             oRptSummary.SetParameterValue("RaeesCheque", raeesCheque);
             oRptSummary.SetParameterValue("NumFont", DorraTia.Tools.Font2Str4Print(numFont));
             oRptSummary.SetParameterValue("Banner", "");
+            // The summary's IsHoghoogh/IsEydi flags are set for the OK layout with fixed values,
+            // and for the No layout with the flags passed in by the caller.
+            if (result == System.Windows.Forms.DialogResult.OK)
+            {
+                oRptSummary.SetParameterValue("IsHoghoogh", true);
+                oRptSummary.SetParameterValue("IsEydi", false);
+            }
+            else if (result == System.Windows.Forms.DialogResult.No)
+            {
+                oRptSummary.SetParameterValue("IsHoghoogh", IsHoghoogh);
+                oRptSummary.SetParameterValue("IsEydi", IsEydi);
+            }
 
             // A table whose default view has three rows or fewer is treated as having no staff.
             // Its report stays null and its button is disabled. Both the view switch and Print All
@@ -286,13 +298,6 @@ namespace ListHoghoogh
                 oRptRasmi.SetParameterValue("Eghdam", eghdam);
                 oRptRasmi.SetParameterValue("EghdamTitle", eghdamTitle);
                 oRptRasmi.SetParameterValue("NumFont", DorraTia.Tools.Font2Str4Print(numFont));
-                // The summary's IsHoghoogh/IsEydi flags are set here only for the OK layout, and
-                // only when the permanent-staff list exists.
-                if (result == System.Windows.Forms.DialogResult.OK)
-                {
-                    oRptSummary.SetParameterValue("IsHoghoogh", true);
-                    oRptSummary.SetParameterValue("IsEydi", false);
-                }
             }
 
             if (dtPeymani.DefaultView.Count <= 3)
@@ -379,13 +384,6 @@ namespace ListHoghoogh
                 oRptSayer.SetParameterValue("Eghdam", eghdam);
                 oRptSayer.SetParameterValue("EghdamTitle", eghdamTitle);
                 oRptSayer.SetParameterValue("NumFont", DorraTia.Tools.Font2Str4Print(numFont));
-                // For the No layout, the flags passed in by the caller are set here, but only when
-                // the other-staff list exists.
-                if (result == System.Windows.Forms.DialogResult.No)
-                {
-                    oRptSummary.SetParameterValue("IsHoghoogh", IsHoghoogh);
-                    oRptSummary.SetParameterValue("IsEydi", IsEydi);
-                }
             }
 
             // Checking this button raises the shared CheckedChanged handler, which puts the
