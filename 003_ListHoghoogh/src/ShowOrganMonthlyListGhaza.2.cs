@@ -20,7 +20,7 @@ namespace ListHoghoogh
             // The report window is owned by this screen, so it stays above it and minimises and
             // closes along with it.
             var f = new PrintOrganMonthlyListGhaza { Owner = this };
-            f.Dispose();
+            f.Show();
         }
     }
 }
