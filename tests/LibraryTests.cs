@@ -51,6 +51,8 @@ namespace ListHoghoogh.Tests
         {
             Assert.Equal("12", azConvert.Dos2Win3("\x81\x82"));
             Assert.Equal("تاب", azConvert.Dos2Win("\x92\x90\x97"));
+            // Digits parted by a space stay one left-to-right run.
+            Assert.Equal("1 2", azConvert.Dos2Win("\x81 \x82"));
         }
     }
 

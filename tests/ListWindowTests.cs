@@ -301,6 +301,11 @@ namespace ListHoghoogh.Tests
                 l.Run("btnSearch_Click", OpenList.Answer());
                 Assert.Equal(OpenList.Code(12), ((Row)l.T.DefaultView[0].Row).CodeMelli);
                 Assert.Single(l.T.DefaultView.Cast<object>());
+                // With no field ticked the text filters nothing.
+                foreach (string box in new[] { "cbCodePersonel", "cbName", "cbFamily", "cbShomarehHesab" })
+                    l.Get<CheckBox>(box).Checked = false;
+                l.Run("btnSearch_Click", OpenList.Answer());
+                Assert.Equal(3, l.T.DefaultView.Count);
             }
         }
 
@@ -381,9 +386,15 @@ namespace ListHoghoogh.Tests
                 l.Person(2).Selected = true;
                 l.Run("miSelectedMove_Click", OpenList.Answer(to));
                 Assert.Equal(new[] { OpenList.Code(1), OpenList.Code(2) }, OpenList.Read(to).Cast<Row>().Select(r => r.CodeMelli));
-                l.Person(3).Selected = true;
+                // A person added and not yet saved is deleted with the others.
+                Row added = l.T.NewListMahianehRow();
+                added.ItemArray = l.Person(4).ItemArray;
+                added.CodeMelli = OpenList.Code(5);
+                added.ShomarehHesab = "50005";
+                l.T.AddListMahianehRow(added);
+                l.Person(3).Selected = added.Selected = true;
                 var seen = l.Run("miSelectedDelete_Click", OpenList.Answer());
-                Assert.Contains("«1» شخص", Assert.Single(seen));
+                Assert.Contains("«2» شخص", Assert.Single(seen));
                 Assert.Equal(new[] { OpenList.Code(1), OpenList.Code(4) }, l.Live.Select(r => r.CodeMelli));
             }
         }
