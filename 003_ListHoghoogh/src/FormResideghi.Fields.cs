@@ -5,8 +5,8 @@ using ComponentFactory.Krypton.Toolkit;
 namespace ListHoghoogh
 {
     /// <summary>
-    /// The controls that InitializeComponent (FormResideghi.cs, .2.cs, FormResideghi_3.cs, .3.cs)
-    /// creates, and Dispose.
+    /// The controls that InitializeComponent (FormResideghi.cs and the PensionLayout,
+    /// MedicalServicesLayout and PaymentsLayout pieces) creates, and Dispose.
     /// </summary>
     public partial class FormResideghi
     {
