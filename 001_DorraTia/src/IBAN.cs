@@ -145,16 +145,16 @@ namespace DorraTia
         /// <summary>
         /// پر کردن ابتدای رشته با صفر
         /// </summary>
-        /// <param name="Hoghoogh">رشته اصلی</param>
+        /// <param name="Value">رشته اصلی</param>
         /// <param name="n">طول رشته پس از پر کردن</param>
         /// <returns>رشته پس از پر کردن با صفر</returns>
-        static string AddZero(string Hoghoogh, int n)
+        static string AddZero(string Value, int n)
         {
-            Hoghoogh = Hoghoogh.Trim();
+            Value = Value.Trim();
             // Adds zeros on the left only. Text longer than n is returned as it is.
-            while (Hoghoogh.Length < n)
-                Hoghoogh = "0" + Hoghoogh;
-            return Hoghoogh;
+            while (Value.Length < n)
+                Value = "0" + Value;
+            return Value;
         }
 
         /// <summary>

@@ -410,8 +410,7 @@ namespace DorraTia
 			//
 			this.txtDate.Anchor = (AnchorStyles)(AnchorStyles.Top | (AnchorStyles.Left | AnchorStyles.Right));
 			this.txtDate.ContextMenuStrip = this.ContextMenuStrip1;
-			PersianDate __PersianDate = __p_date1;
-			__PersianDate.GeorgianValue = new DateTime(2007, 1, 25, 10, 19, 21, 421);
+			__p_date1.GeorgianValue = new DateTime(2007, 1, 25, 10, 19, 21, 421);
 			this.txtDate.DateValue = __p_date1;
 			this.txtDate.Location = new System.Drawing.Point(39, 0);
 			this.txtDate.Margin = new System.Windows.Forms.Padding(0);
@@ -446,7 +445,7 @@ namespace DorraTia
 			//miShowCalendar
 			//
 			this.miShowCalendar.Name = "miShowCalendar";
-			this.miShowCalendar.ShortcutKeys = (Keys)(Keys.Space | Keys.ShiftKey | Keys.Control);
+			this.miShowCalendar.ShortcutKeys = Keys.Control | Keys.D0;
 			this.miShowCalendar.Size = new System.Drawing.Size(169, 22);
 			this.miShowCalendar.Text = "تقويم";
 			//
@@ -458,7 +457,7 @@ namespace DorraTia
 			//miLastDoc
 			//
 			this.miLastDoc.Name = "miLastDoc";
-			this.miLastDoc.ShortcutKeys = (Keys)(Keys.LButton | Keys.ShiftKey | Keys.Space | Keys.Control);
+			this.miLastDoc.ShortcutKeys = Keys.Control | Keys.D1;
 			this.miLastDoc.Size = new System.Drawing.Size(169, 22);
 			this.miLastDoc.Text = "آخرين سند";
 			this.miLastDoc.Visible = false;
@@ -466,7 +465,7 @@ namespace DorraTia
 			//miToday
 			//
 			this.miToday.Name = "miToday";
-			this.miToday.ShortcutKeys = (Keys)(Keys.RButton | Keys.ShiftKey | Keys.Space | Keys.Control);
+			this.miToday.ShortcutKeys = Keys.Control | Keys.D2;
 			this.miToday.Size = new System.Drawing.Size(169, 22);
 			this.miToday.Text = "امروز";
 			//
@@ -478,14 +477,14 @@ namespace DorraTia
 			//miNextDay
 			//
 			this.miNextDay.Name = "miNextDay";
-			this.miNextDay.ShortcutKeys = (Keys)(Keys.F1 | Keys.Control);
+			this.miNextDay.ShortcutKeys = Keys.F1 | Keys.Control;
 			this.miNextDay.Size = new System.Drawing.Size(169, 22);
 			this.miNextDay.Text = "روز بعد(*)";
 			//
 			//miPrevDay
 			//
 			this.miPrevDay.Name = "miPrevDay";
-			this.miPrevDay.ShortcutKeys = (Keys)(Keys.F2 | Keys.Control);
+			this.miPrevDay.ShortcutKeys = Keys.F2 | Keys.Control;
 			this.miPrevDay.Size = new System.Drawing.Size(169, 22);
 			this.miPrevDay.Text = "روز قبل(/)";
 			//
@@ -497,14 +496,14 @@ namespace DorraTia
 			//miNextMonth
 			//
 			this.miNextMonth.Name = "miNextMonth";
-			this.miNextMonth.ShortcutKeys = (Keys)(Keys.F3 | Keys.Control);
+			this.miNextMonth.ShortcutKeys = Keys.F3 | Keys.Control;
 			this.miNextMonth.Size = new System.Drawing.Size(169, 22);
 			this.miNextMonth.Text = "ماه بعد";
 			//
 			//miPrevMonth
 			//
 			this.miPrevMonth.Name = "miPrevMonth";
-			this.miPrevMonth.ShortcutKeys = (Keys)(Keys.F4 | Keys.Control);
+			this.miPrevMonth.ShortcutKeys = Keys.F4 | Keys.Control;
 			this.miPrevMonth.Size = new System.Drawing.Size(169, 22);
 			this.miPrevMonth.Text = "ماه قبل";
 			//
@@ -516,14 +515,14 @@ namespace DorraTia
 			//miNextYear
 			//
 			this.miNextYear.Name = "miNextYear";
-			this.miNextYear.ShortcutKeys = (Keys)(Keys.F5 | Keys.Control);
+			this.miNextYear.ShortcutKeys = Keys.F5 | Keys.Control;
 			this.miNextYear.Size = new System.Drawing.Size(169, 22);
 			this.miNextYear.Text = "سال بعد";
 			//
 			//miPrevYear
 			//
 			this.miPrevYear.Name = "miPrevYear";
-			this.miPrevYear.ShortcutKeys = (Keys)(Keys.F6 | Keys.Control);
+			this.miPrevYear.ShortcutKeys = Keys.F6 | Keys.Control;
 			this.miPrevYear.Size = new System.Drawing.Size(169, 22);
 			this.miPrevYear.Text = "سال قبل";
 			//

@@ -93,7 +93,7 @@ namespace DorraTia
 		{
 			// 0x100 is WM_KEYDOWN. Left and Right are swapped so that arrow keys move the
 			// right-to-left caret in the direction they point.
-			if (m.Msg == Convert.ToInt32(0x100))
+			if (m.Msg == 0x100)
 			{
 				// WM_KEYDOWN
 				switch (m.WParam.ToInt32())
@@ -182,9 +182,9 @@ namespace DorraTia
 					{
 						// NumberStyles.Number accepts a leading sign, so the minus is parsed in
 						// place here, unlike in Value.
-						decimal key = decimal.Parse(this.Text, System.Globalization.NumberStyles.Number);
+						decimal _val = decimal.Parse(this.Text, System.Globalization.NumberStyles.Number);
 
-						_str = key.ToString("N" + _targetpos);
+						_str = _val.ToString("N" + _targetpos);
 						// While the box has focus, a trailing minus produced by the format is
 						// moved to the front, so the sign stays where the user typed it.
 						if (_str.EndsWith("-") && this.Focused)
@@ -197,9 +197,9 @@ namespace DorraTia
 				}
 				else
 				{
-					decimal key2 = decimal.Parse("0" + this.Text, System.Globalization.NumberStyles.Number);
+					decimal _val = decimal.Parse("0" + this.Text, System.Globalization.NumberStyles.Number);
 
-					_str = key2.ToString("N" + _targetpos);
+					_str = _val.ToString("N" + _targetpos);
 				}
 			}
 			catch (Exception ex)

@@ -47,7 +47,7 @@ namespace DorraTia
 		protected override bool ProcessKeyEventArgs(ref Message m)
 		{
 			// 0x100 is WM_KEYDOWN. Left and Right are swapped to suit the right-to-left caret.
-			if (m.Msg == Convert.ToInt32(0x100))
+			if (m.Msg == 0x100)
 			{
 				// WM_KEYDOWN
 				switch (m.WParam.ToInt32())

@@ -744,32 +744,31 @@ namespace DorraTia
         /// Adjusts ranges recorded by an earlier pass after a later pass removes one tag pair from
         /// the text. i and j are the opening and closing tag positions, counted in the text before
         /// removal. The opening tag is 2+TagLen characters and the closing tag is 3+TagLen, so the
-        /// pair totals 5+2*TagLen. aStart holds range starts and aEnd holds range lengths, not end
-        /// positions. Example: for &lt;B&gt;…&lt;/B&gt; with TagLen 1, i=10 and j=20, the pair is 7
+        /// pair totals 5+2*TagLen. aStart holds range starts and aLength holds range lengths.
+        /// Example: for &lt;B&gt;…&lt;/B&gt; with TagLen 1, i=10 and j=20, the pair is 7
         /// characters. A red range starting at 25 moves to 18, and one starting at 15 moves to 12.
         /// </summary>
-        private void CorrectIndexes(int[] aStart, int[] aEnd, int aCount, int i, int j, int TagLen)
+        private void CorrectIndexes(int[] aStart, int[] aLength, int aCount, int i, int j, int TagLen)
         {
             int k = 0;
-            int x = unchecked((aCount - 1));
-            for (k = 0; k <= x; k++)
+            for (k = 0; k < aCount; k++)
             {
                 // The range reaches past the closing tag. If it also began at or before the
                 // opening tag, it enclosed both tags and loses the full pair length.
-                if ((aStart[k] + aEnd[k]) > j)
+                if ((aStart[k] + aLength[k]) > j)
                 {
                     if (aStart[k] <= i)
                     {
-                        aEnd[k] = unchecked((aEnd[k] - (5 + 2 * TagLen)));
+                        aLength[k] = unchecked((aLength[k] - (5 + 2 * TagLen)));
                     }
                     else if (aStart[k] <= j)
                     {
-                        aEnd[k] = unchecked((aEnd[k] - (2 + 2 * TagLen)));
+                        aLength[k] = unchecked((aLength[k] - (2 + 2 * TagLen)));
                     }
                 }
-                else if ((aStart[k] + aEnd[k]) > i && aStart[k] <= i)
+                else if ((aStart[k] + aLength[k]) > i && aStart[k] <= i)
                 {
-                    aEnd[k] = unchecked((aEnd[k] - (2 + TagLen)));
+                    aLength[k] = unchecked((aLength[k] - (2 + TagLen)));
                 }
 
                 // Starts are shifted independently of lengths. A start after the closing tag moves
@@ -833,8 +832,8 @@ namespace DorraTia
                 lblMsg.Text = msg;
                 // 51 slots cover the MaxMsgTags limit of 50 per tag kind. Tags beyond the fiftieth
                 // stay in the text literally.
-                int[] Pos = new int[51];
-                int[] Pos1 = new int[51];
+                int[] Pos = new int[MaxMsgTags + 1];
+                int[] Pos1 = new int[MaxMsgTags + 1];
                 int tags = 0;
                 int Start = lblMsg.Text.IndexOf("<RED>");
                 // Each pass strips one tag kind and records start and length in the stripped text.
@@ -863,8 +862,8 @@ namespace DorraTia
                         break;
                     }
                 }
-                int[] Pos2 = new int[51];
-                int[] Pos3 = new int[51];
+                int[] Pos2 = new int[MaxMsgTags + 1];
+                int[] Pos3 = new int[MaxMsgTags + 1];
                 int tags1 = 0;
                 Start = lblMsg.Text.IndexOf("<GRN>");
                 while ((Start >= 0 && tags1 < MaxMsgTags))
@@ -887,8 +886,8 @@ namespace DorraTia
                         break;
                     }
                 }
-                int[] Pos4 = new int[51];
-                int[] Pos5 = new int[51];
+                int[] Pos4 = new int[MaxMsgTags + 1];
+                int[] Pos5 = new int[MaxMsgTags + 1];
                 int tags2 = 0;
                 Start = lblMsg.Text.IndexOf("<BLU>");
                 while ((Start >= 0 && tags2 < MaxMsgTags))
@@ -910,8 +909,8 @@ namespace DorraTia
                         break;
                     }
                 }
-                int[] Pos6 = new int[51];
-                int[] Pos7 = new int[51];
+                int[] Pos6 = new int[MaxMsgTags + 1];
+                int[] Pos7 = new int[MaxMsgTags + 1];
                 int tags3 = 0;
                 Start = lblMsg.Text.IndexOf("<B>");
                 while ((Start >= 0 && tags3 < MaxMsgTags))

@@ -161,16 +161,16 @@ namespace DorraTia
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized), global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                var cancelButton_Click = new global::System.EventHandler(btnCancel_Click);
+                var handler = new global::System.EventHandler(btnCancel_Click);
                 if (_btnCancel is not null)
                 {
-                    _btnCancel.Click -= cancelButton_Click;
+                    _btnCancel.Click -= handler;
                 }
 
                 _btnCancel = value;
                 if (_btnCancel is not null)
                 {
-                    _btnCancel.Click += cancelButton_Click;
+                    _btnCancel.Click += handler;
                 }
             }
         }

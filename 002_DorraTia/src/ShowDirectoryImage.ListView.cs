@@ -24,16 +24,16 @@ namespace DorraTia
                 if (((ListViewItemComparer)this.lvImages.ListViewItemSorter).col == e.Column)
                 {
                     // ' ترتیب بین نزولی و صعودی
-                    switch ((int)((ListViewItemComparer)this.lvImages.ListViewItemSorter).sorting)
+                    switch (((ListViewItemComparer)this.lvImages.ListViewItemSorter).sorting)
                     {
                         // A comparer with SortOrder.None matches neither case and is left
                         // unchanged.
-                        case (int)System.Windows.Forms.SortOrder.Ascending:
+                        case SortOrder.Ascending:
                             {
                                 this.lvImages.ListViewItemSorter = new ListViewItemComparer(e.Column, SortOrder.Descending);
                                 break;
                             }
-                        case (int)System.Windows.Forms.SortOrder.Descending:
+                        case SortOrder.Descending:
                             {
                                 this.lvImages.ListViewItemSorter = new ListViewItemComparer(e.Column, SortOrder.Ascending);
                                 break;

@@ -132,12 +132,11 @@ namespace DorraTia
                 }
 
                 // انتخاب تنظيمات خاص براي بهبود نمايش
-                var _with1 = PicMain;
                 // Setting SizeMode away and back makes the PictureBox recompute its layout for the
                 // swapped width and height. Assigning the same mode alone would not.
-                var oldSizeMode = _with1.SizeMode;
-                _with1.SizeMode = PictureBoxSizeMode.StretchImage;
-                _with1.SizeMode = oldSizeMode;
+                var oldSizeMode = PicMain.SizeMode;
+                PicMain.SizeMode = PictureBoxSizeMode.StretchImage;
+                PicMain.SizeMode = oldSizeMode;
                 // تنظيم مجدد پنجره براي نمايش اطلاعات جديد
                 Refresh();
             }
@@ -404,17 +403,17 @@ namespace DorraTia
         private void miShowWithAssosiated_Click(object sender, EventArgs e)
         {
             // UseShellExecute opens the file in the program Windows associates with its type.
-            var _with2 = new System.Diagnostics.Process();
-            _with2.StartInfo.UseShellExecute = true;
-            _with2.StartInfo.RedirectStandardOutput = false;
-            _with2.StartInfo.FileName = CurrentPath + @"\" + lvImages.FocusedItem.Text;
+            var proc = new System.Diagnostics.Process();
+            proc.StartInfo.UseShellExecute = true;
+            proc.StartInfo.RedirectStandardOutput = false;
+            proc.StartInfo.FileName = CurrentPath + @"\" + lvImages.FocusedItem.Text;
 
             try
             {
-                _with2.Start();
+                proc.Start();
                 // WaitForInputIdle throws when the started program has no message loop, or when
                 // the shell reused a running process. Either case lands in the catch below.
-                _with2.WaitForInputIdle();
+                proc.WaitForInputIdle();
             }
             catch (Exception ex)
             {
@@ -425,7 +424,7 @@ namespace DorraTia
             {
                 // AppActivate failures are ignored, because bringing the window forward is
                 // optional.
-                Interaction.AppActivate(_with2.Id);
+                Interaction.AppActivate(proc.Id);
             }
             catch (Exception ex)
             {
