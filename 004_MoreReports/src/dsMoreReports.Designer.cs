@@ -16,8 +16,8 @@ namespace MoreReports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.l != null)) {
-                    this.l(this, new FilesRowChangeEvent(((FilesRow)(e.Row)), e.Action));
+                if ((this.filesRowDeleting != null)) {
+                    this.filesRowDeleting(this, new FilesRowChangeEvent(((FilesRow)(e.Row)), e.Action));
                 }
             }
 

@@ -180,7 +180,7 @@ namespace MoreReports {
 
             private FilesRowChangeEventHandler filesRowChanged;
 
-            private FilesRowChangeEventHandler l;
+            private FilesRowChangeEventHandler filesRowDeleting;
 
             private FilesRowChangeEventHandler filesRowDeleted;
 
@@ -260,11 +260,11 @@ namespace MoreReports {
             public event FilesRowChangeEventHandler FilesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.l = ((FilesRowChangeEventHandler)(global::System.Delegate.Combine(this.l, value)));
+                    this.filesRowDeleting = ((FilesRowChangeEventHandler)(global::System.Delegate.Combine(this.filesRowDeleting, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.l = ((FilesRowChangeEventHandler)(global::System.Delegate.Remove(this.l, value)));
+                    this.filesRowDeleting = ((FilesRowChangeEventHandler)(global::System.Delegate.Remove(this.filesRowDeleting, value)));
                 }
             }
 
