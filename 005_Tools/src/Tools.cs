@@ -393,7 +393,7 @@ namespace Tools
             if (Name.Length == 0 || Family.Length == 0)
                 AddError(ds, FileName, Line, 2, "نام یا نام خانوادگی خالی است.", Who, Who, CodeMelli, CodePersonel, Name.Length == 0 ? 5 : 6);
             if (ShomarehHesab.Length == 0)
-                AddError(ds, FileName, Line, 2, "شماره حساب خالی است.", "", Who, CodeMelli, CodePersonel, 56);
+                AddError(ds, FileName, Line, 2, "شماره حساب خالی است.", "", Who, CodeMelli, CodePersonel, (int)Shared.enmListItem.ShomarehHesab);
         }
 
         static void CheckCodes(dsMain ds, string FileName, int Line, string[] f, dsMain.ListMahianehRow r)

@@ -203,8 +203,7 @@ namespace Tools
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
-            Rectangle ClipRect = pe.ClipRectangle;
-            if (ClipRect.Width == 0 || pe.ClipRectangle.Height == 0)
+            if (pe.ClipRectangle.Width == 0 || pe.ClipRectangle.Height == 0)
             {
                 return;
             }
@@ -382,7 +381,7 @@ namespace Tools
                         Fields += ";" + DC.ColumnName + ":3:" + DC.Ordinal;
                     }
                 }
-                Form frmSelectFields = new SelectFieldsForExport(Fields);
+                SelectFieldsForExport frmSelectFields = new SelectFieldsForExport(Fields);
                 if (frmSelectFields.ShowDialog() == DialogResult.OK)
                 {
                     foreach (DataColumn DC in DV.Table.Columns)
@@ -394,19 +393,19 @@ namespace Tools
                             AzMsgBox.Show("تعداد ستونهای قابل قبول حداکثر «" + FieldsName.Length + "» است.");
                             break;
                         }
-                        if (((SelectFieldsForExport)(frmSelectFields)).IsSelected(DC.Ordinal))
+                        if (frmSelectFields.IsSelected(DC.Ordinal))
                         {
                             try
                             {
                                 // DataTable column names must be unique, so a repeated caption
                                 // throws here.
-                                dTable.Columns.Add(((SelectFieldsForExport)(frmSelectFields)).ColName(DC.Ordinal), DC.DataType);
+                                dTable.Columns.Add(frmSelectFields.ColName(DC.Ordinal), DC.DataType);
                             }
                             catch (Exception ex)
                             {
                                 // The retry adds the running column count as a suffix. If "Name"
                                 // is already taken and bCount is 2, the column becomes "Name2".
-                                dTable.Columns.Add(((SelectFieldsForExport)(frmSelectFields)).ColName(DC.Ordinal) + bCount, DC.DataType);
+                                dTable.Columns.Add(frmSelectFields.ColName(DC.Ordinal) + bCount, DC.DataType);
                             }
                             // FieldsName[i] keeps the source column name for output column i. The
                             // row copy below depends on this order matching dTable's column order.
@@ -427,7 +426,7 @@ namespace Tools
                 {
                     if (!VisibleOnly || Col.Visible)
                     {
-                        if (Col.HeaderText.Trim().Length == 0 || ((string)Col.DataPropertyName) == "Selected")
+                        if (Col.HeaderText.Trim().Length == 0 || Col.DataPropertyName == "Selected")
                         {
                             // A blank header and the tick column both get an empty name, which
                             // DataTable replaces with a default "ColumnN" name. Their values are
@@ -1145,7 +1144,7 @@ namespace Tools
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
         {
             if (Columns.Count > 0 && e.ColumnIndex >= 0 
-                && ((string)Columns[e.ColumnIndex].DataPropertyName) == "Selected")
+                && Columns[e.ColumnIndex].DataPropertyName == "Selected")
             {
                 // Clicking the tick column's header inverts all ticks, and the base handler is not
                 // called, so that column never sorts.
@@ -1159,7 +1158,7 @@ namespace Tools
         protected override void OnMouseMove(MouseEventArgs e)
         {
             if (FirstDisplayedCell != null && Rows.Count > 0 
-                && ((string)Columns[FirstDisplayedCell.ColumnIndex].DataPropertyName) == "Selected")
+                && Columns[FirstDisplayedCell.ColumnIndex].DataPropertyName == "Selected")
             {
                 Rectangle rect = GetCellDisplayRectangle(0, -1, true);
                 // Tracks whether the pointer is over the header icon. The plain icon is redrawn
