@@ -39,64 +39,64 @@ namespace ListHoghoogh
             // The no-space form is built from the already standardized title, so it has to follow
             // the StandardText assignment.
             MainRow.BankTitleNoSpace = Language.RemoveSpace(MainRow.BankTitle);
-            MainRow.BazDolat = ((AccNumber)txtBazDolat).Value;
-            MainRow.BazDolatKeshavarzi = ((AccNumber)txtBazDolatKeshavarzi).Value;
-            MainRow.BazKarmand = ((AccNumber)txtBazKarmand).Value;
-            MainRow.BazKarmandKeshavarzi = ((AccNumber)txtBazKarmandKeshavarzi).Value;
-            MainRow.BimeDarmaniDolat = ((AccNumber)txtBimeDarmaniDolat).Value;
-            MainRow.HaghMatab = ((AccNumber)txtBimeDarmaniDastghah).Value;
-            MainRow.BimeDarmaniKarmand = ((AccNumber)txtBimeDarmaniKarmand).Value;
-            MainRow.BimeTaminDolat = ((AccNumber)txtBimeTaminDolat).Value;
-            MainRow.BimeTaminKarmand = ((AccNumber)txtBimeTaminKarmand).Value;
+            MainRow.BazDolat = txtBazDolat.Value;
+            MainRow.BazDolatKeshavarzi = txtBazDolatKeshavarzi.Value;
+            MainRow.BazKarmand = txtBazKarmand.Value;
+            MainRow.BazKarmandKeshavarzi = txtBazKarmandKeshavarzi.Value;
+            MainRow.BimeDarmaniDolat = txtBimeDarmaniDolat.Value;
+            MainRow.HaghMatab = txtBimeDarmaniDastghah.Value;
+            MainRow.BimeDarmaniKarmand = txtBimeDarmaniKarmand.Value;
+            MainRow.BimeTaminDolat = txtBimeTaminDolat.Value;
+            MainRow.BimeTaminKarmand = txtBimeTaminKarmand.Value;
             MainRow.CodeMelli = txtCodeMelli.Text;
             MainRow.CodePersonel = txtCodePersonel.Text;
             MainRow.Family = Language.StandardText(txtFamily.Text);
             MainRow.FamilyNoSpace = Language.RemoveSpace(MainRow.Family);
-            MainRow.FoghBadiAboHava = ((AccNumber)txtFoghBadiAboHava).Value;
-            MainRow.FoghIsarghari = ((AccNumber)txtFoghIsarghari).Value;
-            MainRow.FoghKharej = ((AccNumber)txtFoghKharej).Value;
-            MainRow.FoghKhas = ((AccNumber)txtFoghKhas).Value;
-            MainRow.FoghMahalKhedmat = ((AccNumber)txtFoghMahalKhedmat).Value;
-            MainRow.FoghMahroom = ((AccNumber)txtFoghMahroom).Value;
-            MainRow.FoghModiriat = ((AccNumber)txtFoghModiriat).Value;
-            MainRow.FoghSarparasti = ((AccNumber)txtFoghSarparasti).Value;
-            MainRow.FoghTadil = ((AccNumber)txtFoghTadil).Value;
-            MainRow.FoghTashilat = ((AccNumber)txtFoghTashilat).Value;
-            MainRow.FoghVijeh = ((AccNumber)txtFoghVijeh).Value;
-            MainRow.FoghJazb = ((AccNumber)txtFogJazb).Value;
-            MainRow.FoghMakhsos = ((AccNumber)txtFogMakhsos).Value;
-            MainRow.FogShoghl = ((AccNumber)txtFogShoghl).Value;
-            MainRow.HaghAshaeh = ((AccNumber)txtHaghAshaeh).Value;
-            MainRow.HaghBarjesteghi = ((AccNumber)txtHaghBarjesteghi).Value;
-            MainRow.HaghMasoliat = ((AccNumber)txtHaghMasoliat).Value;
-            MainRow.HaghNavarMarzi = ((AccNumber)txtHaghNavarMarzi).Value;
-            MainRow.KomakAyeleh = ((AccNumber)txtKomakAyeleh).Value;
-            MainRow.KomakOlad = ((AccNumber)txtKomakOlad).Value;
-            MainRow.Mabna = ((AccNumber)txtMabna).Value;
-            MainRow.MahAvvalVaSayer = ((AccNumber)txtMahAvvalVaSayer).Value;
-            MainRow.Maliat = ((AccNumber)txtMaliat).Value;
+            MainRow.FoghBadiAboHava = txtFoghBadiAboHava.Value;
+            MainRow.FoghIsarghari = txtFoghIsarghari.Value;
+            MainRow.FoghKharej = txtFoghKharej.Value;
+            MainRow.FoghKhas = txtFoghKhas.Value;
+            MainRow.FoghMahalKhedmat = txtFoghMahalKhedmat.Value;
+            MainRow.FoghMahroom = txtFoghMahroom.Value;
+            MainRow.FoghModiriat = txtFoghModiriat.Value;
+            MainRow.FoghSarparasti = txtFoghSarparasti.Value;
+            MainRow.FoghTadil = txtFoghTadil.Value;
+            MainRow.FoghTashilat = txtFoghTashilat.Value;
+            MainRow.FoghVijeh = txtFoghVijeh.Value;
+            MainRow.FoghJazb = txtFogJazb.Value;
+            MainRow.FoghMakhsos = txtFogMakhsos.Value;
+            MainRow.FogShoghl = txtFogShoghl.Value;
+            MainRow.HaghAshaeh = txtHaghAshaeh.Value;
+            MainRow.HaghBarjesteghi = txtHaghBarjesteghi.Value;
+            MainRow.HaghMasoliat = txtHaghMasoliat.Value;
+            MainRow.HaghNavarMarzi = txtHaghNavarMarzi.Value;
+            MainRow.KomakAyeleh = txtKomakAyeleh.Value;
+            MainRow.KomakOlad = txtKomakOlad.Value;
+            MainRow.Mabna = txtMabna.Value;
+            MainRow.MahAvvalVaSayer = txtMahAvvalVaSayer.Value;
+            MainRow.Maliat = txtMaliat.Value;
             MainRow.Name = Language.StandardText(txtName.Text);
             MainRow.NameNoSpace = Language.RemoveSpace(MainRow.Name);
-            MainRow.NobatKari = ((AccNumber)txtNobatKari).Value;
+            MainRow.NobatKari = txtNobatKari.Value;
             // The child count is narrowed to short, so the value has to stay within the short
             // range.
-            MainRow.Olad = (short)((AccNumber)txtTedadOlad).Value;
+            MainRow.Olad = (short)txtTedadOlad.Value;
             // The value goes through short before widening to int, so anything above 32767 does
             // not come back unchanged.
-            MainRow.SanavatKhedmat = (int)(short)((AccNumber)txtSanavatKhedmat).Value;
-            MainRow.SayerKosor = ((AccNumber)txtSayerKosor).Value;
-            MainRow.SayerPardakhti = ((AccNumber)txtSayerPardakhti).Value;
-            MainRow.SakhtiMohit = ((AccNumber)txtSakhtiMohit).Value;
-            MainRow.Sanavati = ((AccNumber)txtSanavati).Value;
+            MainRow.SanavatKhedmat = (int)(short)txtSanavatKhedmat.Value;
+            MainRow.SayerKosor = txtSayerKosor.Value;
+            MainRow.SayerPardakhti = txtSayerPardakhti.Value;
+            MainRow.SakhtiMohit = txtSakhtiMohit.Value;
+            MainRow.Sanavati = txtSanavati.Value;
             MainRow.ShobehCode = txtShobehCode.Text;
             MainRow.ShobehTitle = Language.StandardText(txtShobehName.Text);
             MainRow.ShobehTitleNoSpace = Language.RemoveSpace(MainRow.ShobehTitle);
             MainRow.ShomarehHesab = txtShomarehHesab.Text;
-            MainRow.TafavotGhoroh = ((AccNumber)txtTafavotGhoroh).Value;
-            MainRow.TafavotHadaghal = ((AccNumber)txtTafavotHadaghal).Value;
-            MainRow.TafavotHamtarazi = ((AccNumber)txtTafavotHamtarazi).Value;
-            MainRow.TafavotTatbig = ((AccNumber)txtTafavotTatbig).Value;
-            MainRow.SaleTavallod = (int)((AccNumber)txtTavallod).Value;
+            MainRow.TafavotGhoroh = txtTafavotGhoroh.Value;
+            MainRow.TafavotHadaghal = txtTafavotHadaghal.Value;
+            MainRow.TafavotHamtarazi = txtTafavotHamtarazi.Value;
+            MainRow.TafavotTatbig = txtTafavotTatbig.Value;
+            MainRow.SaleTavallod = (int)txtTavallod.Value;
             // Sum is rebuilt from the row fields on every save, so each field it reads has to be
             // set first.
             MainRow.Sum = MainRow.Mabna + MainRow.Sanavati +
@@ -125,7 +125,7 @@ namespace ListHoghoogh
                           MainRow.BazKarmandKeshavarzi +
                           MainRow.MahAvvalVaSayer + MainRow.SayerKosor;
             // Total comes from its own text box and is not computed from Sum here.
-            MainRow.Total = ((AccNumber)txtTotal).Value;
+            MainRow.Total = txtTotal.Value;
             MainRow.EndEdit();
         }
         private void btnNew_Click(object sender, EventArgs e)
@@ -143,7 +143,7 @@ namespace ListHoghoogh
             ClearForm();
             // The new row stays detached until it is added to the table, and Load reads the
             // detached state as a new record.
-            MainRow = (dsMain.ListMahianehRow)dtMain.NewListMahianehRow();
+            MainRow = dtMain.NewListMahianehRow();
         }
         private void DefineHoghoogh_Load(object sender, EventArgs e)
         {

@@ -460,7 +460,7 @@ namespace ListHoghoogh
             this.txtJameDaryaftiKhales.Value = this.txtJameDaryafti.Value - (this.txtBazDolat.Value + this.txtBazDolatKeshavarzi.Value + this.txtBimeDarmaniDolat.Value + this.txtBimeDarmaniDastghah.Value + this.txtBimeTaminDolat.Value);
 
             //جمع کسور
-            this.txtJameKosor.Value = this.txtMaliat.Value + this.txtBazKarmand.Value + this.txtBimeDarmaniKarmand.Value + this.txtBimeTaminKarmand.Value + this.txtBazKarmandKeshavarzi.Value + this.txtBazDolat.Value + this.txtBimeDarmaniDolat.Value + this.txtBimeDarmaniDastghah.Value + this.txtBimeTaminDolat.Value + MainRow.BimehTakmiliKarmand + MainRow.MizanGest + MainRow.BarghastSetad + this.txtBazDolatKeshavarzi.Value + + this.txtMahAvvalVaSayer.Value + this.txtSayerKosor.Value;
+            this.txtJameKosor.Value = this.txtMaliat.Value + this.txtBazKarmand.Value + this.txtBimeDarmaniKarmand.Value + this.txtBimeTaminKarmand.Value + this.txtBazKarmandKeshavarzi.Value + this.txtBazDolat.Value + this.txtBimeDarmaniDolat.Value + this.txtBimeDarmaniDastghah.Value + this.txtBimeTaminDolat.Value + MainRow.BimehTakmiliKarmand + MainRow.MizanGest + MainRow.BarghastSetad + this.txtBazDolatKeshavarzi.Value + this.txtMahAvvalVaSayer.Value + this.txtSayerKosor.Value;
 
             // The balance is gross minus deductions. For example, 1,000 received and 300 deducted
             // gives 700. A negative result is flagged as an error during validation.

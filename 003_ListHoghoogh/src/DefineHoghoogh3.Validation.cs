@@ -325,7 +325,7 @@ namespace ListHoghoogh
                 Result = false;
             }
 
-            if (txtSanavatKhedmat.Value < 0 || txtSanavatKhedmat.Value > (decimal)Tools.Common.MaxWorkingYear)
+            if (txtSanavatKhedmat.Value < 0 || txtSanavatKhedmat.Value > Tools.Common.MaxWorkingYear)
             {
                 if (txtSanavatKhedmat.Value == 0)
                 {
