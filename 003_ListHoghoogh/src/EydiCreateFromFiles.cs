@@ -538,8 +538,8 @@ namespace ListHoghoogh
                 EydiStr += "," + ERow.EydiRouz;
                 // Amounts are prorated by days over a 360-day year and rounded to whole units. For
                 // example, 500,000 tax and 9,500,000 net at 180 days give 250,000 and 4,750,000.
-                Maliat = Math.Round((decimal)Maliat * ERow.EydiRouz / 360);
-                Eydi = Math.Round((decimal)Eydi * ERow.EydiRouz / 360);
+                Maliat = Math.Round(Maliat * ERow.EydiRouz / 360);
+                Eydi = Math.Round(Eydi * ERow.EydiRouz / 360);
             }
 
             // These rules need a salary row; bonus-only records keep their tax.
@@ -924,9 +924,9 @@ namespace ListHoghoogh
                         dsMain.ListEydiDataTable dtSource = new dsMain.ListEydiDataTable();
                         dsMain.ListEydiDataTable dtMoavvaghe = new dsMain.ListEydiDataTable();
                         // Shared by both reads; the value read back is not used.
-                        int tool = 0;
-                        Tools.Tools.DaryaftFile(s, dtSource, ref tool,txtMaxEydi.Value);
-                        Tools.Tools.DaryaftFile(f, dtMoavvaghe, ref tool, txtMaxEydi.Value);
+                        int FileSalMah = 0;
+                        Tools.Tools.DaryaftFile(s, dtSource, ref FileSalMah,txtMaxEydi.Value);
+                        Tools.Tools.DaryaftFile(f, dtMoavvaghe, ref FileSalMah, txtMaxEydi.Value);
                         WaitMessage.Show("ترکیب فایل \n" + s, "");
                         // A deferred row whose national code is already present adds its amount,
                         // days and tax to the first matching row. Any other row is appended with
@@ -1019,7 +1019,7 @@ namespace ListHoghoogh
 
 
             // Taken before any file is written, so that files from earlier runs count as older.
-            DateTime keep = DateTime.Now;
+            DateTime RunStart = DateTime.Now;
             foreach (ListViewItem lvi1 in lvFiles.CheckedItems)
             {
                 if (lvi1.Checked)
@@ -1039,8 +1039,8 @@ namespace ListHoghoogh
                         // appended to. Because Windows can keep the old creation time when a file
                         // is deleted and recreated quickly by name, an overwritten file may still
                         // show an older time.
-                        DateTime keep2 = File.GetCreationTime(dest);
-                        if (keep2 < keep)
+                        DateTime CreationTime = File.GetCreationTime(dest);
+                        if (CreationTime < RunStart)
                             sw = new StreamWriter(dest, false, Encoding.Unicode) { NewLine = "\r\n" };
                         else sw = new StreamWriter(dest, true, Encoding.Unicode) { NewLine = "\r\n" };
                     }

@@ -60,7 +60,7 @@ namespace ListHoghoogh
         private Size Paper = new Size(210, 148);
         private int CurPersonIndex;
         private bool _IsScreen;
-        private int dt;
+        private int DrawTextCount;
         private bool DefineFactor;
         private bool Painting;
         private bool BypassKey;
@@ -188,7 +188,7 @@ namespace ListHoghoogh
             int ItemsCount = 0;
             foreach (Items Item in Titles)
             {
-                if ((int)Item.Type == (int)ItemTypes.Mazaya && (decimal)(MainRow)[Item.Field] != 0.0m)
+                if (Item.Type == ItemTypes.Mazaya && (decimal)(MainRow)[Item.Field] != 0.0m)
                 {
                     ItemsCount++;
                 }
@@ -198,7 +198,7 @@ namespace ListHoghoogh
             {
                 foreach (Items Item in Titles)
                 {
-                    if ((int)Item.Type == (int)ItemTypes.Mazaya && (decimal)MoavaghRow[Item.Field] != 0.0m)
+                    if (Item.Type == ItemTypes.Mazaya && (decimal)MoavaghRow[Item.Field] != 0.0m)
                     {
                         ItemsCount++;
                     }
@@ -245,7 +245,7 @@ namespace ListHoghoogh
                 var Rows = (Tools.dsMain.ListEydiRow[])dtEydi.Select("CodeMelli='" + (CodeMelli ?? "").Replace("'", "''") + "'");
                 if (Rows.Length > 0)
                 {
-                    EydiRow = (Tools.dsMain.ListEydiRow)Rows[0];
+                    EydiRow = Rows[0];
                 }
             }
         }
@@ -272,7 +272,7 @@ namespace ListHoghoogh
             {
                 if (Persons.Select("CodeMelli='" + (MoavRow.CodeMelli ?? "").Replace("'", "''") + "'").Length <= 0)
                 {
-                    Persons.AddListMahianehRow(MoavRow.OrganCode, MoavRow.CodeMelli, MoavRow.CodePersonel, MoavRow.SaleTavallod, MoavRow.SanavatKhedmat, MoavRow.Name, MoavRow.Family, MoavRow.Jensiat, MoavRow.Tahol, MoavRow.Olad, MoavRow.NoeEstekhdam, MoavRow.Madrak, MoavRow.Sandogh, MoavRow.Bimeh, 0m /*Mabna*/, 0m /*Sanavati*/, 0m /*FogShoghl*/, 0m /*TafavotTatbig*/, 0m /*TafavotHamtarazi*/, 0m /*SakhtiMohit*/, 0m /*FoghBadiAboHava*/, 0m /*FoghTashilat*/, 0m /*FoghMahalKhedmat*/, 0m /*NobatKari*/, 0m /*FoghVijeh*/, 0m /*HaghBarjesteghi*/, 0m /*KomakAyeleh*/, 0m /*KomakOlad*/, 0m /*FoghJazb*/, 0m /*TafavotHadaghal*/, 0m /*FoghTadil*/, 0m /*HaghMasoliat*/, 0m /*FoghMahroom*/, 0m /*FoghMakhsos*/, 0m /*FoghKharej*/, 0m /*HaghNavarMarzi*/, 0m /*TafavotGhoroh*/, 0m /*HaghAshaeh*/, 0m /*FoghKhas*/, 0m /*FoghSarparasti*/, 0m /*FoghModiriat*/, 0m /*FoghIsarghari*/, 0m /*BazDolat*/, 0m /*HaghMatab*/, 0m /*BimeTaminDolat*/, 0m /*BimeDarmaniDolat*/, 0m /*BazDolatKeshavarzi*/, 0m /*Maliat*/, 0m /*BazKarmand*/, 0m /*BimeTaminKarmand*/, 0m /*BimeDarmaniKarmand*/, 0m /*BazKarmandKeshavarzi*/, 0m /*MahAvvalVaSayer*/, 0m /*SayerKosor*/, 0m /*SayerPardakhti*/, 0m /*Sum*/, MoavRow.ShomarehHesab, MoavRow.BankTitleNoSpace, MoavRow.BankTitle, MoavRow.ShobehTitleNoSpace, MoavRow.ShobehTitle, MoavRow.ShobehCode, MoavRow.BimehName, MoavRow.SandoghName, MoavRow.MadrakName, MoavRow.NoeEstekhdamName, MoavRow.TaholName, MoavRow.JensiatName, MoavRow.FamilyNoSpace, MoavRow.NameNoSpace, MoavRow.Total, MoavRow.FileName, MoavRow.IsM, MoavRow.FileLine, 0, 0, MoavRow.Selected, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, MoavRow.FatherName, MoavRow.HesabBonKart, MoavRow.HesabPasandaz, MoavRow.HesabBimeTakm, MoavRow.ShomarehTamin, MoavRow.NameKarghahTamin, MoavRow.ShomKarghahTamin, MoavRow.NameShobeTamin, MoavRow.CodeShobeTamin, MoavRow.Balaye30Sal, MoavRow.BanuyeNime, MoavRow.NoeMaliat, MoavRow.PasandazDastghah, (short)0 /*SayadMemMLiat*/, (short)0 /*SayadMemBazNesbat*/, (short)0 /*SayadMemBimeh*/, (short)0 /*SayadBarghastNesbat*/, (short)0 /*SayadUsMLiat*/, 0d /*SayadUsSdKhesBar*/, (short)0 /*SayadUSMForoosh*/, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, MoavRow.FileType, "", "");
+                    Persons.AddListMahianehRow(MoavRow.OrganCode, MoavRow.CodeMelli, MoavRow.CodePersonel, MoavRow.SaleTavallod, MoavRow.SanavatKhedmat, MoavRow.Name, MoavRow.Family, MoavRow.Jensiat, MoavRow.Tahol, MoavRow.Olad, MoavRow.NoeEstekhdam, MoavRow.Madrak, MoavRow.Sandogh, MoavRow.Bimeh, 0m /*Mabna*/, 0m /*Sanavati*/, 0m /*FogShoghl*/, 0m /*TafavotTatbig*/, 0m /*TafavotHamtarazi*/, 0m /*SakhtiMohit*/, 0m /*FoghBadiAboHava*/, 0m /*FoghTashilat*/, 0m /*FoghMahalKhedmat*/, 0m /*NobatKari*/, 0m /*FoghVijeh*/, 0m /*HaghBarjesteghi*/, 0m /*KomakAyeleh*/, 0m /*KomakOlad*/, 0m /*FoghJazb*/, 0m /*TafavotHadaghal*/, 0m /*FoghTadil*/, 0m /*HaghMasoliat*/, 0m /*FoghMahroom*/, 0m /*FoghMakhsos*/, 0m /*FoghKharej*/, 0m /*HaghMatab*/, 0m /*HaghNavarMarzi*/, 0m /*TafavotGhoroh*/, 0m /*HaghAshaeh*/, 0m /*FoghKhas*/, 0m /*FoghSarparasti*/, 0m /*FoghModiriat*/, 0m /*FoghIsarghari*/, 0m /*BazDolat*/, 0m /*BimeTaminDolat*/, 0m /*BimeDarmaniDolat*/, 0m /*BazDolatKeshavarzi*/, 0m /*SayerPardakhti*/, 0m /*Maliat*/, 0m /*BazKarmand*/, 0m /*BimeTaminKarmand*/, 0m /*BimeDarmaniKarmand*/, 0m /*BazKarmandKeshavarzi*/, 0m /*MahAvvalVaSayer*/, 0m /*SayerKosor*/, 0m /*Sum*/, MoavRow.ShomarehHesab, MoavRow.BankTitleNoSpace, MoavRow.BankTitle, MoavRow.ShobehTitleNoSpace, MoavRow.ShobehTitle, MoavRow.ShobehCode, MoavRow.BimehName, MoavRow.SandoghName, MoavRow.MadrakName, MoavRow.NoeEstekhdamName, MoavRow.TaholName, MoavRow.JensiatName, MoavRow.FamilyNoSpace, MoavRow.NameNoSpace, MoavRow.Total, MoavRow.FileName, MoavRow.IsM, MoavRow.FileLine, 0, 0, MoavRow.Selected, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, MoavRow.FatherName, MoavRow.HesabBonKart, MoavRow.HesabPasandaz, MoavRow.HesabBimeTakm, MoavRow.ShomarehTamin, MoavRow.NameKarghahTamin, MoavRow.ShomKarghahTamin, MoavRow.NameShobeTamin, MoavRow.CodeShobeTamin, MoavRow.Balaye30Sal, MoavRow.BanuyeNime, MoavRow.NoeMaliat, MoavRow.PasandazDastghah, (short)0 /*TedadBimehAsli*/, (short)0 /*TedadbimeTab1*/, (short)0 /*TedadbimeTab2*/, (short)0 /*TedadbimeTab3*/, (short)0 /*TedadbimeTakmili*/, 0d /*SaatEzafeKar*/, (short)0 /*RouzKarkard*/, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, MoavRow.FileType, "", "");
                 }
             }
 
@@ -296,9 +296,9 @@ namespace ListHoghoogh
             {
                 // With no person in view, a blank row is added to Persons so the layout can still
                 // be previewed. Its colour columns are set to null.
-                MainRow = Persons.AddListMahianehRow("", "", "", 0, 0, "", "", true, true, 0, 0, 0, 0, 0, 0m /*Mabna*/, 0m /*Sanavati*/, 0m /*FogShoghl*/, 0m /*TafavotTatbig*/, 0m /*TafavotHamtarazi*/, 0m /*SakhtiMohit*/, 0m /*FoghBadiAboHava*/, 0m /*FoghTashilat*/, 0m /*FoghMahalKhedmat*/, 0m /*NobatKari*/, 0m /*FoghVijeh*/, 0m /*HaghBarjesteghi*/, 0m /*KomakAyeleh*/, 0m /*KomakOlad*/, 0m /*FoghJazb*/, 0m /*TafavotHadaghal*/, 0m /*FoghTadil*/, 0m /*HaghMasoliat*/, 0m /*FoghMahroom*/, 0m /*FoghMakhsos*/, 0m /*FoghKharej*/, 0m /*HaghNavarMarzi*/, 0m /*TafavotGhoroh*/, 0m /*HaghAshaeh*/, 0m /*FoghKhas*/, 0m /*FoghSarparasti*/, 0m /*FoghModiriat*/, 0m /*FoghIsarghari*/, 0m /*BazDolat*/, 0m /*HaghMatab*/, 0m /*BimeTaminDolat*/, 0m /*BimeDarmaniDolat*/, 0m /*BazDolatKeshavarzi*/, 0m /*Maliat*/, 0m /*BazKarmand*/, 0m /*BimeTaminKarmand*/, 0m /*BimeDarmaniKarmand*/, 0m /*BazKarmandKeshavarzi*/, 0m /*MahAvvalVaSayer*/, 0m /*SayerKosor*/, 0m /*SayerPardakhti*/, 0m /*Sum*/, "", "", "", "", "", "", "", "", "", "", "", "", "", "", 0m /*Total*/, "", false /*IsM*/, 0 /*FileLine*/, 0, 0, false, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, "", "", "", "", "", "", "", "", "", false, false, 0, 0m, (short)0 /*SayadMemMLiat*/, (short)0 /*SayadMemBazNesbat*/, (short)0 /*SayadMemBimeh*/, (short)0 /*SayadBarghastNesbat*/, (short)0 /*SayadUsMLiat*/, 0d /*SayadUsSdKhesBar*/, (short)0 /*SayadUSMForoosh*/, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0 /*FileType*/, "", "");
-                ((Tools.dsMain.ListMahianehRow)MainRow).SetForeColorNull();
-                ((Tools.dsMain.ListMahianehRow)MainRow).SetBackColorNull();
+                MainRow = Persons.AddListMahianehRow("", "", "", 0, 0, "", "", true, true, 0, 0, 0, 0, 0, 0m /*Mabna*/, 0m /*Sanavati*/, 0m /*FogShoghl*/, 0m /*TafavotTatbig*/, 0m /*TafavotHamtarazi*/, 0m /*SakhtiMohit*/, 0m /*FoghBadiAboHava*/, 0m /*FoghTashilat*/, 0m /*FoghMahalKhedmat*/, 0m /*NobatKari*/, 0m /*FoghVijeh*/, 0m /*HaghBarjesteghi*/, 0m /*KomakAyeleh*/, 0m /*KomakOlad*/, 0m /*FoghJazb*/, 0m /*TafavotHadaghal*/, 0m /*FoghTadil*/, 0m /*HaghMasoliat*/, 0m /*FoghMahroom*/, 0m /*FoghMakhsos*/, 0m /*FoghKharej*/, 0m /*HaghMatab*/, 0m /*HaghNavarMarzi*/, 0m /*TafavotGhoroh*/, 0m /*HaghAshaeh*/, 0m /*FoghKhas*/, 0m /*FoghSarparasti*/, 0m /*FoghModiriat*/, 0m /*FoghIsarghari*/, 0m /*BazDolat*/, 0m /*BimeTaminDolat*/, 0m /*BimeDarmaniDolat*/, 0m /*BazDolatKeshavarzi*/, 0m /*SayerPardakhti*/, 0m /*Maliat*/, 0m /*BazKarmand*/, 0m /*BimeTaminKarmand*/, 0m /*BimeDarmaniKarmand*/, 0m /*BazKarmandKeshavarzi*/, 0m /*MahAvvalVaSayer*/, 0m /*SayerKosor*/, 0m /*Sum*/, "", "", "", "", "", "", "", "", "", "", "", "", "", "", 0m /*Total*/, "", false /*IsM*/, 0 /*FileLine*/, 0, 0, false, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, "", "", "", "", "", "", "", "", "", false, false, 0, 0m, (short)0 /*TedadBimehAsli*/, (short)0 /*TedadbimeTab1*/, (short)0 /*TedadbimeTab2*/, (short)0 /*TedadbimeTab3*/, (short)0 /*TedadbimeTakmili*/, 0d /*SaatEzafeKar*/, (short)0 /*RouzKarkard*/, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0 /*FileType*/, "", "");
+                MainRow.SetForeColorNull();
+                MainRow.SetBackColorNull();
 
                 FindMoavaghRow(MainRow.CodeMelli);
                 FindEydiRow(MainRow.CodeMelli);
@@ -376,7 +376,7 @@ namespace ListHoghoogh
                         {
                             if (dtMain.DefaultView.Count >= PrintDialog1.PrinterSettings.FromPage)
                             {
-                                CurPersonIndex = (int)(PrintDialog1.PrinterSettings.FromPage - 1);
+                                CurPersonIndex = PrintDialog1.PrinterSettings.FromPage - 1;
                             }
                             break;
                         }
@@ -1032,7 +1032,7 @@ namespace ListHoghoogh
                 // counted and added to Total and Tanzil on every page.
                 if (EydiRow != null && EydiRow.Eydi != 0)
                 {
-                    Total += +EydiRow.Eydi;
+                    Total += EydiRow.Eydi;
                     Tanzil += EydiRow.Eydi;
                     ItemsCount++;
                     if (cbPageNumber.SelectedIndex == 0)
@@ -1056,7 +1056,7 @@ namespace ListHoghoogh
                 }
                 foreach (Items Item in Titles)
                 {
-                    if ((int)Item.Type == (int)ItemTypes.Mazaya && (decimal)MainRow[Item.Field] != 0.0m)
+                    if (Item.Type == ItemTypes.Mazaya && (decimal)MainRow[Item.Field] != 0.0m)
                     {
                         Total += (decimal)MainRow[Item.Field];
                         Tanzil += (decimal)MainRow[Item.Field];
@@ -1105,7 +1105,7 @@ namespace ListHoghoogh
                 {
                     foreach (Items Item in Titles)
                     {
-                        if ((int)Item.Type == (int)ItemTypes.Mazaya && (decimal)MoavaghRow[Item.Field] != 0.0m)
+                        if (Item.Type == ItemTypes.Mazaya && (decimal)MoavaghRow[Item.Field] != 0.0m)
                         {
                             Total += (decimal)MoavaghRow[Item.Field];
                             Tanzil += (decimal)MoavaghRow[Item.Field];
@@ -1238,7 +1238,7 @@ namespace ListHoghoogh
         /// </summary>
         private bool DrawText(Graphics gr, bool IsActive, Font ItemFont, Rectangle Loc, string Text, Rectangle Container)
         {
-            dt++;
+            DrawTextCount++;
             if (Text == null)
                 return true;
 

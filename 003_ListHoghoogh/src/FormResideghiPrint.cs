@@ -82,8 +82,7 @@ namespace ListHoghoogh
             rpt.SetDataSource(dtForm);
             rpt.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.PaperA4;
             rpt.PrintOptions.PaperOrientation = CrystalDecisions.Shared.PaperOrientation.Portrait;
-            DorraTia.PersianDate PD = new DorraTia.PersianDate();
-            rpt.SetParameterValue("PrintDate", "تاريخ چاپ: " + PD.GetLongDate(3, true));
+            rpt.SetParameterValue("PrintDate", "تاريخ چاپ: " + new DorraTia.PersianDate().GetLongDate(3, true));
             // The texts are kept as RTF; the report is handed their plain text as well.
             Tools.dsMain.FormResideghiRow r = dtForm[0];
             rpt.SetParameterValue("Top", PlainText(r.IstxtTopNull() ? "" : r.txtTop));
