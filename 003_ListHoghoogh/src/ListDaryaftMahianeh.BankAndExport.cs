@@ -119,11 +119,11 @@ namespace ListHoghoogh
                     {
                         //-------------------------------------------------------------------
                         // فایل های حقوق هستند
-                        int LastDays = 0;
+                        int FileSalMah = 0;
                         // md is cleared for the same reason as ey, because the reader appends to
                         // it.
                         md.Clear();
-                        Tools.Tools.DaryaftFile(FilePath + i.Text, md, ref LastDays, true, false);
+                        Tools.Tools.DaryaftFile(FilePath + i.Text, md, ref FileSalMah, true, false);
                         WaitMessage.Hide();
 
                         ProgressWaitMessage waitMessage = new ProgressWaitMessage(@"در حال بازخوانی فایل " + i.Text);
@@ -377,8 +377,7 @@ namespace ListHoghoogh
                 AzMsgBox.Show("اطلاعات تغییر کرده است. لازم است ابتدا ذخیره نمایید.");
                 return;
             }
-            string FilePath = lblFileName.Text;
-            string MahianehFilePath = FilePath.ToUpper();
+            string MahianehFilePath = lblFileName.Text.ToUpper();
             MahianehFilePath = MahianehFilePath.Replace("/", "\\");
             int iSep = MahianehFilePath.LastIndexOf("\\");
             if (iSep > -1)
@@ -387,7 +386,7 @@ namespace ListHoghoogh
             // "O" (an arrears file), it is read one position later. If parsing fails, SalMah is 0,
             // and the later SalMah > 100 check then shows the no-data message.
             int.TryParse(MahianehFilePath.Substring((MahianehFilePath.Substring(1, 1) == "O" ? 2 : 1), 4), out SalMah);
-            // The bonus counterpart is the same name with W and D replaced by M. If the name is
+            // The arrears counterpart is the same name with W and D replaced by M. If the name is
             // unchanged, it contained neither letter, and it is treated as an arrears-only file.
             string EydiFilePath = MahianehFilePath.Replace("W", "M");
             EydiFilePath = EydiFilePath.Replace("D", "M");

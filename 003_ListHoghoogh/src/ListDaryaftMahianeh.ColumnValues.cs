@@ -406,7 +406,7 @@ namespace ListHoghoogh
                         }
                         // Columns this merge does not carry are filled with zeros, empty strings
                         // and false. The flag is true for files whose name starts with "M".
-                        var tx = dsoMain.ListMahianeh.AddListMahianehRow(row.OrganCode, row.CodeMelli, row.CodePersonel,
+                        var NewRow = dsoMain.ListMahianeh.AddListMahianehRow(row.OrganCode, row.CodeMelli, row.CodePersonel,
         row.SaleTavallod, row.SanavatKhedmat, row.Name, row.Family, row.Jensiat, row.Tahol, row.Olad,
         row.NoeEstekhdam, row.Madrak, row.Sandogh, row.Bimeh, row.Mabna, row.Sanavati, row.FogShoghl,
         row.TafavotTatbig, row.TafavotHamtarazi, row.SakhtiMohit, row.FoghBadiAboHava,
@@ -426,8 +426,8 @@ namespace ListHoghoogh
         row.FileType, row.VaziatShaghelName, row.KasreKarName);
                         // Colours are set to null so that merged rows show with the grid's default
                         // style.
-                        tx.SetForeColorNull();
-                        tx.SetBackColorNull();
+                        NewRow.SetForeColorNull();
+                        NewRow.SetBackColorNull();
                     }
                     pms.Hide();
                 }

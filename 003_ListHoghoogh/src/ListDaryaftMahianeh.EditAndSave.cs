@@ -398,8 +398,7 @@ namespace ListHoghoogh
             DataTable dt = dsoMain.ListMahianeh.GetChanges();
             if (dt != null)
             {
-                int c = dt.Rows.Count;
-                if (c > 0)
+                if (dt.Rows.Count > 0)
                     if (DorraTia.AzMsgBox.Show("برخی از اطلاعات شما ذخیره نشده است." + "\n" +
                         "برای ذخیره باید کلید <GRN>«ذخیره/ایجاد فایل متنی»</GRN> را بزنید." + "\n" + "\n" +
                         "آیا مطمئن هستید؟ <RED>بدون ذخیره خارج میشوید؟</RED>", "احتمال از دست دادن اطلاعات", MessageBoxButtons.YesNo, RightToLeft.Yes, false) != DialogResult.Yes)

@@ -581,7 +581,7 @@ namespace ListHoghoogh
 
                 // SalMah is saved and put back around the file load, so loading the back-pay file
                 // cannot change the period used for the request.
-                int OldvSalMah = SalMah;
+                int OldSalMah = SalMah;
                 dsMain.ListMahianehDataTable dtMoawaghe = new dsMain.ListMahianehDataTable();
                 // A back-pay file is paired with the open file only when it is not a combined
                 // list. The back-pay option is offered only if that file yields at least one row.
@@ -605,7 +605,7 @@ namespace ListHoghoogh
                         }
                     }
                 }
-                SalMah = OldvSalMah;
+                SalMah = OldSalMah;
                 DialogResult DR = dlg.ShowDialog();
                 if (DR == DialogResult.OK)
                 {

@@ -345,11 +345,10 @@ namespace ListHoghoogh
         public void Print(dsMain.ListMahianehDataTable dt)
         {
             // The report prints the given table, with its current RowFilter not applied here.
-            dsMain.ListMahianehDataTable source = dt;
             // SalMah is read as YYMM: the year is SalMah / 100 and the month is SalMah % 100. A
             // two-digit year below 70 is given the prefix "14", otherwise "13". For example, 205
             // gives month 5 and year 1402, while 9912 gives month 12 and year 1399.
-            PrintDaryaftMahianeh printForm = new PrintDaryaftMahianeh(source, "لیست حقوق پرسنل «" + Properties.Settings.Default.OrganName + "» در " + PersianDate.MonthName(SalMah % 100) + " ماه " + ((SalMah / 100 < 70) ? "14" : "13") + (SalMah / 100).ToString("00"))
+            PrintDaryaftMahianeh printForm = new PrintDaryaftMahianeh(dt, "لیست حقوق پرسنل «" + Properties.Settings.Default.OrganName + "» در " + PersianDate.MonthName(SalMah % 100) + " ماه " + ((SalMah / 100 < 70) ? "14" : "13") + (SalMah / 100).ToString("00"))
             {
                 Owner = this
             };

@@ -39,20 +39,20 @@ namespace ListHoghoogh {
 
             // Only the YYMM digits are swapped, so "W9406001.TXT" becomes "W9405001.TXT". Every
             // occurrence of those four digits in the name is replaced.
-            string PrepYearMonth = FN.Replace(SalMah.ToString("0000"), SalMahPish.ToString("0000"));
+            string PrevMonthFile = FN.Replace(SalMah.ToString("0000"), SalMahPish.ToString("0000"));
 
             // pos is the last separator index in the normalised name, which has the same length as
             // the label text, so this keeps the original directory. When there is no separator pos
             // is -1 and the prefix is empty.
-            PrepYearMonth = lblFileName.Text.Substring(0, pos +1) + PrepYearMonth;
+            PrevMonthFile = lblFileName.Text.Substring(0, pos +1) + PrevMonthFile;
 
-            if (!System.IO.File.Exists(PrepYearMonth)) {
-                AzMsgBox.Show("فایل ماه پیش وجود ندارد.\n برای ایجاد فایل افراد جدید باید:\n   1-دو فایل حقوق دو ماه متوالی در یک محل وجود داشته باشد. (مثلاً W9405001.txt و W9406001.txt)\n   2-فایل مربوط به حقوق ماه دوم را باز کنید. (مثلاً W9406001.txt)\n   3-از منوی فایل، گزینه «ایجاد فایل افراد جدید نسبت به ماه قبل» را بزنید\n\n" + "فایل یافت نشده:\n" + PrepYearMonth, "توجه");
+            if (!System.IO.File.Exists(PrevMonthFile)) {
+                AzMsgBox.Show("فایل ماه پیش وجود ندارد.\n برای ایجاد فایل افراد جدید باید:\n   1-دو فایل حقوق دو ماه متوالی در یک محل وجود داشته باشد. (مثلاً W9405001.txt و W9406001.txt)\n   2-فایل مربوط به حقوق ماه دوم را باز کنید. (مثلاً W9406001.txt)\n   3-از منوی فایل، گزینه «ایجاد فایل افراد جدید نسبت به ماه قبل» را بزنید\n\n" + "فایل یافت نشده:\n" + PrevMonthFile, "توجه");
                 return;
             }
 
-            dsMain.ListMahianehDataTable Prep = new dsMain.ListMahianehDataTable();
-            Tools.Tools.DaryaftFile(PrepYearMonth, Prep);
+            dsMain.ListMahianehDataTable dtPrevMonth = new dsMain.ListMahianehDataTable();
+            Tools.Tools.DaryaftFile(PrevMonthFile, dtPrevMonth);
             SaveFileDialog SFD = new SaveFileDialog();
             // The suggested name replaces the first letter with "N" to match the dialog filter
             // "N*.txt".
@@ -99,7 +99,7 @@ namespace ListHoghoogh {
                     foreach (dsMain.ListMahianehRow HRow in dsoMain.ListMahianeh) {
                         // Matching is by exact text of CodeMelli inside a filter expression, and
                         // only rows with no match are written.
-                        dsMain.ListMahianehRow[] F = (dsMain.ListMahianehRow[])Prep.Select("CodeMelli='" + HRow.CodeMelli + "'");
+                        dsMain.ListMahianehRow[] F = (dsMain.ListMahianehRow[])dtPrevMonth.Select("CodeMelli='" + HRow.CodeMelli + "'");
                         if (F.Length == 0) {
                             WR.WriteLine(Properties.Settings.Default.OrganCode + "," + HRow.CodeMelli + "," +
                                 HRow.CodePersonel + "," +
@@ -166,7 +166,7 @@ namespace ListHoghoogh {
                     HR.SayerPardakhti + HR.Maliat + HR.BazKarmand + HR.BimeTaminKarmand + HR.BimeDarmaniKarmand + HR.BazKarmandKeshavarzi +
                     HR.MahAvvalVaSayer + HR.SayerKosor;
                 if (SUM == 0) {
-                    ((DataRow)HR).Delete();
+                    HR.Delete();
                     CntDeleted++;
                 }
             }

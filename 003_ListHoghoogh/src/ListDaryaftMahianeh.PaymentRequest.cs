@@ -51,8 +51,8 @@ namespace ListHoghoogh
             if (!IsCombined && MoawagheName != Name && Read(Folder + MoawagheName, dtMoawegheh) && dtMoawegheh.Count > 0)
                 f1.MoawagheEnabled = true;
             string EydiName = "", Message = "";
-            int s = 0;
-            if (Tools.Tools.CheckFileName(Name, 0, ref EydiName, ref s, ref Message) && EydiName != Name && File.Exists(Folder + EydiName))
+            int FileSalMah = 0;
+            if (Tools.Tools.CheckFileName(Name, 0, ref EydiName, ref FileSalMah, ref Message) && EydiName != Name && File.Exists(Folder + EydiName))
             {
                 if (!ReadEydi(Folder + EydiName, true, Eydi, EydiCount))
                     return;
