@@ -27,7 +27,7 @@ namespace ListHoghoogh
         private Button btn95_3, btn95, btn97, btnOld, btnCancel;
         private Font _NumFont;
         private string[] _Texts = { "", "" };
-        private int _Text = 0;
+        private int _TextIndex = 0;
 
         public MonthlyListInfo()
         {
@@ -66,7 +66,7 @@ namespace ListHoghoogh
             btnNumFont.Text = _NumFont.Name + " " + _NumFont.SizeInPoints;
         }
 
-        public string LetterText1 { set { _Texts[0] = value; if (_Text == 0) txtLetter.Text = value; } }
+        public string LetterText1 { set { _Texts[0] = value; if (_TextIndex == 0) txtLetter.Text = value; } }
 
         public string LetterText2
         {
@@ -263,9 +263,9 @@ namespace ListHoghoogh
             // The text left is kept, so switching back shows it as it was edited.
             if (!((RadioButton)sender).Checked)
                 return;
-            _Texts[_Text] = txtLetter.Text;
-            _Text = sender == rbText1 ? 0 : 1;
-            txtLetter.Text = _Texts[_Text];
+            _Texts[_TextIndex] = txtLetter.Text;
+            _TextIndex = sender == rbText1 ? 0 : 1;
+            txtLetter.Text = _Texts[_TextIndex];
         }
 
         private void btnNumFont_Click(object sender, EventArgs e)

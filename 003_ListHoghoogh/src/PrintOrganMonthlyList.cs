@@ -54,16 +54,16 @@ namespace ListHoghoogh
                     drRas.Title = frmLetter.SayerPardakhtiName;
             }
 
-            foreach (Tools.dsMain.MonthlySummaryRow drRas in dtPeymani)
+            foreach (Tools.dsMain.MonthlySummaryRow dr in dtPeymani)
             {
-                if (drRas.Title == "سایر پرداختی\u200Cها")
-                    drRas.Title = frmLetter.SayerPardakhtiName;
+                if (dr.Title == "سایر پرداختی\u200Cها")
+                    dr.Title = frmLetter.SayerPardakhtiName;
             }
 
-            foreach (Tools.dsMain.MonthlySummaryRow drRas in dtSayer)
+            foreach (Tools.dsMain.MonthlySummaryRow dr in dtSayer)
             {
-                if (drRas.Title == "سایر پرداختی\u200Cها")
-                    drRas.Title = frmLetter.SayerPardakhtiName;
+                if (dr.Title == "سایر پرداختی\u200Cها")
+                    dr.Title = frmLetter.SayerPardakhtiName;
             }
 
             string shomareh = frmLetter.Shomareh;

@@ -32,38 +32,38 @@ namespace ListHoghoogh
             // Owner must be a ShowOrganMonthlyListSayer. A null owner throws
             // NullReferenceException on the first total read, and any other owner type throws
             // InvalidCastException here.
-            ShowOrganMonthlyListSayer SubForm = (ShowOrganMonthlyListSayer)this.Owner;
-            MonthlyListInfo MonthlyListInfo = new MonthlyListInfo();
+            ShowOrganMonthlyListSayer frmOwner = (ShowOrganMonthlyListSayer)this.Owner;
+            MonthlyListInfo frmLetter = new MonthlyListInfo();
             // Year is a two-digit year. Values below 70 get the "14" century prefix and the rest
             // get "13", so 3 gives 1403 and 99 gives 1399. The same rule is repeated three times
             // in this sentence, so change all three together.
-            string LetterText = "خواهشمند است مبلغ «" + DorraTia.Tools.Num2Alphabet(SubForm.SumRas + SubForm.SumPey + SubForm.SumSayer + SubForm.SumGharadad + SubForm.SumGhazi + SubForm.SumKar + SubForm.SumKaramoz + SubForm.SumKarghar + SubForm.SumSarbaz) + "» ریال از محل اعتبار مربوط به بودجه سال "
+            string LetterText = "خواهشمند است مبلغ «" + DorraTia.Tools.Num2Alphabet(frmOwner.SumRas + frmOwner.SumPey + frmOwner.SumSayer + frmOwner.SumGharadad + frmOwner.SumGhazi + frmOwner.SumKar + frmOwner.SumKaramoz + frmOwner.SumKarghar + frmOwner.SumSarbaz) + "» ریال از محل اعتبار مربوط به بودجه سال "
                                 + (Year < 70 ? "14" : "13") + Year.ToString("00") + " بابت مزایای غیر مستمر کارکنان این دادگستری در «"
                                 + MonthName + "» ماه سال " + (Year < 70 ? "14" : "13") + Year.ToString("00")
                                 + " تامین و به شرح زیر و مطابق فایل/فایلهای رایانه ای پیوست، خالص آنرا به حساب کارکنان واریز و کسور مربوطه را به حساب سازمانهای مربوط منظور فرمایید. در ضمن موارد ذیل با رعایت قوانین مالی و اداری، ضوابط اجرایی بودجه سال "
                                 + (Year < 70 ? "14" : "13") +  Year.ToString("00") + "، سقف سرانه و ضوابط پرداخت قوه محاسبه شده است.";
 
-            MonthlyListInfo.LetterText1 = LetterText;
-            MonthlyListInfo.LetterText2 = LetterText;
+            frmLetter.LetterText1 = LetterText;
+            frmLetter.LetterText2 = LetterText;
 
             // If the dialog is cancelled, nothing is built and this form is never shown.
-            if (MonthlyListInfo.ShowDialog() == DialogResult.OK)
+            if (frmLetter.ShowDialog() == DialogResult.OK)
             {
-                string Shomareh = MonthlyListInfo.Shomareh;
-                string Tarikh = MonthlyListInfo.Tarikh;
-                string Radif = MonthlyListInfo.Radif;
-                string Bank = MonthlyListInfo.Bank;
-                string Shobeh = MonthlyListInfo.Shobeh;
-                string SayerSandogh = MonthlyListInfo.SayerSandogh;
-                string SayerKosor = MonthlyListInfo.SayerKosor;
-                string Ghirandeh = MonthlyListInfo.Ghirandeh;
-                string Vazir = MonthlyListInfo.Vazir;
-                string VazirTitle = MonthlyListInfo.VazirTitle;
-                string Zihesab = MonthlyListInfo.Zihesab;
-                string ZihesabTitle = MonthlyListInfo.ZihesabTitle;
-                string Eghadam = MonthlyListInfo.Eghadam;
-                string EghadamTitle = MonthlyListInfo.EghadamTitle;
-                Font NumFont = MonthlyListInfo.NumFont;
+                string Shomareh = frmLetter.Shomareh;
+                string Tarikh = frmLetter.Tarikh;
+                string Radif = frmLetter.Radif;
+                string Bank = frmLetter.Bank;
+                string Shobeh = frmLetter.Shobeh;
+                string SayerSandogh = frmLetter.SayerSandogh;
+                string SayerKosor = frmLetter.SayerKosor;
+                string Ghirandeh = frmLetter.Ghirandeh;
+                string Vazir = frmLetter.Vazir;
+                string VazirTitle = frmLetter.VazirTitle;
+                string Zihesab = frmLetter.Zihesab;
+                string ZihesabTitle = frmLetter.ZihesabTitle;
+                string Eghadam = frmLetter.Eghadam;
+                string EghadamTitle = frmLetter.EghadamTitle;
+                Font NumFont = frmLetter.NumFont;
                 // Blank answers are replaced with dotted fill-in lines so the printed letter
                 // leaves room to write them by hand. Length is read directly, so a null value from
                 // the dialog would throw here.
@@ -76,19 +76,19 @@ namespace ListHoghoogh
                 if (Shobeh.Length == 0) Shobeh = "................";
                 if (SayerSandogh.Length == 0) SayerSandogh = ".....................................";
                 if (SayerKosor.Length == 0) SayerKosor = ".....................................";
-                string Maliat = MonthlyListInfo.Maliat;
-                string Baz = MonthlyListInfo.Baz;
-                string Tamin = MonthlyListInfo.Tamin;
-                string Darmani = MonthlyListInfo.Darmani;
-                string MasolEtebar = MonthlyListInfo.MasolEtebar;
-                string RaeesEtebar = MonthlyListInfo.RaeesEtebar;
-                string ModirKhazaneh = MonthlyListInfo.ModirKhazaneh;
-                string MasolCheque = MonthlyListInfo.MasolCheque;
-                string RaeesCheque = MonthlyListInfo.RaeesCheque;
-                bool HideBesm = MonthlyListInfo.HideBesm;
+                string Maliat = frmLetter.Maliat;
+                string Baz = frmLetter.Baz;
+                string Tamin = frmLetter.Tamin;
+                string Darmani = frmLetter.Darmani;
+                string MasolEtebar = frmLetter.MasolEtebar;
+                string RaeesEtebar = frmLetter.RaeesEtebar;
+                string ModirKhazaneh = frmLetter.ModirKhazaneh;
+                string MasolCheque = frmLetter.MasolCheque;
+                string RaeesCheque = frmLetter.RaeesCheque;
+                bool HideBesm = frmLetter.HideBesm;
 
                 // The letter printed is the text as edited in the dialog, its placeholders filled.
-                LetterText = MonthlyListInfo.LetterText.Replace("«ردیف بودجه»", Radif);
+                LetterText = frmLetter.LetterText.Replace("«ردیف بودجه»", Radif);
                 LetterText = LetterText.Replace("«نام بانک»", Bank);
                 LetterText = LetterText.Replace("«نام شعبه»", Shobeh);
 
@@ -99,8 +99,8 @@ namespace ListHoghoogh
                 // The employee-share note is printed only when the nine deduction totals add up to
                 // something other than zero. Otherwise the parameter is set to an empty string,
                 // because every report parameter must receive a value before viewing.
-                if (SubForm.KosorRas + SubForm.KosorPey + SubForm.KosorSayer + SubForm.KosorGhazi + SubForm.KosorGharadad + SubForm.KosorKaramoz + SubForm.KosorKar + SubForm.KosorKarghar + SubForm.KosorSarbaz != 0)
-                    this.oRptSummary.SetParameterValue("Description", "لطفاً مبلغ «" + (SubForm.KosorRas + SubForm.KosorPey + SubForm.KosorSayer + SubForm.KosorGhazi + SubForm.KosorGharadad + SubForm.KosorKaramoz + SubForm.KosorKar + SubForm.KosorKarghar + SubForm.KosorSarbaz).ToString("N0") + "» ریال به عنوان سهم کارمند (معادل پس انداز سهم دولت) از سایر کسور کسر و به حسابهای مربوط واریز نمایید.");
+                if (frmOwner.KosorRas + frmOwner.KosorPey + frmOwner.KosorSayer + frmOwner.KosorGhazi + frmOwner.KosorGharadad + frmOwner.KosorKaramoz + frmOwner.KosorKar + frmOwner.KosorKarghar + frmOwner.KosorSarbaz != 0)
+                    this.oRptSummary.SetParameterValue("Description", "لطفاً مبلغ «" + (frmOwner.KosorRas + frmOwner.KosorPey + frmOwner.KosorSayer + frmOwner.KosorGhazi + frmOwner.KosorGharadad + frmOwner.KosorKaramoz + frmOwner.KosorKar + frmOwner.KosorKarghar + frmOwner.KosorSarbaz).ToString("N0") + "» ریال به عنوان سهم کارمند (معادل پس انداز سهم دولت) از سایر کسور کسر و به حسابهای مربوط واریز نمایید.");
                 else
                     this.oRptSummary.SetParameterValue("Description", "");
 
@@ -109,102 +109,102 @@ namespace ListHoghoogh
                 this.oRptSummary.SetParameterValue("NoeDastghah", "");
                 this.oRptSummary.SetParameterValue("Ostan", "");
 
-                this.oRptSummary.SetParameterValue("SumTot", (SubForm.SumRas + SubForm.SumPey + SubForm.SumSayer + SubForm.SumGhazi + SubForm.SumGharadad + SubForm.SumKaramoz + SubForm.SumKar + SubForm.SumKarghar + SubForm.SumSarbaz));
-                this.oRptSummary.SetParameterValue("SumGhazi", SubForm.SumGhazi);
-                this.oRptSummary.SetParameterValue("SumGharadad", SubForm.SumGharadad);
-                this.oRptSummary.SetParameterValue("SumKaramoz", SubForm.SumKaramoz);
-                this.oRptSummary.SetParameterValue("SumKar", SubForm.SumKar);
-                this.oRptSummary.SetParameterValue("SumKarghar", SubForm.SumKarghar);
-                this.oRptSummary.SetParameterValue("SumSarbaz", SubForm.SumSarbaz);
+                this.oRptSummary.SetParameterValue("SumTot", (frmOwner.SumRas + frmOwner.SumPey + frmOwner.SumSayer + frmOwner.SumGhazi + frmOwner.SumGharadad + frmOwner.SumKaramoz + frmOwner.SumKar + frmOwner.SumKarghar + frmOwner.SumSarbaz));
+                this.oRptSummary.SetParameterValue("SumGhazi", frmOwner.SumGhazi);
+                this.oRptSummary.SetParameterValue("SumGharadad", frmOwner.SumGharadad);
+                this.oRptSummary.SetParameterValue("SumKaramoz", frmOwner.SumKaramoz);
+                this.oRptSummary.SetParameterValue("SumKar", frmOwner.SumKar);
+                this.oRptSummary.SetParameterValue("SumKarghar", frmOwner.SumKarghar);
+                this.oRptSummary.SetParameterValue("SumSarbaz", frmOwner.SumSarbaz);
 
-                this.oRptSummary.SetParameterValue("MaliatTot", (SubForm.MaliatRas + SubForm.MaliatPey + SubForm.MaliatSayer + SubForm.MaliatGhazi + SubForm.MaliatGharadad + SubForm.MaliatKaramoz + SubForm.MaliatKar + SubForm.MaliatKarghar + SubForm.MaliatSarbaz));
-                this.oRptSummary.SetParameterValue("MaliatGhazi", SubForm.MaliatGhazi);
-                this.oRptSummary.SetParameterValue("MaliatGharadad", SubForm.MaliatGharadad);
-                this.oRptSummary.SetParameterValue("MaliatKaramoz", SubForm.MaliatKaramoz);
-                this.oRptSummary.SetParameterValue("MaliatKar", SubForm.MaliatKar);
-                this.oRptSummary.SetParameterValue("MaliatKarghar", SubForm.MaliatKarghar);
-                this.oRptSummary.SetParameterValue("MaliatSarbaz", SubForm.MaliatSarbaz);
+                this.oRptSummary.SetParameterValue("MaliatTot", (frmOwner.MaliatRas + frmOwner.MaliatPey + frmOwner.MaliatSayer + frmOwner.MaliatGhazi + frmOwner.MaliatGharadad + frmOwner.MaliatKaramoz + frmOwner.MaliatKar + frmOwner.MaliatKarghar + frmOwner.MaliatSarbaz));
+                this.oRptSummary.SetParameterValue("MaliatGhazi", frmOwner.MaliatGhazi);
+                this.oRptSummary.SetParameterValue("MaliatGharadad", frmOwner.MaliatGharadad);
+                this.oRptSummary.SetParameterValue("MaliatKaramoz", frmOwner.MaliatKaramoz);
+                this.oRptSummary.SetParameterValue("MaliatKar", frmOwner.MaliatKar);
+                this.oRptSummary.SetParameterValue("MaliatKarghar", frmOwner.MaliatKarghar);
+                this.oRptSummary.SetParameterValue("MaliatSarbaz", frmOwner.MaliatSarbaz);
 
-                this.oRptSummary.SetParameterValue("TedadJariTot", (SubForm.TedadJariRas + SubForm.TedadJariPey + SubForm.TedadJariSayer + SubForm.TedadJariGhazi + SubForm.TedadJariGharadad + SubForm.TedadJariKaramoz + SubForm.TedadJariKar + SubForm.TedadJariKarghar + SubForm.TedadJariSarbaz));
-                this.oRptSummary.SetParameterValue("TedadJariGhazi", SubForm.TedadJariGhazi);
-                this.oRptSummary.SetParameterValue("TedadJariGharadad", SubForm.TedadJariGharadad);
-                this.oRptSummary.SetParameterValue("TedadJariKaramoz", SubForm.TedadJariKaramoz);
-                this.oRptSummary.SetParameterValue("TedadJariKar", SubForm.TedadJariKar);
-                this.oRptSummary.SetParameterValue("TedadJariKarghar", SubForm.TedadJariKarghar);
-                this.oRptSummary.SetParameterValue("TedadJariSarbaz", SubForm.TedadJariSarbaz);
+                this.oRptSummary.SetParameterValue("TedadJariTot", (frmOwner.TedadJariRas + frmOwner.TedadJariPey + frmOwner.TedadJariSayer + frmOwner.TedadJariGhazi + frmOwner.TedadJariGharadad + frmOwner.TedadJariKaramoz + frmOwner.TedadJariKar + frmOwner.TedadJariKarghar + frmOwner.TedadJariSarbaz));
+                this.oRptSummary.SetParameterValue("TedadJariGhazi", frmOwner.TedadJariGhazi);
+                this.oRptSummary.SetParameterValue("TedadJariGharadad", frmOwner.TedadJariGharadad);
+                this.oRptSummary.SetParameterValue("TedadJariKaramoz", frmOwner.TedadJariKaramoz);
+                this.oRptSummary.SetParameterValue("TedadJariKar", frmOwner.TedadJariKar);
+                this.oRptSummary.SetParameterValue("TedadJariKarghar", frmOwner.TedadJariKarghar);
+                this.oRptSummary.SetParameterValue("TedadJariSarbaz", frmOwner.TedadJariSarbaz);
 
-                this.oRptSummary.SetParameterValue("TedadMoawaghTot", (SubForm.TedadMoawaghRas + SubForm.TedadMoawaghPey + SubForm.TedadMoawaghSayer + SubForm.TedadMoawaghGhazi + SubForm.TedadMoawaghGharadad + SubForm.TedadMoawaghKaramoz + SubForm.TedadMoawaghKar + SubForm.TedadMoawaghKarghar + SubForm.TedadMoawaghSarbaz));
-                this.oRptSummary.SetParameterValue("TedadMoawaghGhazi", SubForm.TedadMoawaghGhazi);
-                this.oRptSummary.SetParameterValue("TedadMoawaghGharadad", SubForm.TedadMoawaghGharadad);
-                this.oRptSummary.SetParameterValue("TedadMoawaghKaramoz", SubForm.TedadMoawaghKaramoz);
-                this.oRptSummary.SetParameterValue("TedadMoawaghKar", SubForm.TedadMoawaghKar);
-                this.oRptSummary.SetParameterValue("TedadMoawaghKarghar", SubForm.TedadMoawaghKarghar);
-                this.oRptSummary.SetParameterValue("TedadMoawaghSarbaz", SubForm.TedadMoawaghSarbaz);
+                this.oRptSummary.SetParameterValue("TedadMoawaghTot", (frmOwner.TedadMoawaghRas + frmOwner.TedadMoawaghPey + frmOwner.TedadMoawaghSayer + frmOwner.TedadMoawaghGhazi + frmOwner.TedadMoawaghGharadad + frmOwner.TedadMoawaghKaramoz + frmOwner.TedadMoawaghKar + frmOwner.TedadMoawaghKarghar + frmOwner.TedadMoawaghSarbaz));
+                this.oRptSummary.SetParameterValue("TedadMoawaghGhazi", frmOwner.TedadMoawaghGhazi);
+                this.oRptSummary.SetParameterValue("TedadMoawaghGharadad", frmOwner.TedadMoawaghGharadad);
+                this.oRptSummary.SetParameterValue("TedadMoawaghKaramoz", frmOwner.TedadMoawaghKaramoz);
+                this.oRptSummary.SetParameterValue("TedadMoawaghKar", frmOwner.TedadMoawaghKar);
+                this.oRptSummary.SetParameterValue("TedadMoawaghKarghar", frmOwner.TedadMoawaghKarghar);
+                this.oRptSummary.SetParameterValue("TedadMoawaghSarbaz", frmOwner.TedadMoawaghSarbaz);
 
-                this.oRptSummary.SetParameterValue("EzafKarTot", (SubForm.EzafKarRas + SubForm.EzafKarPey + SubForm.EzafKarSayer + SubForm.EzafKarGhazi + SubForm.EzafKarGharadad + SubForm.EzafKarKaramoz + SubForm.EzafKarKar + SubForm.EzafKarKarghar + SubForm.EzafKarSarbaz));
-                this.oRptSummary.SetParameterValue("EzafKarGhazi", SubForm.EzafKarGhazi);
-                this.oRptSummary.SetParameterValue("EzafKarGharadad", SubForm.EzafKarGharadad);
-                this.oRptSummary.SetParameterValue("EzafKarGharadad", SubForm.EzafKarGharadad);
-                this.oRptSummary.SetParameterValue("EzafKarKaramoz", SubForm.EzafKarKaramoz);
-                this.oRptSummary.SetParameterValue("EzafKarKar", SubForm.EzafKarKar);
-                this.oRptSummary.SetParameterValue("EzafKarKarghar", SubForm.EzafKarKarghar);
-                this.oRptSummary.SetParameterValue("EzafKarSarbaz", SubForm.EzafKarSarbaz);
+                this.oRptSummary.SetParameterValue("EzafKarTot", (frmOwner.EzafKarRas + frmOwner.EzafKarPey + frmOwner.EzafKarSayer + frmOwner.EzafKarGhazi + frmOwner.EzafKarGharadad + frmOwner.EzafKarKaramoz + frmOwner.EzafKarKar + frmOwner.EzafKarKarghar + frmOwner.EzafKarSarbaz));
+                this.oRptSummary.SetParameterValue("EzafKarGhazi", frmOwner.EzafKarGhazi);
+                this.oRptSummary.SetParameterValue("EzafKarGharadad", frmOwner.EzafKarGharadad);
+                this.oRptSummary.SetParameterValue("EzafKarGharadad", frmOwner.EzafKarGharadad);
+                this.oRptSummary.SetParameterValue("EzafKarKaramoz", frmOwner.EzafKarKaramoz);
+                this.oRptSummary.SetParameterValue("EzafKarKar", frmOwner.EzafKarKar);
+                this.oRptSummary.SetParameterValue("EzafKarKarghar", frmOwner.EzafKarKarghar);
+                this.oRptSummary.SetParameterValue("EzafKarSarbaz", frmOwner.EzafKarSarbaz);
 
-                this.oRptSummary.SetParameterValue("KomakGhazaTot", (SubForm.KomakGhazaRas + SubForm.KomakGhazaPey + SubForm.KomakGhazaSayer + SubForm.KomakGhazaGhazi + SubForm.KomakGhazaGharadad + SubForm.KomakGhazaKaramoz + SubForm.KomakGhazaKar + SubForm.KomakGhazaKarghar + SubForm.KomakGhazaSarbaz));
-                this.oRptSummary.SetParameterValue("KomakGhazaGhazi", SubForm.KomakGhazaGhazi);
-                this.oRptSummary.SetParameterValue("KomakGhazaGharadad", SubForm.KomakGhazaGharadad);
-                this.oRptSummary.SetParameterValue("KomakGhazaKaramoz", SubForm.KomakGhazaKaramoz);
-                this.oRptSummary.SetParameterValue("KomakGhazaKar", SubForm.KomakGhazaKar);
-                this.oRptSummary.SetParameterValue("KomakGhazaKarghar", SubForm.KomakGhazaKarghar);
-                this.oRptSummary.SetParameterValue("KomakGhazaSarbaz", SubForm.KomakGhazaSarbaz);
+                this.oRptSummary.SetParameterValue("KomakGhazaTot", (frmOwner.KomakGhazaRas + frmOwner.KomakGhazaPey + frmOwner.KomakGhazaSayer + frmOwner.KomakGhazaGhazi + frmOwner.KomakGhazaGharadad + frmOwner.KomakGhazaKaramoz + frmOwner.KomakGhazaKar + frmOwner.KomakGhazaKarghar + frmOwner.KomakGhazaSarbaz));
+                this.oRptSummary.SetParameterValue("KomakGhazaGhazi", frmOwner.KomakGhazaGhazi);
+                this.oRptSummary.SetParameterValue("KomakGhazaGharadad", frmOwner.KomakGhazaGharadad);
+                this.oRptSummary.SetParameterValue("KomakGhazaKaramoz", frmOwner.KomakGhazaKaramoz);
+                this.oRptSummary.SetParameterValue("KomakGhazaKar", frmOwner.KomakGhazaKar);
+                this.oRptSummary.SetParameterValue("KomakGhazaKarghar", frmOwner.KomakGhazaKarghar);
+                this.oRptSummary.SetParameterValue("KomakGhazaSarbaz", frmOwner.KomakGhazaSarbaz);
 
-                this.oRptSummary.SetParameterValue("KomakServiceTot", (SubForm.KomakServiceRas + SubForm.KomakServicePey + SubForm.KomakServiceSayer + SubForm.KomakServiceGhazi + SubForm.KomakServiceGharadad + SubForm.KomakServiceKaramoz + SubForm.KomakServiceKar + SubForm.KomakServiceKarghar + SubForm.KomakServiceSarbaz));
-                this.oRptSummary.SetParameterValue("KomakServiceGhazi", SubForm.KomakServiceGhazi);
-                this.oRptSummary.SetParameterValue("KomakServiceGharadad", SubForm.KomakServiceGharadad);
-                this.oRptSummary.SetParameterValue("KomakServiceKaramoz", SubForm.KomakServiceKaramoz);
-                this.oRptSummary.SetParameterValue("KomakServiceKar", SubForm.KomakServiceKar);
-                this.oRptSummary.SetParameterValue("KomakServiceKarghar", SubForm.KomakServiceKarghar);
-                this.oRptSummary.SetParameterValue("KomakServiceSarbaz", SubForm.KomakServiceSarbaz);
+                this.oRptSummary.SetParameterValue("KomakServiceTot", (frmOwner.KomakServiceRas + frmOwner.KomakServicePey + frmOwner.KomakServiceSayer + frmOwner.KomakServiceGhazi + frmOwner.KomakServiceGharadad + frmOwner.KomakServiceKaramoz + frmOwner.KomakServiceKar + frmOwner.KomakServiceKarghar + frmOwner.KomakServiceSarbaz));
+                this.oRptSummary.SetParameterValue("KomakServiceGhazi", frmOwner.KomakServiceGhazi);
+                this.oRptSummary.SetParameterValue("KomakServiceGharadad", frmOwner.KomakServiceGharadad);
+                this.oRptSummary.SetParameterValue("KomakServiceKaramoz", frmOwner.KomakServiceKaramoz);
+                this.oRptSummary.SetParameterValue("KomakServiceKar", frmOwner.KomakServiceKar);
+                this.oRptSummary.SetParameterValue("KomakServiceKarghar", frmOwner.KomakServiceKarghar);
+                this.oRptSummary.SetParameterValue("KomakServiceSarbaz", frmOwner.KomakServiceSarbaz);
 
-                this.oRptSummary.SetParameterValue("KosorTot", (SubForm.KosorRas + SubForm.KosorPey + SubForm.KosorSayer + SubForm.KosorGhazi + SubForm.KosorGharadad + SubForm.KosorKaramoz + SubForm.KosorKar + SubForm.KosorKarghar + SubForm.KosorSarbaz));
-                this.oRptSummary.SetParameterValue("KosorGhazi", SubForm.KosorGhazi);
-                this.oRptSummary.SetParameterValue("KosorGharadad", SubForm.KosorGharadad);
-                this.oRptSummary.SetParameterValue("KosorKaramoz", SubForm.KosorKaramoz);
-                this.oRptSummary.SetParameterValue("KosorKar", SubForm.KosorKar);
-                this.oRptSummary.SetParameterValue("KosorKarghar", SubForm.KosorKarghar);
-                this.oRptSummary.SetParameterValue("KosorSarbaz", SubForm.KosorSarbaz);
+                this.oRptSummary.SetParameterValue("KosorTot", (frmOwner.KosorRas + frmOwner.KosorPey + frmOwner.KosorSayer + frmOwner.KosorGhazi + frmOwner.KosorGharadad + frmOwner.KosorKaramoz + frmOwner.KosorKar + frmOwner.KosorKarghar + frmOwner.KosorSarbaz));
+                this.oRptSummary.SetParameterValue("KosorGhazi", frmOwner.KosorGhazi);
+                this.oRptSummary.SetParameterValue("KosorGharadad", frmOwner.KosorGharadad);
+                this.oRptSummary.SetParameterValue("KosorKaramoz", frmOwner.KosorKaramoz);
+                this.oRptSummary.SetParameterValue("KosorKar", frmOwner.KosorKar);
+                this.oRptSummary.SetParameterValue("KosorKarghar", frmOwner.KosorKarghar);
+                this.oRptSummary.SetParameterValue("KosorSarbaz", frmOwner.KosorSarbaz);
 
                 // The net figure is gross minus tax only; deductions are not subtracted. For
                 // example, 1,000,000 gross with 100,000 tax gives 900,000.
-                this.oRptSummary.SetParameterValue("ParTot", (SubForm.SumRas + SubForm.SumPey + SubForm.SumSayer + SubForm.SumGharadad + SubForm.SumGhazi + SubForm.SumKar + SubForm.SumKaramoz + SubForm.SumKarghar + SubForm.SumSarbaz) - (SubForm.MaliatRas + SubForm.MaliatPey + SubForm.MaliatSayer + SubForm.MaliatGhazi + SubForm.MaliatGharadad + SubForm.MaliatKaramoz + SubForm.MaliatKar + SubForm.MaliatKarghar + SubForm.MaliatSarbaz));
+                this.oRptSummary.SetParameterValue("ParTot", (frmOwner.SumRas + frmOwner.SumPey + frmOwner.SumSayer + frmOwner.SumGharadad + frmOwner.SumGhazi + frmOwner.SumKar + frmOwner.SumKaramoz + frmOwner.SumKarghar + frmOwner.SumSarbaz) - (frmOwner.MaliatRas + frmOwner.MaliatPey + frmOwner.MaliatSayer + frmOwner.MaliatGhazi + frmOwner.MaliatGharadad + frmOwner.MaliatKaramoz + frmOwner.MaliatKar + frmOwner.MaliatKarghar + frmOwner.MaliatSarbaz));
                 // Each per-category net uses the same gross-minus-tax rule as the total, so the
                 // parts add up to ParTot.
-                this.oRptSummary.SetParameterValue("ParGhazi", SubForm.SumGhazi - SubForm.MaliatGhazi);
-                this.oRptSummary.SetParameterValue("ParGharadad", SubForm.SumGharadad - SubForm.MaliatGharadad);
-                this.oRptSummary.SetParameterValue("ParKaramoz", SubForm.SumKaramoz - SubForm.MaliatKaramoz);
-                this.oRptSummary.SetParameterValue("ParKar", SubForm.SumKar - SubForm.MaliatKar);
-                this.oRptSummary.SetParameterValue("ParKarghar", SubForm.SumKarghar - SubForm.MaliatKarghar);
-                this.oRptSummary.SetParameterValue("ParSarbaz", SubForm.SumSarbaz - SubForm.MaliatSarbaz);
+                this.oRptSummary.SetParameterValue("ParGhazi", frmOwner.SumGhazi - frmOwner.MaliatGhazi);
+                this.oRptSummary.SetParameterValue("ParGharadad", frmOwner.SumGharadad - frmOwner.MaliatGharadad);
+                this.oRptSummary.SetParameterValue("ParKaramoz", frmOwner.SumKaramoz - frmOwner.MaliatKaramoz);
+                this.oRptSummary.SetParameterValue("ParKar", frmOwner.SumKar - frmOwner.MaliatKar);
+                this.oRptSummary.SetParameterValue("ParKarghar", frmOwner.SumKarghar - frmOwner.MaliatKarghar);
+                this.oRptSummary.SetParameterValue("ParSarbaz", frmOwner.SumSarbaz - frmOwner.MaliatSarbaz);
 
                 // The Mazaya parameters are filled from the deduction (Kosor) totals. MazayaTot
                 // therefore always equals KosorTot.
-                this.oRptSummary.SetParameterValue("MazayaRas", SubForm.KosorRas);
-                this.oRptSummary.SetParameterValue("MazayaPey", SubForm.KosorPey);
-                this.oRptSummary.SetParameterValue("MazayaSayer", SubForm.KosorSayer);
-                this.oRptSummary.SetParameterValue("MazayaTot", (SubForm.KosorRas + SubForm.KosorPey + SubForm.KosorSayer + SubForm.KosorGhazi + SubForm.KosorGharadad + SubForm.KosorKaramoz + SubForm.KosorKar + SubForm.KosorKarghar + SubForm.KosorSarbaz));
-                this.oRptSummary.SetParameterValue("MazayaGhazi", SubForm.KosorGhazi);
-                this.oRptSummary.SetParameterValue("MazayaGharardad", SubForm.KosorGharadad);
-                this.oRptSummary.SetParameterValue("MazayaKaramoz", SubForm.KosorKaramoz);
-                this.oRptSummary.SetParameterValue("MazayaKar", SubForm.KosorKar);
-                this.oRptSummary.SetParameterValue("MazayaKarghar", SubForm.KosorKarghar);
-                this.oRptSummary.SetParameterValue("MazayaSarbaz", SubForm.KosorSarbaz);
-                this.oRptSummary.SetParameterValue("KomakServiceTot", (SubForm.KomakServiceRas + SubForm.KomakServicePey + SubForm.KomakServiceSayer + SubForm.KomakServiceGhazi + SubForm.KomakServiceGharadad + SubForm.KomakServiceKaramoz + SubForm.KomakServiceKar + SubForm.KomakServiceKarghar + SubForm.KomakServiceSarbaz));
-                this.oRptSummary.SetParameterValue("KomakServiceGhazi", SubForm.KomakServiceGhazi);
-                this.oRptSummary.SetParameterValue("KomakServiceGharadad", SubForm.KomakServiceGharadad);
-                this.oRptSummary.SetParameterValue("KomakServiceKaramoz", SubForm.KomakServiceKaramoz);
-                this.oRptSummary.SetParameterValue("KomakServiceKar", SubForm.KomakServiceKar);
-                this.oRptSummary.SetParameterValue("KomakServiceKarghar", SubForm.KomakServiceKarghar);
-                this.oRptSummary.SetParameterValue("KomakServiceSarbaz", SubForm.KomakServiceSarbaz);
+                this.oRptSummary.SetParameterValue("MazayaRas", frmOwner.KosorRas);
+                this.oRptSummary.SetParameterValue("MazayaPey", frmOwner.KosorPey);
+                this.oRptSummary.SetParameterValue("MazayaSayer", frmOwner.KosorSayer);
+                this.oRptSummary.SetParameterValue("MazayaTot", (frmOwner.KosorRas + frmOwner.KosorPey + frmOwner.KosorSayer + frmOwner.KosorGhazi + frmOwner.KosorGharadad + frmOwner.KosorKaramoz + frmOwner.KosorKar + frmOwner.KosorKarghar + frmOwner.KosorSarbaz));
+                this.oRptSummary.SetParameterValue("MazayaGhazi", frmOwner.KosorGhazi);
+                this.oRptSummary.SetParameterValue("MazayaGharardad", frmOwner.KosorGharadad);
+                this.oRptSummary.SetParameterValue("MazayaKaramoz", frmOwner.KosorKaramoz);
+                this.oRptSummary.SetParameterValue("MazayaKar", frmOwner.KosorKar);
+                this.oRptSummary.SetParameterValue("MazayaKarghar", frmOwner.KosorKarghar);
+                this.oRptSummary.SetParameterValue("MazayaSarbaz", frmOwner.KosorSarbaz);
+                this.oRptSummary.SetParameterValue("KomakServiceTot", (frmOwner.KomakServiceRas + frmOwner.KomakServicePey + frmOwner.KomakServiceSayer + frmOwner.KomakServiceGhazi + frmOwner.KomakServiceGharadad + frmOwner.KomakServiceKaramoz + frmOwner.KomakServiceKar + frmOwner.KomakServiceKarghar + frmOwner.KomakServiceSarbaz));
+                this.oRptSummary.SetParameterValue("KomakServiceGhazi", frmOwner.KomakServiceGhazi);
+                this.oRptSummary.SetParameterValue("KomakServiceGharadad", frmOwner.KomakServiceGharadad);
+                this.oRptSummary.SetParameterValue("KomakServiceKaramoz", frmOwner.KomakServiceKaramoz);
+                this.oRptSummary.SetParameterValue("KomakServiceKar", frmOwner.KomakServiceKar);
+                this.oRptSummary.SetParameterValue("KomakServiceKarghar", frmOwner.KomakServiceKarghar);
+                this.oRptSummary.SetParameterValue("KomakServiceSarbaz", frmOwner.KomakServiceSarbaz);
 
                 // The summary is laid out for A4 landscape, and the print options are set before
                 // the viewer receives the report.
@@ -229,35 +229,35 @@ namespace ListHoghoogh
                 this.oRptSummary.SetParameterValue("Eghdam", Eghadam);
                 this.oRptSummary.SetParameterValue("EghdamTitle", EghadamTitle);
 
-                this.oRptSummary.SetParameterValue("SumRas", SubForm.SumRas);
-                this.oRptSummary.SetParameterValue("SumPey", SubForm.SumPey);
-                this.oRptSummary.SetParameterValue("SumSayer", SubForm.SumSayer);
-                this.oRptSummary.SetParameterValue("MaliatRas", SubForm.MaliatRas);
-                this.oRptSummary.SetParameterValue("MaliatPey", SubForm.MaliatPey);
-                this.oRptSummary.SetParameterValue("MaliatSayer", SubForm.MaliatSayer);
-                this.oRptSummary.SetParameterValue("TedadJariRas", SubForm.TedadJariRas);
-                this.oRptSummary.SetParameterValue("TedadJariPey", SubForm.TedadJariPey);
-                this.oRptSummary.SetParameterValue("TedadJariSayer", SubForm.TedadJariSayer);
-                this.oRptSummary.SetParameterValue("TedadMoawaghRas", SubForm.TedadMoawaghRas);
-                this.oRptSummary.SetParameterValue("TedadMoawaghPey", SubForm.TedadMoawaghPey);
-                this.oRptSummary.SetParameterValue("TedadMoawaghSayer", SubForm.TedadMoawaghSayer);
-                this.oRptSummary.SetParameterValue("EzafKarRas", SubForm.EzafKarRas);
-                this.oRptSummary.SetParameterValue("EzafKarPey", SubForm.EzafKarPey);
-                this.oRptSummary.SetParameterValue("EzafKarSayer", SubForm.EzafKarSayer);
-                this.oRptSummary.SetParameterValue("KomakGhazaRas", SubForm.KomakGhazaRas);
-                this.oRptSummary.SetParameterValue("KomakGhazaPey", SubForm.KomakGhazaPey);
-                this.oRptSummary.SetParameterValue("KomakGhazaSayer", SubForm.KomakGhazaSayer);
-                this.oRptSummary.SetParameterValue("KomakServiceRas", SubForm.KomakServiceRas);
-                this.oRptSummary.SetParameterValue("KomakServicePey", SubForm.KomakServicePey);
-                this.oRptSummary.SetParameterValue("KomakServiceSayer", SubForm.KomakServiceSayer);
-                this.oRptSummary.SetParameterValue("KosorRas", SubForm.KosorRas);
-                this.oRptSummary.SetParameterValue("KosorPey", SubForm.KosorPey);
-                this.oRptSummary.SetParameterValue("KosorSayer", SubForm.KosorSayer);
+                this.oRptSummary.SetParameterValue("SumRas", frmOwner.SumRas);
+                this.oRptSummary.SetParameterValue("SumPey", frmOwner.SumPey);
+                this.oRptSummary.SetParameterValue("SumSayer", frmOwner.SumSayer);
+                this.oRptSummary.SetParameterValue("MaliatRas", frmOwner.MaliatRas);
+                this.oRptSummary.SetParameterValue("MaliatPey", frmOwner.MaliatPey);
+                this.oRptSummary.SetParameterValue("MaliatSayer", frmOwner.MaliatSayer);
+                this.oRptSummary.SetParameterValue("TedadJariRas", frmOwner.TedadJariRas);
+                this.oRptSummary.SetParameterValue("TedadJariPey", frmOwner.TedadJariPey);
+                this.oRptSummary.SetParameterValue("TedadJariSayer", frmOwner.TedadJariSayer);
+                this.oRptSummary.SetParameterValue("TedadMoawaghRas", frmOwner.TedadMoawaghRas);
+                this.oRptSummary.SetParameterValue("TedadMoawaghPey", frmOwner.TedadMoawaghPey);
+                this.oRptSummary.SetParameterValue("TedadMoawaghSayer", frmOwner.TedadMoawaghSayer);
+                this.oRptSummary.SetParameterValue("EzafKarRas", frmOwner.EzafKarRas);
+                this.oRptSummary.SetParameterValue("EzafKarPey", frmOwner.EzafKarPey);
+                this.oRptSummary.SetParameterValue("EzafKarSayer", frmOwner.EzafKarSayer);
+                this.oRptSummary.SetParameterValue("KomakGhazaRas", frmOwner.KomakGhazaRas);
+                this.oRptSummary.SetParameterValue("KomakGhazaPey", frmOwner.KomakGhazaPey);
+                this.oRptSummary.SetParameterValue("KomakGhazaSayer", frmOwner.KomakGhazaSayer);
+                this.oRptSummary.SetParameterValue("KomakServiceRas", frmOwner.KomakServiceRas);
+                this.oRptSummary.SetParameterValue("KomakServicePey", frmOwner.KomakServicePey);
+                this.oRptSummary.SetParameterValue("KomakServiceSayer", frmOwner.KomakServiceSayer);
+                this.oRptSummary.SetParameterValue("KosorRas", frmOwner.KosorRas);
+                this.oRptSummary.SetParameterValue("KosorPey", frmOwner.KosorPey);
+                this.oRptSummary.SetParameterValue("KosorSayer", frmOwner.KosorSayer);
                 // The Ras, Pey and Sayer nets are set here, apart from the other categories, but
                 // they follow the same gross-minus-tax rule.
-                this.oRptSummary.SetParameterValue("ParRas", SubForm.SumRas - SubForm.MaliatRas);
-                this.oRptSummary.SetParameterValue("ParPey", SubForm.SumPey - SubForm.MaliatPey);
-                this.oRptSummary.SetParameterValue("ParSayer", SubForm.SumSayer - SubForm.MaliatSayer);
+                this.oRptSummary.SetParameterValue("ParRas", frmOwner.SumRas - frmOwner.MaliatRas);
+                this.oRptSummary.SetParameterValue("ParPey", frmOwner.SumPey - frmOwner.MaliatPey);
+                this.oRptSummary.SetParameterValue("ParSayer", frmOwner.SumSayer - frmOwner.MaliatSayer);
                 // The number font chosen in the dialog is passed as a string, because report
                 // parameters take plain values and not Font objects.
                 this.oRptSummary.SetParameterValue("NumFont", DorraTia.Tools.Font2Str4Print(NumFont));

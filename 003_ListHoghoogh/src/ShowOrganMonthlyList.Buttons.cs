@@ -79,18 +79,18 @@ namespace ListHoghoogh
 
 
             // RowTedad is looked up but is not used in the totalling that follows.
-            Tools.dsMain.MonthlySummaryRow RowJameHazineh, RowJameKaryab, 
+            Tools.dsMain.MonthlySummaryRow RowJameHazineh, RowJameKosor, 
                 RowPardakht, RowTedad;
 
             RowJameHazineh = dsRasmi.MonthlySummary.FindByFieldName("JameHazineh");
-            RowJameKaryab = dsRasmi.MonthlySummary.FindByFieldName("JameKosor");
+            RowJameKosor = dsRasmi.MonthlySummary.FindByFieldName("JameKosor");
             RowPardakht = dsRasmi.MonthlySummary.FindByFieldName("Pardakht");
             RowTedad = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
 
             if (RowJameHazineh == null)
                 RowJameHazineh = dsRasmi.MonthlySummary.FindByFieldName("JameHazineh2");
-            if (RowJameKaryab == null)
-                RowJameKaryab = dsRasmi.MonthlySummary.FindByFieldName("JameKosor2");
+            if (RowJameKosor == null)
+                RowJameKosor = dsRasmi.MonthlySummary.FindByFieldName("JameKosor2");
             if (RowPardakht == null)
                 RowPardakht = dsRasmi.MonthlySummary.FindByFieldName("Pardakht2");
             if (RowTedad == null)
@@ -106,7 +106,7 @@ namespace ListHoghoogh
                 // deleted when still zero. The count row is not in this list, so it is pruned and
                 // summed like any other line whenever its Order falls in a range.
                 if (Row == RowPardakht || Row == RowJameHazineh ||
-                    Row == RowJameKaryab)
+                    Row == RowJameKosor)
                     continue;
 
                 if (Row.ThisMonth == 0 && Row.PrevMonth == 0 && Row.Credit == 0)
@@ -134,9 +134,9 @@ namespace ListHoghoogh
                 }
                 else if (Row.Order > 36 && Row.Order <= 44)
                 {
-                    RowJameKaryab.ThisMonth += Row.ThisMonth;
-                    RowJameKaryab.PrevMonth += Row.PrevMonth;
-                    RowJameKaryab.Credit += Row.Credit;
+                    RowJameKosor.ThisMonth += Row.ThisMonth;
+                    RowJameKosor.PrevMonth += Row.PrevMonth;
+                    RowJameKosor.Credit += Row.Credit;
                 }
                 
                 if (Row.Credit != 0)
@@ -152,9 +152,9 @@ namespace ListHoghoogh
             // Net pay is costs minus deductions in each column. For example, costs of 1,000 and
             // deductions of 250 give 750. This has to run after the loop, once both totals are
             // complete.
-            RowPardakht.ThisMonth = RowJameHazineh.ThisMonth - RowJameKaryab.ThisMonth;
-            RowPardakht.PrevMonth = RowJameHazineh.PrevMonth - RowJameKaryab.PrevMonth;
-            RowPardakht.Credit = RowJameHazineh.Credit - RowJameKaryab.Credit;
+            RowPardakht.ThisMonth = RowJameHazineh.ThisMonth - RowJameKosor.ThisMonth;
+            RowPardakht.PrevMonth = RowJameHazineh.PrevMonth - RowJameKosor.PrevMonth;
+            RowPardakht.Credit = RowJameHazineh.Credit - RowJameKosor.Credit;
 
 
 
@@ -218,14 +218,14 @@ namespace ListHoghoogh
 
 
             RowJameHazineh = dsPeymani.MonthlySummary.FindByFieldName("JameHazineh");
-            RowJameKaryab = dsPeymani.MonthlySummary.FindByFieldName("JameKosor");
+            RowJameKosor = dsPeymani.MonthlySummary.FindByFieldName("JameKosor");
             RowPardakht = dsPeymani.MonthlySummary.FindByFieldName("Pardakht");
             RowTedad = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
 
             if (RowJameHazineh == null)
                 RowJameHazineh = dsPeymani.MonthlySummary.FindByFieldName("JameHazineh2");
-            if (RowJameKaryab == null)
-                RowJameKaryab = dsPeymani.MonthlySummary.FindByFieldName("JameKosor2");
+            if (RowJameKosor == null)
+                RowJameKosor = dsPeymani.MonthlySummary.FindByFieldName("JameKosor2");
             if (RowPardakht == null)
                 RowPardakht = dsPeymani.MonthlySummary.FindByFieldName("Pardakht2");
             if (RowTedad == null)
@@ -237,7 +237,7 @@ namespace ListHoghoogh
                 Tools.dsMain.MonthlySummaryRow Row = dsPeymani.MonthlySummary[i];
 
                 if (Row == RowPardakht || Row == RowJameHazineh ||
-                    Row == RowJameKaryab)
+                    Row == RowJameKosor)
                     continue;
 
                 if (Row.ThisMonth == 0 && Row.PrevMonth == 0 && Row.Credit == 0)
@@ -255,9 +255,9 @@ namespace ListHoghoogh
                 }
                 else if (Row.Order > 36 && Row.Order <= 44)
                 {
-                    RowJameKaryab.ThisMonth += Row.ThisMonth;
-                    RowJameKaryab.PrevMonth += Row.PrevMonth;
-                    RowJameKaryab.Credit += Row.Credit;
+                    RowJameKosor.ThisMonth += Row.ThisMonth;
+                    RowJameKosor.PrevMonth += Row.PrevMonth;
+                    RowJameKosor.Credit += Row.Credit;
                 }
 
 
@@ -269,9 +269,9 @@ namespace ListHoghoogh
             this.dgcCreditPeymani.Visible = !IsEmpty;
             this.dgcSumPeymani.Visible = this.dgcCreditPeymani.Visible;
 
-            RowPardakht.ThisMonth = RowJameHazineh.ThisMonth - RowJameKaryab.ThisMonth;
-            RowPardakht.PrevMonth = RowJameHazineh.PrevMonth - RowJameKaryab.PrevMonth;
-            RowPardakht.Credit = RowJameHazineh.Credit - RowJameKaryab.Credit;
+            RowPardakht.ThisMonth = RowJameHazineh.ThisMonth - RowJameKosor.ThisMonth;
+            RowPardakht.PrevMonth = RowJameHazineh.PrevMonth - RowJameKosor.PrevMonth;
+            RowPardakht.Credit = RowJameHazineh.Credit - RowJameKosor.Credit;
 
 
 
@@ -325,14 +325,14 @@ namespace ListHoghoogh
             RowKarmand.Credit += RowDolat.Credit;
 
             RowJameHazineh = dsSayer.MonthlySummary.FindByFieldName("JameHazineh");
-            RowJameKaryab = dsSayer.MonthlySummary.FindByFieldName("JameKosor");
+            RowJameKosor = dsSayer.MonthlySummary.FindByFieldName("JameKosor");
             RowPardakht = dsSayer.MonthlySummary.FindByFieldName("Pardakht");
             RowTedad = dsSayer.MonthlySummary.FindByFieldName("Tedad");
 
             if (RowJameHazineh == null)
                 RowJameHazineh = dsSayer.MonthlySummary.FindByFieldName("JameHazineh2");
-            if (RowJameKaryab == null)
-                RowJameKaryab = dsSayer.MonthlySummary.FindByFieldName("JameKosor2");
+            if (RowJameKosor == null)
+                RowJameKosor = dsSayer.MonthlySummary.FindByFieldName("JameKosor2");
             if (RowPardakht == null)
                 RowPardakht = dsSayer.MonthlySummary.FindByFieldName("Pardakht2");
             if (RowTedad == null)
@@ -344,7 +344,7 @@ namespace ListHoghoogh
                 Tools.dsMain.MonthlySummaryRow Row = dsSayer.MonthlySummary[i];
 
                 if (Row == RowPardakht || Row == RowJameHazineh ||
-                    Row == RowJameKaryab)
+                    Row == RowJameKosor)
                     continue;
 
                 if (Row.ThisMonth == 0 && Row.PrevMonth == 0 && Row.Credit == 0)
@@ -362,9 +362,9 @@ namespace ListHoghoogh
                 }
                 else if (Row.Order > 36 && Row.Order <= 44)
                 {
-                    RowJameKaryab.ThisMonth += Row.ThisMonth;
-                    RowJameKaryab.PrevMonth += Row.PrevMonth;
-                    RowJameKaryab.Credit += Row.Credit;
+                    RowJameKosor.ThisMonth += Row.ThisMonth;
+                    RowJameKosor.PrevMonth += Row.PrevMonth;
+                    RowJameKosor.Credit += Row.Credit;
                 }
 
 
@@ -376,9 +376,9 @@ namespace ListHoghoogh
             this.dgcCreditSayer.Visible = !IsEmpty;
             this.dgcSumSayer.Visible = this.dgcCreditSayer.Visible;
 
-            RowPardakht.ThisMonth = RowJameHazineh.ThisMonth - RowJameKaryab.ThisMonth;
-            RowPardakht.PrevMonth = RowJameHazineh.PrevMonth - RowJameKaryab.PrevMonth;
-            RowPardakht.Credit = RowJameHazineh.Credit - RowJameKaryab.Credit;
+            RowPardakht.ThisMonth = RowJameHazineh.ThisMonth - RowJameKosor.ThisMonth;
+            RowPardakht.PrevMonth = RowJameHazineh.PrevMonth - RowJameKosor.PrevMonth;
+            RowPardakht.Credit = RowJameHazineh.Credit - RowJameKosor.Credit;
 
             // Set Counters
 

@@ -36,24 +36,22 @@ namespace ListHoghoogh
             _EydiCount = EydiRasmiCount + EydiPeymaniCount + EydiSayerCount;
             InitializeComponent();
             FileNames = Files;            
-            // A local copy of the flag, used for every type 11/12 choice in the row seeding.
-            bool __SumIncome = SumIncome;
             _SalMah = SalMah;
             // The period code holds the year above the last two digits and the month in them, so
             // subtracting one only works inside a year. For 305 this gives 304 (month 4). For 301
             // it gives 300, whose month part is 0, and the next branch turns it into 212, month 12
             // of the year before. For 1 the result is 0, which is mapped to 9912.
-            int __MonthPish = SalMah - 1;
-            if (__MonthPish == 0)
-                __MonthPish = 9912;
+            int SalMahPish = SalMah - 1;
+            if (SalMahPish == 0)
+                SalMahPish = 9912;
             else
-                if (__MonthPish % 100 <= 0)
-                    __MonthPish = (100 * (SalMah / 100 - 1)) + 12;
+                if (SalMahPish % 100 <= 0)
+                    SalMahPish = (100 * (SalMah / 100 - 1)) + 12;
 
             // A single row variable, reused as the lookup result throughout the constructor.
-            dsMain.MonthlySummaryRow ds = null;
+            dsMain.MonthlySummaryRow SumRow = null;
             _NameMah = PersianDate.MonthName(SalMah % 100);
-            _NameMahPish = PersianDate.MonthName(__MonthPish % 100);
+            _NameMahPish = PersianDate.MonthName(SalMahPish % 100);
             // The year shown is a fixed prefix joined with SalMah / 100. For 305 that is "140" +
             // "3" = 1403. For 1205 it is "14" + "12" = 1412. For 8005 it is "13" + "80" = 1380.
             lblTitle.Text = "مشاهده درخواست وجه و لیست‌های خلاصه پیوست " + _NameMah + " ماه " + (SalMah < 1001 ? "140" : SalMah < 8000 ? "14" : "13") + (SalMah / 100);
@@ -69,7 +67,7 @@ namespace ListHoghoogh
 
 
             WaitMessage.Show(this, "در حال تهیه گزارش...");
-            Shared.ItemNames.ItemTypes __ItemType = Shared.ItemNames.ItemType;
+            Shared.ItemNames.ItemTypes SavedItemType = Shared.ItemNames.ItemType;
             try
             {
                 // Suspends notifications, index upkeep and constraints during the bulk adds and
@@ -152,17 +150,17 @@ namespace ListHoghoogh
                 {
                     // Type 11 or 12 depends on SumIncome. The same choice is applied to every
                     // government-share row.
-                    dsRasmi.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", (__SumIncome ? 11 : 12), 30);
+                    dsRasmi.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", (SumIncome ? 11 : 12), 30);
                     dsRasmi.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 28);
                     dsRasmi.MonthlySummary.AddMonthlySummaryRow("35", Shared.ItemNames.Item(160), 0, EydiRasmi, EydiRasmi, 0, EydiRasmi, "Eidy", 1, 29);
                 }
                 // Government-share rows are added after the layout branch, at orders 31 to 35, in
                 // both layouts.
-                dsRasmi.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (__SumIncome ? 11 : 12), 31);
-                dsRasmi.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (__SumIncome ? 11 : 12), 32);
-                dsRasmi.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (__SumIncome ? 11 : 12), 33);
-                dsRasmi.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (__SumIncome ? 11 : 12), 34);
-                dsRasmi.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (__SumIncome ? 11 : 12), 35);
+                dsRasmi.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (SumIncome ? 11 : 12), 31);
+                dsRasmi.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (SumIncome ? 11 : 12), 32);
+                dsRasmi.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (SumIncome ? 11 : 12), 33);
+                dsRasmi.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (SumIncome ? 11 : 12), 34);
+                dsRasmi.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (SumIncome ? 11 : 12), 35);
 
 
                 // JameHazineh, JameKosor, Pardakht and Tedad carry type codes 3, 4, 5 and 6.
@@ -218,15 +216,15 @@ namespace ListHoghoogh
                 }
                 else
                 {
-                    dsPeymani.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", (__SumIncome ? 11 : 12), 30);
+                    dsPeymani.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", (SumIncome ? 11 : 12), 30);
                     dsPeymani.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 28);
                     dsPeymani.MonthlySummary.AddMonthlySummaryRow("35", Shared.ItemNames.Item(160), 0, EydiPeymani, EydiPeymani, 0, EydiPeymani, "Eidy", 1, 29);
                 }
-                dsPeymani.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (__SumIncome ? 11 : 12), 31);
-                dsPeymani.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (__SumIncome ? 11 : 12), 32);
-                dsPeymani.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (__SumIncome ? 11 : 12), 33);
-                dsPeymani.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (__SumIncome ? 11 : 12), 34);
-                dsPeymani.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (__SumIncome ? 11 : 12), 35);
+                dsPeymani.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (SumIncome ? 11 : 12), 31);
+                dsPeymani.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (SumIncome ? 11 : 12), 32);
+                dsPeymani.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (SumIncome ? 11 : 12), 33);
+                dsPeymani.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (SumIncome ? 11 : 12), 34);
+                dsPeymani.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (SumIncome ? 11 : 12), 35);
                 dsPeymani.MonthlySummary.AddMonthlySummaryRow("36", Shared.ItemNames.Item(161), 0, 0, 0, 0, 0, "JameHazineh", 3, 36);
                 dsPeymani.MonthlySummary.AddMonthlySummaryRow("37", Shared.ItemNames.Item(48), 0, MaliatEydiPeymani, MaliatEydiPeymani, 0, MaliatEydiPeymani, "Maliat", 2, 37);
                 dsPeymani.MonthlySummary.AddMonthlySummaryRow("38", Shared.ItemNames.Item(162), 0, 0, 0, 0, 0, "BazKarmand", 2, 38);
@@ -276,15 +274,15 @@ namespace ListHoghoogh
                 }
                 else
                 {
-                    dsSayer.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", (__SumIncome ? 11 : 12), 30);
+                    dsSayer.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", (SumIncome ? 11 : 12), 30);
                     dsSayer.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 28);
                     dsSayer.MonthlySummary.AddMonthlySummaryRow("35", Shared.ItemNames.Item(160), 0, EydiSayer, EydiSayer, 0, EydiSayer, "Eidy", 1, 29);
                 }
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (__SumIncome ? 11 : 12), 31);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (__SumIncome ? 11 : 12), 32);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (__SumIncome ? 11 : 12), 33);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (__SumIncome ? 11 : 12), 34);
-                dsSayer.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (__SumIncome ? 11 : 12), 35);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (SumIncome ? 11 : 12), 31);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (SumIncome ? 11 : 12), 32);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (SumIncome ? 11 : 12), 33);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (SumIncome ? 11 : 12), 34);
+                dsSayer.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (SumIncome ? 11 : 12), 35);
 
 
                 dsSayer.MonthlySummary.AddMonthlySummaryRow("36", Shared.ItemNames.Item(161), 0, 0, 0, 0, 0, "JameHazineh", 3, 36);
@@ -363,15 +361,15 @@ namespace ListHoghoogh
                         // through FieldName, so a column with no matching row is ignored. The
                         // (decimal) cast requires every matched column to hold a non-null decimal;
                         // any other value throws InvalidCastException and aborts the whole screen.
-                        for (int i = 1; i < (dt as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dt.Columns.Count; i++)
                         {
-                            ds = dsRasmi.MonthlySummary.FindByFieldName((dt as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsRasmi.MonthlySummary.FindByFieldName((dt as DataTable).Columns[i].ColumnName + "2");
+                            SumRow = dsRasmi.MonthlySummary.FindByFieldName(dt.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsRasmi.MonthlySummary.FindByFieldName(dt.Columns[i].ColumnName + "2");
                             // Only rows still attached to the table are updated. A row removed or
                             // deleted earlier is skipped instead of raising an error.
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.ThisMonth += (decimal)row[i];
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.ThisMonth += (decimal)row[i];
                         }
                         _CRas++;
                     }
@@ -393,13 +391,13 @@ namespace ListHoghoogh
                             BazPey += row.MahAvvalVaSayer;
                         KosorPey += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer + row.BimehTakmiliKarmand;
 
-                        for (int i = 1; i < (dt as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dt.Columns.Count; i++)
                         {
-                            ds = dsPeymani.MonthlySummary.FindByFieldName((dt as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsPeymani.MonthlySummary.FindByFieldName((dt as DataTable).Columns[i].ColumnName + "2");
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.ThisMonth += (decimal)row[i];
+                            SumRow = dsPeymani.MonthlySummary.FindByFieldName(dt.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsPeymani.MonthlySummary.FindByFieldName(dt.Columns[i].ColumnName + "2");
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.ThisMonth += (decimal)row[i];
                         }
                         _CPey++;
                     }
@@ -420,13 +418,13 @@ namespace ListHoghoogh
                         else
                             BazSayer += row.MahAvvalVaSayer;
                         KosorSayer += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer + row.BimehTakmiliKarmand;
-                        for (int i = 1; i < (dt as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dt.Columns.Count; i++)
                         {
-                            ds = dsSayer.MonthlySummary.FindByFieldName((dt as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsSayer.MonthlySummary.FindByFieldName((dt as DataTable).Columns[i].ColumnName + "2");
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.ThisMonth += (decimal)row[i];
+                            SumRow = dsSayer.MonthlySummary.FindByFieldName(dt.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsSayer.MonthlySummary.FindByFieldName(dt.Columns[i].ColumnName + "2");
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.ThisMonth += (decimal)row[i];
                         }
                         _CSayer++;
                     }
@@ -436,23 +434,23 @@ namespace ListHoghoogh
                 // With an empty current list the Tedad rows keep the 0 they were seeded with.
                 if (dt.Count > 0)
                 {
-                    ds = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
-                    if (ds == null)
-                        ds = dsRasmi.MonthlySummary.FindByFieldName("Tedad2");
-                    if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                        ds.ThisMonth = _CRas;
+                    SumRow = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
+                    if (SumRow == null)
+                        SumRow = dsRasmi.MonthlySummary.FindByFieldName("Tedad2");
+                    if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                        SumRow.ThisMonth = _CRas;
 
-                    ds = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
-                    if (ds == null)
-                        ds = dsPeymani.MonthlySummary.FindByFieldName("Tedad2");
-                    if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                        ds.ThisMonth = _CPey;
+                    SumRow = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
+                    if (SumRow == null)
+                        SumRow = dsPeymani.MonthlySummary.FindByFieldName("Tedad2");
+                    if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                        SumRow.ThisMonth = _CPey;
 
-                    ds = dsSayer.MonthlySummary.FindByFieldName("Tedad");
-                    if (ds == null)
-                        ds = dsSayer.MonthlySummary.FindByFieldName("Tedad2");
-                    if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                        ds.ThisMonth = _CSayer;
+                    SumRow = dsSayer.MonthlySummary.FindByFieldName("Tedad");
+                    if (SumRow == null)
+                        SumRow = dsSayer.MonthlySummary.FindByFieldName("Tedad2");
+                    if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                        SumRow.ThisMonth = _CSayer;
                 }
 
 
@@ -487,60 +485,60 @@ namespace ListHoghoogh
                     //کارمند
                     if (row.NoeEstekhdam == 5)
                     {
-                        for (int i = 1; i < (dtMahPish as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dtMahPish.Columns.Count; i++)
                         {
-                            ds = dsRasmi.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsRasmi.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName + "2");
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.PrevMonth += (decimal)row[i];
+                            SumRow = dsRasmi.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsRasmi.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName + "2");
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.PrevMonth += (decimal)row[i];
                         }
                         _CRas++;
                     }
                     //پیمانی
                     else if (row.NoeEstekhdam == 6)
                     {
-                        for (int i = 1; i < (dtMahPish as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dtMahPish.Columns.Count; i++)
                         {
-                            ds = dsPeymani.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsPeymani.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName + "2");
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.PrevMonth += (decimal)row[i];
+                            SumRow = dsPeymani.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsPeymani.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName + "2");
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.PrevMonth += (decimal)row[i];
                         }
                         _CPey++;
                     }
                     //سایر
                     else
                     {
-                        for (int i = 1; i < (dtMahPish as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dtMahPish.Columns.Count; i++)
                         {
-                            ds = dsSayer.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsSayer.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName + "2");
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.PrevMonth += (decimal)row[i];
+                            SumRow = dsSayer.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsSayer.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName + "2");
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.PrevMonth += (decimal)row[i];
                         }
                         _CSayer++;
                     }
                 }
                 // Unlike the current month, previous-month counts are written even when the list
                 // is empty. They then become 0.
-                ds = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
-                if (ds == null)
-                    ds = dsRasmi.MonthlySummary.FindByFieldName("Tedad2");
-                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                    ds.PrevMonth = _CRas;
-                ds = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
-                if (ds == null)
-                    ds = dsPeymani.MonthlySummary.FindByFieldName("Tedad2");
-                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                    ds.PrevMonth = _CPey;
-                ds = dsSayer.MonthlySummary.FindByFieldName("Tedad");
-                if (ds == null)
-                    ds = dsSayer.MonthlySummary.FindByFieldName("Tedad2");
-                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                    ds.PrevMonth = _CSayer;
+                SumRow = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
+                if (SumRow == null)
+                    SumRow = dsRasmi.MonthlySummary.FindByFieldName("Tedad2");
+                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                    SumRow.PrevMonth = _CRas;
+                SumRow = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
+                if (SumRow == null)
+                    SumRow = dsPeymani.MonthlySummary.FindByFieldName("Tedad2");
+                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                    SumRow.PrevMonth = _CPey;
+                SumRow = dsSayer.MonthlySummary.FindByFieldName("Tedad");
+                if (SumRow == null)
+                    SumRow = dsSayer.MonthlySummary.FindByFieldName("Tedad2");
+                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                    SumRow.PrevMonth = _CSayer;
 
 
 
@@ -580,13 +578,13 @@ namespace ListHoghoogh
                             BazRas += row.MahAvvalVaSayer;
                         KosorRas += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer + row.BimehTakmiliKarmand;
 
-                        for (int i = 1; i < (dtMoawegheh as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dtMoawegheh.Columns.Count; i++)
                         {
-                            ds = dsRasmi.MonthlySummary.FindByFieldName((dtMoawegheh as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsRasmi.MonthlySummary.FindByFieldName((dtMoawegheh as DataTable).Columns[i].ColumnName + "2");
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.Credit += (decimal)row[i];
+                            SumRow = dsRasmi.MonthlySummary.FindByFieldName(dtMoawegheh.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsRasmi.MonthlySummary.FindByFieldName(dtMoawegheh.Columns[i].ColumnName + "2");
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.Credit += (decimal)row[i];
                         }
                         _CRas++;
                     }
@@ -607,13 +605,13 @@ namespace ListHoghoogh
                         else
                             BazPey += row.MahAvvalVaSayer;
                         KosorPey += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer + row.BimehTakmiliKarmand;
-                        for (int i = 1; i < (dtMoawegheh as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dtMoawegheh.Columns.Count; i++)
                         {
-                            ds = dsPeymani.MonthlySummary.FindByFieldName((dtMoawegheh as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsPeymani.MonthlySummary.FindByFieldName((dtMoawegheh as DataTable).Columns[i].ColumnName + "2");
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.Credit += (decimal)row[i];
+                            SumRow = dsPeymani.MonthlySummary.FindByFieldName(dtMoawegheh.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsPeymani.MonthlySummary.FindByFieldName(dtMoawegheh.Columns[i].ColumnName + "2");
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.Credit += (decimal)row[i];
                         }
                         _CPey++;
                     }
@@ -634,32 +632,32 @@ namespace ListHoghoogh
                         else
                             BazSayer += row.MahAvvalVaSayer;
                         KosorSayer += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer + row.BimehTakmiliKarmand;
-                        for (int i = 1; i < (dtMoawegheh as DataTable).Columns.Count; i++)
+                        for (int i = 1; i < dtMoawegheh.Columns.Count; i++)
                         {
-                            ds = dsSayer.MonthlySummary.FindByFieldName((dtMoawegheh as DataTable).Columns[i].ColumnName);
-                            if (ds == null)
-                                ds = dsSayer.MonthlySummary.FindByFieldName((dtMoawegheh as DataTable).Columns[i].ColumnName + "2");
-                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                ds.Credit += (decimal)row[i];
+                            SumRow = dsSayer.MonthlySummary.FindByFieldName(dtMoawegheh.Columns[i].ColumnName);
+                            if (SumRow == null)
+                                SumRow = dsSayer.MonthlySummary.FindByFieldName(dtMoawegheh.Columns[i].ColumnName + "2");
+                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                SumRow.Credit += (decimal)row[i];
                         }
                         _CSayer++;
                     }
                 }
-                ds = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
-                if (ds == null)
-                    ds = dsRasmi.MonthlySummary.FindByFieldName("Tedad2");
-                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                    ds.Credit = _CRas;
-                ds = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
-                if (ds == null)
-                    ds = dsPeymani.MonthlySummary.FindByFieldName("Tedad2");
-                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                    ds.Credit = _CPey;
-                ds = dsSayer.MonthlySummary.FindByFieldName("Tedad");
-                if (ds == null)
-                    ds = dsSayer.MonthlySummary.FindByFieldName("Tedad2");
-                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                    ds.Credit = _CSayer;
+                SumRow = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
+                if (SumRow == null)
+                    SumRow = dsRasmi.MonthlySummary.FindByFieldName("Tedad2");
+                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                    SumRow.Credit = _CRas;
+                SumRow = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
+                if (SumRow == null)
+                    SumRow = dsPeymani.MonthlySummary.FindByFieldName("Tedad2");
+                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                    SumRow.Credit = _CPey;
+                SumRow = dsSayer.MonthlySummary.FindByFieldName("Tedad");
+                if (SumRow == null)
+                    SumRow = dsSayer.MonthlySummary.FindByFieldName("Tedad2");
+                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                    SumRow.Credit = _CSayer;
 
 
 
@@ -707,11 +705,11 @@ namespace ListHoghoogh
                         ds2.MonthlySummary.AddMonthlySummaryRow("26", Shared.ItemNames.Item(40), 0, 0, 0, 0, 0, "FoghSarparasti", 1, 26);
                         ds2.MonthlySummary.AddMonthlySummaryRow("27", Shared.ItemNames.Item(41), 0, 0, 0, 0, 0, "FoghModiriat", 1, 27);
                         ds2.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", 1, 28);
-                        ds2.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (__SumIncome ? 11 : 12), 31);
-                        ds2.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (__SumIncome ? 11 : 12), 32);
-                        ds2.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (__SumIncome ? 11 : 12), 33);
-                        ds2.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (__SumIncome ? 11 : 12), 34);
-                        ds2.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (__SumIncome ? 11 : 12), 35);
+                        ds2.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (SumIncome ? 11 : 12), 31);
+                        ds2.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (SumIncome ? 11 : 12), 32);
+                        ds2.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (SumIncome ? 11 : 12), 33);
+                        ds2.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (SumIncome ? 11 : 12), 34);
+                        ds2.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (SumIncome ? 11 : 12), 35);
                         ds2.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 29);
                         ds2.MonthlySummary.AddMonthlySummaryRow("35", Shared.ItemNames.Item(160), 0, 0, 0, 0, 0, "Eidy", 1, 30);
                         ds2.MonthlySummary.AddMonthlySummaryRow("36", Shared.ItemNames.Item(161), 0, 0, 0, 0, 0, "JameHazineh", 3, 35);
@@ -754,11 +752,11 @@ namespace ListHoghoogh
                         ds3.MonthlySummary.AddMonthlySummaryRow("26", Shared.ItemNames.Item(40), 0, 0, 0, 0, 0, "FoghSarparasti", 1, 26);
                         ds3.MonthlySummary.AddMonthlySummaryRow("27", Shared.ItemNames.Item(41), 0, 0, 0, 0, 0, "FoghModiriat", 1, 27);
                         ds3.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", 1, 28);
-                        ds3.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (__SumIncome ? 11 : 12), 31);
-                        ds3.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (__SumIncome ? 11 : 12), 32);
-                        ds3.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (__SumIncome ? 11 : 12), 33);
-                        ds3.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (__SumIncome ? 11 : 12), 34);
-                        ds3.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (__SumIncome ? 11 : 12), 35);
+                        ds3.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (SumIncome ? 11 : 12), 31);
+                        ds3.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (SumIncome ? 11 : 12), 32);
+                        ds3.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (SumIncome ? 11 : 12), 33);
+                        ds3.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (SumIncome ? 11 : 12), 34);
+                        ds3.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (SumIncome ? 11 : 12), 35);
                         ds3.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 29);
                         ds3.MonthlySummary.AddMonthlySummaryRow("35", Shared.ItemNames.Item(160), 0, 0, 0, 0, 0, "Eidy", 1, 30);
                         ds3.MonthlySummary.AddMonthlySummaryRow("36", Shared.ItemNames.Item(161), 0, 0, 0, 0, 0, "JameHazineh", 3, 36);
@@ -801,11 +799,11 @@ namespace ListHoghoogh
                         ds4.MonthlySummary.AddMonthlySummaryRow("26", Shared.ItemNames.Item(40), 0, 0, 0, 0, 0, "FoghSarparasti", 1, 26);
                         ds4.MonthlySummary.AddMonthlySummaryRow("27", Shared.ItemNames.Item(41), 0, 0, 0, 0, 0, "FoghModiriat", 1, 27);
                         ds4.MonthlySummary.AddMonthlySummaryRow("28", Shared.ItemNames.Item(42), 0, 0, 0, 0, 0, "FoghIsarghari", 1, 28);
-                        ds4.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (__SumIncome ? 11 : 12), 31);
-                        ds4.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (__SumIncome ? 11 : 12), 32);
-                        ds4.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (__SumIncome ? 11 : 12), 33);
-                        ds4.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (__SumIncome ? 11 : 12), 34);
-                        ds4.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (__SumIncome ? 11 : 12), 35);
+                        ds4.MonthlySummary.AddMonthlySummaryRow("29", Shared.ItemNames.Item(43), 0, 0, 0, 0, 0, "BazDolat", (SumIncome ? 11 : 12), 31);
+                        ds4.MonthlySummary.AddMonthlySummaryRow("30", Shared.ItemNames.Item(35), 0, 0, 0, 0, 0, "HaghMatab", (SumIncome ? 11 : 12), 32);
+                        ds4.MonthlySummary.AddMonthlySummaryRow("31", Shared.ItemNames.Item(44), 0, 0, 0, 0, 0, "BimeTaminDolat", (SumIncome ? 11 : 12), 33);
+                        ds4.MonthlySummary.AddMonthlySummaryRow("32", Shared.ItemNames.Item(45), 0, 0, 0, 0, 0, "BimeDarmaniDolat", (SumIncome ? 11 : 12), 34);
+                        ds4.MonthlySummary.AddMonthlySummaryRow("33", Shared.ItemNames.Item(46), 0, 0, 0, 0, 0, "BazDolatKeshavarzi", (SumIncome ? 11 : 12), 35);
                         ds4.MonthlySummary.AddMonthlySummaryRow("34", Shared.ItemNames.Item(47), 0, 0, 0, 0, 0, "SayerPardakhti", 1, 29);
                         ds4.MonthlySummary.AddMonthlySummaryRow("35", Shared.ItemNames.Item(160), 0, 0, 0, 0, 0, "Eidy", 1, 30);
                         ds4.MonthlySummary.AddMonthlySummaryRow("36", Shared.ItemNames.Item(161), 0, 0, 0, 0, 0, "JameHazineh", 3, 36);
@@ -851,13 +849,13 @@ namespace ListHoghoogh
                                     // outer condition.
                                     if (dtOldFormat != null)
                                     {
-                                        for (int i = 1; i < (dtOldFormat as DataTable).Columns.Count; i++)
+                                        for (int i = 1; i < dtOldFormat.Columns.Count; i++)
                                         {
-                                            ds = ds2.MonthlySummary.FindByFieldName((dtOldFormat as DataTable).Columns[i].ColumnName);
-                                            if (ds == null)
-                                                ds = ds2.MonthlySummary.FindByFieldName((dtOldFormat as DataTable).Columns[i].ColumnName + "2");
-                                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                                ds.ThisMonth += (decimal)row[i];
+                                            SumRow = ds2.MonthlySummary.FindByFieldName(dtOldFormat.Columns[i].ColumnName);
+                                            if (SumRow == null)
+                                                SumRow = ds2.MonthlySummary.FindByFieldName(dtOldFormat.Columns[i].ColumnName + "2");
+                                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                                SumRow.ThisMonth += (decimal)row[i];
                                         }
                                     }
                                     _CRas++;
@@ -881,13 +879,13 @@ namespace ListHoghoogh
                                     KosorPey += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer;
                                     if (dtOldFormat != null)
                                     {
-                                        for (int i = 1; i < (dtOldFormat as DataTable).Columns.Count; i++)
+                                        for (int i = 1; i < dtOldFormat.Columns.Count; i++)
                                         {
-                                            ds = ds3.MonthlySummary.FindByFieldName((dtOldFormat as DataTable).Columns[i].ColumnName);
-                                            if (ds == null)
-                                                ds = ds3.MonthlySummary.FindByFieldName((dtOldFormat as DataTable).Columns[i].ColumnName + "2");
-                                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                                ds.ThisMonth += (decimal)row[i];
+                                            SumRow = ds3.MonthlySummary.FindByFieldName(dtOldFormat.Columns[i].ColumnName);
+                                            if (SumRow == null)
+                                                SumRow = ds3.MonthlySummary.FindByFieldName(dtOldFormat.Columns[i].ColumnName + "2");
+                                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                                SumRow.ThisMonth += (decimal)row[i];
                                         }
                                     }
                                     _CPey++;
@@ -911,13 +909,13 @@ namespace ListHoghoogh
                                     KosorSayer += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer;
                                     if (dtOldFormat != null)
                                     {
-                                        for (int i = 1; i < (dtOldFormat as DataTable).Columns.Count; i++)
+                                        for (int i = 1; i < dtOldFormat.Columns.Count; i++)
                                         {
-                                            ds = ds4.MonthlySummary.FindByFieldName((dtOldFormat as DataTable).Columns[i].ColumnName);
-                                            if (ds == null)
-                                                ds = ds4.MonthlySummary.FindByFieldName((dtOldFormat as DataTable).Columns[i].ColumnName + "2");
-                                            if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                                ds.ThisMonth += (decimal)row[i];
+                                            SumRow = ds4.MonthlySummary.FindByFieldName(dtOldFormat.Columns[i].ColumnName);
+                                            if (SumRow == null)
+                                                SumRow = ds4.MonthlySummary.FindByFieldName(dtOldFormat.Columns[i].ColumnName + "2");
+                                            if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                                SumRow.ThisMonth += (decimal)row[i];
                                         }
                                     }
                                     _CSayer++;
@@ -929,46 +927,46 @@ namespace ListHoghoogh
                         // has no Tedad row left to receive it.
                         if (dtOldFormat != null && dtOldFormat.Count > 0)
                         {
-                            ds = null;
+                            SumRow = null;
                             if (dsRasmi != null)
                             {
-                                ds = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
-                                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                    ds.ThisMonth += _CRas;
+                                SumRow = dsRasmi.MonthlySummary.FindByFieldName("Tedad");
+                                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                    SumRow.ThisMonth += _CRas;
                             }
-                            if (ds == null)
+                            if (SumRow == null)
                             {
-                                ds = ds2.MonthlySummary.FindByFieldName("Tedad");
-                                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                    ds.ThisMonth = _CRas;
+                                SumRow = ds2.MonthlySummary.FindByFieldName("Tedad");
+                                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                    SumRow.ThisMonth = _CRas;
                             }
 
-                            ds = null;
+                            SumRow = null;
                             if (dsPeymani != null)
                             {
-                                ds = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
-                                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                    ds.ThisMonth += _CPey;
+                                SumRow = dsPeymani.MonthlySummary.FindByFieldName("Tedad");
+                                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                    SumRow.ThisMonth += _CPey;
                             }
-                            if (ds == null)
+                            if (SumRow == null)
                             {
-                                ds = ds3.MonthlySummary.FindByFieldName("Tedad");
-                                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                    ds.ThisMonth = _CPey;
+                                SumRow = ds3.MonthlySummary.FindByFieldName("Tedad");
+                                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                    SumRow.ThisMonth = _CPey;
                             }
 
-                            ds = null;
+                            SumRow = null;
                             if (dsSayer != null)
                             {
-                                ds = dsSayer.MonthlySummary.FindByFieldName("Tedad");
-                                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                    ds.ThisMonth += _CSayer;
+                                SumRow = dsSayer.MonthlySummary.FindByFieldName("Tedad");
+                                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                    SumRow.ThisMonth += _CSayer;
                             }
-                            if (ds == null)
+                            if (SumRow == null)
                             {
-                                ds = ds4.MonthlySummary.FindByFieldName("Tedad");
-                                if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                    ds.ThisMonth = _CSayer;
+                                SumRow = ds4.MonthlySummary.FindByFieldName("Tedad");
+                                if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                    SumRow.ThisMonth = _CSayer;
                             }
                         }
                     }
@@ -989,58 +987,58 @@ namespace ListHoghoogh
                                 // Rows of dtOldMahPish are read by the column positions of
                                 // dtMahPish. Both tables must therefore have the same column
                                 // layout, or the values land on the wrong items or the cast fails.
-                                for (int i = 1; i < (dtMahPish as DataTable).Columns.Count; i++)
+                                for (int i = 1; i < dtMahPish.Columns.Count; i++)
                                 {
-                                    ds = ds2.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName);
-                                    if (ds == null)
-                                        ds = ds2.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName + "2");
-                                    if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                        ds.PrevMonth += (decimal)row[i];
+                                    SumRow = ds2.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName);
+                                    if (SumRow == null)
+                                        SumRow = ds2.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName + "2");
+                                    if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                        SumRow.PrevMonth += (decimal)row[i];
                                 }
                                 _CRas++;
                             }
                             //پیمانی
                             else if (row.NoeEstekhdam == 6)
                             {
-                                for (int i = 1; i < (dtMahPish as DataTable).Columns.Count; i++)
+                                for (int i = 1; i < dtMahPish.Columns.Count; i++)
                                 {
-                                    ds = ds3.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName);
-                                    if (ds == null)
-                                        ds = ds3.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName + "2");
-                                    if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                        ds.PrevMonth += (decimal)row[i];
+                                    SumRow = ds3.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName);
+                                    if (SumRow == null)
+                                        SumRow = ds3.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName + "2");
+                                    if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                        SumRow.PrevMonth += (decimal)row[i];
                                 }
                                 _CPey++;
                             }
                             //سایر
                             else
                             {
-                                for (int i = 1; i < (dtMahPish as DataTable).Columns.Count; i++)
+                                for (int i = 1; i < dtMahPish.Columns.Count; i++)
                                 {
-                                    ds = ds4.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName);
-                                    if (ds == null)
-                                        ds = ds4.MonthlySummary.FindByFieldName((dtMahPish as DataTable).Columns[i].ColumnName + "2");
-                                    if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                        ds.PrevMonth += (decimal)row[i];
+                                    SumRow = ds4.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName);
+                                    if (SumRow == null)
+                                        SumRow = ds4.MonthlySummary.FindByFieldName(dtMahPish.Columns[i].ColumnName + "2");
+                                    if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                        SumRow.PrevMonth += (decimal)row[i];
                                 }
                                 _CSayer++;
                             }
                         }
-                        ds = ds2.MonthlySummary.FindByFieldName("Tedad");
-                        if (ds == null)
-                            ds = ds2.MonthlySummary.FindByFieldName("Tedad2");
-                        if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                            ds.PrevMonth = _CRas;
-                        ds = ds3.MonthlySummary.FindByFieldName("Tedad");
-                        if (ds == null)
-                            ds = ds3.MonthlySummary.FindByFieldName("Tedad2");
-                        if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                            ds.PrevMonth = _CPey;
-                        ds = ds4.MonthlySummary.FindByFieldName("Tedad");
-                        if (ds == null)
-                            ds = ds4.MonthlySummary.FindByFieldName("Tedad2");
-                        if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                            ds.PrevMonth = _CSayer;
+                        SumRow = ds2.MonthlySummary.FindByFieldName("Tedad");
+                        if (SumRow == null)
+                            SumRow = ds2.MonthlySummary.FindByFieldName("Tedad2");
+                        if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                            SumRow.PrevMonth = _CRas;
+                        SumRow = ds3.MonthlySummary.FindByFieldName("Tedad");
+                        if (SumRow == null)
+                            SumRow = ds3.MonthlySummary.FindByFieldName("Tedad2");
+                        if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                            SumRow.PrevMonth = _CPey;
+                        SumRow = ds4.MonthlySummary.FindByFieldName("Tedad");
+                        if (SumRow == null)
+                            SumRow = ds4.MonthlySummary.FindByFieldName("Tedad2");
+                        if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                            SumRow.PrevMonth = _CSayer;
                     }
 
 
@@ -1080,13 +1078,13 @@ namespace ListHoghoogh
                                 // only inside the same condition that created it.
                                 if (ds2 != null)
                                 {
-                                    for (int i = 1; i < (dtOldMoawaghe as DataTable).Columns.Count; i++)
+                                    for (int i = 1; i < dtOldMoawaghe.Columns.Count; i++)
                                     {
-                                        ds = ds2.MonthlySummary.FindByFieldName((dtOldMoawaghe as DataTable).Columns[i].ColumnName);
-                                        if (ds == null)
-                                            ds = ds2.MonthlySummary.FindByFieldName((dtOldMoawaghe as DataTable).Columns[i].ColumnName + "2");
-                                        if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                            ds.Credit += (decimal)row[i];
+                                        SumRow = ds2.MonthlySummary.FindByFieldName(dtOldMoawaghe.Columns[i].ColumnName);
+                                        if (SumRow == null)
+                                            SumRow = ds2.MonthlySummary.FindByFieldName(dtOldMoawaghe.Columns[i].ColumnName + "2");
+                                        if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                            SumRow.Credit += (decimal)row[i];
                                     }
                                 }
                                 _CRas++;
@@ -1109,13 +1107,13 @@ namespace ListHoghoogh
                                     BazPey += row.MahAvvalVaSayer;
                                 KosorPey += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer;
 
-                                for (int i = 1; i < (dtOldMoawaghe as DataTable).Columns.Count; i++)
+                                for (int i = 1; i < dtOldMoawaghe.Columns.Count; i++)
                                 {
-                                    ds = ds3.MonthlySummary.FindByFieldName((dtOldMoawaghe as DataTable).Columns[i].ColumnName);
-                                    if (ds == null)
-                                        ds = ds3.MonthlySummary.FindByFieldName((dtOldMoawaghe as DataTable).Columns[i].ColumnName + "2");
-                                    if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                        ds.Credit += (decimal)row[i];
+                                    SumRow = ds3.MonthlySummary.FindByFieldName(dtOldMoawaghe.Columns[i].ColumnName);
+                                    if (SumRow == null)
+                                        SumRow = ds3.MonthlySummary.FindByFieldName(dtOldMoawaghe.Columns[i].ColumnName + "2");
+                                    if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                        SumRow.Credit += (decimal)row[i];
                                 }
                                 _CPey++;
                             }
@@ -1136,34 +1134,34 @@ namespace ListHoghoogh
                                 else
                                     BazSayer += row.MahAvvalVaSayer;
                                 KosorSayer += row.Maliat + row.BazDolat + row.BazKarmand + row.BimeTaminDolat + row.BimeTaminKarmand + row.BimeDarmaniDolat + row.HaghMatab + row.BimeDarmaniKarmand + row.BazDolatKeshavarzi + row.BazKarmandKeshavarzi + row.SayerKosor + row.MahAvvalVaSayer;
-                                for (int i = 1; i < (dtOldMoawaghe as DataTable).Columns.Count; i++)
+                                for (int i = 1; i < dtOldMoawaghe.Columns.Count; i++)
                                 {
-                                    ds = ds4.MonthlySummary.FindByFieldName((dtOldMoawaghe as DataTable).Columns[i].ColumnName);
-                                    if (ds == null)
-                                        ds = ds4.MonthlySummary.FindByFieldName((dtOldMoawaghe as DataTable).Columns[i].ColumnName + "2");
-                                    if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                                        ds.Credit += (decimal)row[i];
+                                    SumRow = ds4.MonthlySummary.FindByFieldName(dtOldMoawaghe.Columns[i].ColumnName);
+                                    if (SumRow == null)
+                                        SumRow = ds4.MonthlySummary.FindByFieldName(dtOldMoawaghe.Columns[i].ColumnName + "2");
+                                    if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                                        SumRow.Credit += (decimal)row[i];
                                 }
                                 _CSayer++;
                             }
                         }
-                        ds = ds2.MonthlySummary.FindByFieldName("Tedad");
-                        if (ds == null)
-                            ds = ds2.MonthlySummary.FindByFieldName("Tedad2");
-                        if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                            ds.Credit = _CRas;
-                        ds = ds3.MonthlySummary.FindByFieldName("Tedad");
-                        if (ds == null)
-                            ds = ds3.MonthlySummary.FindByFieldName("Tedad2");
-                        if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                            ds.Credit = _CPey;
-                        ds = ds4.MonthlySummary.FindByFieldName("Tedad");
-                        if (ds == null)
-                            ds = ds4.MonthlySummary.FindByFieldName("Tedad2");
-                        if (ds != null && ds.RowState != DataRowState.Deleted && ds.RowState != DataRowState.Detached)
-                            ds.Credit = _CSayer;
+                        SumRow = ds2.MonthlySummary.FindByFieldName("Tedad");
+                        if (SumRow == null)
+                            SumRow = ds2.MonthlySummary.FindByFieldName("Tedad2");
+                        if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                            SumRow.Credit = _CRas;
+                        SumRow = ds3.MonthlySummary.FindByFieldName("Tedad");
+                        if (SumRow == null)
+                            SumRow = ds3.MonthlySummary.FindByFieldName("Tedad2");
+                        if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                            SumRow.Credit = _CPey;
+                        SumRow = ds4.MonthlySummary.FindByFieldName("Tedad");
+                        if (SumRow == null)
+                            SumRow = ds4.MonthlySummary.FindByFieldName("Tedad2");
+                        if (SumRow != null && SumRow.RowState != DataRowState.Deleted && SumRow.RowState != DataRowState.Detached)
+                            SumRow.Credit = _CSayer;
                     }
-                    Shared.ItemNames.ItemType = __ItemType;
+                    Shared.ItemNames.ItemType = SavedItemType;
                     if (ds2 != null)
                     {
                         // Only rows with some non-zero value are folded in. A row whose FieldName
@@ -1173,18 +1171,18 @@ namespace ListHoghoogh
                         foreach (dsMain.MonthlySummaryRow row in ds2.MonthlySummary)
                             if (row.Credit != 0 || row.Diff != 0 || row.PrevMonth != 0 || row.Sum != 0 || row.ThisMonth != 0)
                             {
-                                ds = dsRasmi.MonthlySummary.FindByFieldName(row.FieldName);
-                                if (ds != null)
+                                SumRow = dsRasmi.MonthlySummary.FindByFieldName(row.FieldName);
+                                if (SumRow != null)
                                 {
                                     // Titles are compared because the same field can have
                                     // different titles in the old and new layouts. Rows whose
                                     // titles differ stay as separate lines instead of being summed
                                     // together.
-                                    if (row.Title == ds.Title)
+                                    if (row.Title == SumRow.Title)
                                     {
-                                        ds.ThisMonth += row.ThisMonth;
-                                        ds.PrevMonth += row.PrevMonth;
-                                        ds.Credit += row.Credit;
+                                        SumRow.ThisMonth += row.ThisMonth;
+                                        SumRow.PrevMonth += row.PrevMonth;
+                                        SumRow.Credit += row.Credit;
                                     }
                                     else
                                         dsRasmi.MonthlySummary.AddMonthlySummaryRow(row.Counter, row.Title, row.PrevMonth, row.ThisMonth, row.Credit, row.FieldName + "2", row.Type, row.Order);
@@ -1197,14 +1195,14 @@ namespace ListHoghoogh
                     foreach (dsMain.MonthlySummaryRow row in ds3.MonthlySummary)
                         if (row.Credit != 0 || row.Diff != 0 || row.PrevMonth != 0 || row.Sum != 0 || row.ThisMonth != 0)
                         {
-                            ds = dsPeymani.MonthlySummary.FindByFieldName(row.FieldName);
-                            if (ds != null)
+                            SumRow = dsPeymani.MonthlySummary.FindByFieldName(row.FieldName);
+                            if (SumRow != null)
                             {
-                                if (row.Title == ds.Title)
+                                if (row.Title == SumRow.Title)
                                 {
-                                    ds.ThisMonth += row.ThisMonth;
-                                    ds.PrevMonth += row.PrevMonth;
-                                    ds.Credit += row.Credit;
+                                    SumRow.ThisMonth += row.ThisMonth;
+                                    SumRow.PrevMonth += row.PrevMonth;
+                                    SumRow.Credit += row.Credit;
                                 }
                                 else
                                     dsPeymani.MonthlySummary.AddMonthlySummaryRow(row.Counter, row.Title, row.PrevMonth, row.ThisMonth, row.Credit, row.FieldName + "2", row.Type, row.Order);
@@ -1215,14 +1213,14 @@ namespace ListHoghoogh
                     foreach (dsMain.MonthlySummaryRow row in ds4.MonthlySummary)
                         if (row.Credit != 0 || row.Diff != 0 || row.PrevMonth != 0 || row.Sum != 0 || row.ThisMonth != 0)
                         {
-                            ds = dsSayer.MonthlySummary.FindByFieldName(row.FieldName);
-                            if (ds != null)
+                            SumRow = dsSayer.MonthlySummary.FindByFieldName(row.FieldName);
+                            if (SumRow != null)
                             {
-                                if (row.Title == ds.Title)
+                                if (row.Title == SumRow.Title)
                                 {
-                                    ds.ThisMonth += row.ThisMonth;
-                                    ds.PrevMonth += row.PrevMonth;
-                                    ds.Credit += row.Credit;
+                                    SumRow.ThisMonth += row.ThisMonth;
+                                    SumRow.PrevMonth += row.PrevMonth;
+                                    SumRow.Credit += row.Credit;
                                 }
                                 else
                                     dsSayer.MonthlySummary.AddMonthlySummaryRow(row.Counter, row.Title, row.PrevMonth, row.ThisMonth, row.Credit, row.FieldName + "2", row.Type, row.Order);
@@ -1333,7 +1331,7 @@ namespace ListHoghoogh
             }
             finally
             {
-                Shared.ItemNames.ItemType = __ItemType;
+                Shared.ItemNames.ItemType = SavedItemType;
             }
             WaitMessage.Hide();
         }

@@ -140,7 +140,7 @@ namespace ListHoghoogh
                     // row before it is added to any total, so the totals are sums of rounded
                     // values. SaatEzafeKar is converted through double first; for example, 12500
                     // per hour times 7.5 hours gives 93750.
-                    this.EzafKar = decimal.Round(dr.EzafeKar1Saat * Convert.ToDecimal((double)dr.SaatEzafeKar));
+                    this.EzafKar = decimal.Round(dr.EzafeKar1Saat * Convert.ToDecimal(dr.SaatEzafeKar));
                     this.KomakGhaza = dr.KomakGaza;
                     this.KomakService = dr.KomakService;
                     this.Kosor = dr.PasandazDastghah;
@@ -278,7 +278,7 @@ namespace ListHoghoogh
                     // Rows from the back-pay list are always counted as back pay, whatever IsM
                     // holds, and never add to the current count.
                     TedadJari = 0;
-                    this.EzafKar = decimal.Round(dr.EzafeKar1Saat * Convert.ToDecimal((double)dr.SaatEzafeKar));
+                    this.EzafKar = decimal.Round(dr.EzafeKar1Saat * Convert.ToDecimal(dr.SaatEzafeKar));
                     this.KomakGhaza = dr.KomakGaza;
                     this.KomakService = dr.KomakService;
                     this.Sum = EzafKar + KomakGhaza + KomakService;
