@@ -836,56 +836,56 @@ namespace ListHoghoogh
                 // goes straight to the month check.
                 switch (fileType)
                 {
-                    case 0:
-                    case 5:
+                    case (int)enmFileType.Rasmi:
+                    case (int)enmFileType.RasmiMostamar:
                         if (!this.cbInclude0.Checked)
                         {
                             continue;
                         }
                         break;
 
-                    case 1:
-                    case 6:
+                    case (int)enmFileType.GhaziJangi:
+                    case (int)enmFileType.GhaziJangiCadr:
                         if (!this.cbInclude1.Checked)
                         {
                             continue;
                         }
                         break;
 
-                    case 2:
-                    case 7:
+                    case (int)enmFileType.GharaDadJangi:
+                    case (int)enmFileType.GharaDadJangiCadr:
                         if (!this.cbInclude2.Checked)
                         {
                             continue;
                         }
                         break;
 
-                    case 3:
-                    case 8:
+                    case (int)enmFileType.Karamooz:
+                    case (int)enmFileType.KaramoozCadr:
                         if (!this.cbInclude3.Checked)
                         {
                             continue;
                         }
                         break;
 
-                    case 4:
-                    case 9:
+                    case (int)enmFileType.KarPazhoohan:
+                    case (int)enmFileType.KarPazhoohanCadr:
                         if (!this.cbInclude4.Checked)
                         {
                             continue;
                         }
                         break;
 
-                    case 10:
-                    case 11:
+                    case (int)enmFileType.Kargar:
+                    case (int)enmFileType.KargarKaramad0:
                         if (!this.cbIncludeA.Checked)
                         {
                             continue;
                         }
                         break;
 
-                    case 12:
-                    case 13:
+                    case (int)enmFileType.Sarbaz:
+                    case (int)enmFileType.SarbazJangi:
                         if (!this.cbIncludeC.Checked)
                         {
                             continue;

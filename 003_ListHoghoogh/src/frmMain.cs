@@ -553,8 +553,7 @@ namespace ListHoghoogh
 
         private void btnMoreReports_Click(object sender, EventArgs e)
         {
-            decimal i = Settings.Default.MaxEydi;
-            MoreReports.MainForm frm = new MoreReports.MainForm(i);
+            MoreReports.MainForm frm = new MoreReports.MainForm(Settings.Default.MaxEydi);
             frm.Owner = this;
             frm.ShowDialog();
             frm.Dispose();
@@ -753,8 +752,7 @@ namespace ListHoghoogh
                                         if (rzt > 0)
                                         {
                                             WaitMessage.Show(this, "درحال ذخیره فایل " + fn, "");
-                                            string fileName = file;
-                                            ListDaryaftMahianeh.SaveFile(fileName, ldt, false, false, true);
+                                            ListDaryaftMahianeh.SaveFile(file, ldt, false, false, true);
                                         }
                                     }
                                 }
@@ -771,15 +769,15 @@ namespace ListHoghoogh
                 #endregion
                 //--------
                 #region فایلهای خروجی کسورات
-                decimal dt = 0, ds = 0;
+                decimal SumPaid = 0, SumNotPaid = 0;
                 int tb = 0, tp = 0, ns = 0;
                 foreach (dsMain.SalaryFractionRow dsBank in dsoMain.SalaryFraction)
                 {
-                    decimal tmp = 0;
+                    decimal Paid = 0;
                     foreach (dsMain.MizanResultRow dsFound in dsBank.GetMizanResultRows())
                     {
-                        tmp += dsFound.Paid_Amount;
-                        dt  += dsFound.Paid_Amount;
+                        Paid += dsFound.Paid_Amount;
+                        SumPaid += dsFound.Paid_Amount;
                         //--------
                         dsoMain.PaidPersons.AddPaidPersonsRow(dsFound.Paid_Amount,
                                                               dsFound.FileName, dsFound.Name, dsFound.Family,
@@ -789,9 +787,9 @@ namespace ListHoghoogh
                                                               dsBank.Bank_Code, dsBank.CU_Card_No,
                                                               dsFound.Account, dsFound.Total);
                     }
-                    if (tmp > 0)
+                    if (Paid > 0)
                     {
-                        if (tmp < dsBank.Amount) ns++;
+                        if (Paid < dsBank.Amount) ns++;
                         tb++;
                     }
                     else
@@ -800,12 +798,12 @@ namespace ListHoghoogh
                     }
                     dsoMain.SalaryFractionPaid.AddSalaryFractionPaidRow("06", dsBank.CU_NationalCode,
                                                                         dsBank.Amount, dsBank.Pay_Date, dsBank.Bank_Code,
-                                                                        dsBank.ComptrollerCode, tmp);
+                                                                        dsBank.ComptrollerCode, Paid);
                     dsoMain.SalaryFractionPaid1.AddSalaryFractionPaid1Row("06", dsBank.CU_NationalCode,
                                                                         dsBank.CU_Emp_No,
                                                                         dsBank.Amount, dsBank.Pay_Date, dsBank.Bank_Code,
-                                                                        dsBank.ComptrollerCode, dsBank.CU_Card_No, tmp);
-                    ds += (dsBank.Amount - tmp);
+                                                                        dsBank.ComptrollerCode, dsBank.CU_Card_No, Paid);
+                    SumNotPaid += (dsBank.Amount - Paid);
                 }
                 // SalaryFractionPaid gets one row per bank row, so this is false only when the
                 // bank files held no rows.
@@ -828,8 +826,8 @@ namespace ListHoghoogh
                     dsoMain.SalaryFraction.WriteXml(s + "\\Result\\NotFound.XML", XmlWriteMode.IgnoreSchema);
                     AzMsgBox.Show("برای تعداد «" + dsoMain.SalaryFractionPaid.Count.ToString() +
                                   "» نفر قسط محاسبه و فایل خروجی تولید شد." +
-                                  "\n\n<GRN>جمعاً «" + dt.ToString() + "» ریال برای «" + tb.ToString() + "» نفر پرداخت شد.</GRN>" +
-                                  "\n<RED>جمعاً «" + ds.ToString() + "» ریال برای «" + tp.ToString() + "» نفر پرداخت نشد.</RED>\n" +
+                                  "\n\n<GRN>جمعاً «" + SumPaid.ToString() + "» ریال برای «" + tb.ToString() + "» نفر پرداخت شد.</GRN>" +
+                                  "\n<RED>جمعاً «" + SumNotPaid.ToString() + "» ریال برای «" + tp.ToString() + "» نفر پرداخت نشد.</RED>\n" +
                                   (ns > 0 ? "<RED>توجه:</RED> <B>برای «" + ns.ToString() + "» نفر کمتر از مقدار تقاضا شده پرداخت شد.</B>\n" : "") +
                                   "\nفایل های تولید شده:" +
                                   "\nMizanResult1:فایل نتیجه برای ارسال به بانک با اضافه کردن یک ستون به فایل دریافتی" +
