@@ -247,7 +247,7 @@ namespace DorraTia
                 }
                 catch (Exception ex) when (ex is UnauthorizedAccessException || ex is IOException)
                 {
-                    MessageBox.Show(this, ex.Message);
+                    AzMsgBox.Show(ex.Message);
                     Dirs = new string[0];
                     Files = new string[0];
                 }
