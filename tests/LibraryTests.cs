@@ -47,6 +47,28 @@ namespace ListHoghoogh.Tests
         }
 
         [Fact]
+        public void CheckPCNamesTheNarrowestAreaOfThePostalCode()
+        {
+            string msg = "";
+            Assert.True(MCC.CheckPC("5133112345", ref msg, 0));
+            Assert.Equal("تبریز", msg);
+            Assert.Equal("گرمسار", MCC.PostalCodeCity("3581112345"));
+            Assert.Equal("سمنان", MCC.PostalCodeCity("3513112345"));
+        }
+
+        [Fact]
+        public void AmountBoxesDivideByAHundredOnTheSlashKey()
+        {
+            AccNumber n = new AccNumber();
+            AccNumber2 n2 = new AccNumber2();
+            n.Value = n2.Value = 5000;
+            Dialogs.Call(n, "AccNumber_KeyDown", n, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.OemQuestion));
+            Dialogs.Call(n2, "AccNumber_KeyDown", n2, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.OemQuestion));
+            Assert.Equal(50, n.Value);
+            Assert.Equal(50, n2.Value);
+        }
+
+        [Fact]
         public void Dos2WinTurnsIranSystemDigitsAndLettersIntoText()
         {
             Assert.Equal("12", azConvert.Dos2Win3("\x81\x82"));

@@ -707,10 +707,9 @@ new CodeMelliCityType(152, "میانه"),
 new CodeMelliCityType(153, "میانه")};
 			// Wrapped read-only so that callers of the lookups can never alter the shared table.
 			CMCity = CMCity1.ToList().AsReadOnly();
-			// Order matters here as well. Many ranges overlap, for example the first Semnan row
-			// (35131 to 36991) also covers the Garmsar row (35811 to 35991). PostalCodeCity
-			// returns the earliest containing row, so the broader row wins unless a narrower row
-			// is placed before it.
+			// Many ranges overlap, for example the first Semnan row (35131 to 36991) also covers
+			// the Garmsar row (35811 to 35991). PostalCodeCity returns the narrowest containing
+			// row, so the town wins over the broader area around it.
 			PostCodeCityType[] PostcodeCity1 = new[] {new PostCodeCityType("تهران منطقه 11", 11111, 11999),
 new PostCodeCityType("تهران منطقه 13", 13111, 13999),
 new PostCodeCityType("تهران منطقه 14", 14111, 14999),
@@ -750,7 +749,7 @@ new PostCodeCityType("لاهیجان", 44131, 44371),
 new PostCodeCityType("سیاهکل", 44311, 44391),
 new PostCodeCityType("لنگرود", 44711, 44791),
 new PostCodeCityType("زنجان", 45131, 45541),
-new PostCodeCityType("vایجرود", 45311, 45971),
+new PostCodeCityType("ایجرود", 45311, 45971),
 new PostCodeCityType("ماهنشان", 45411, 45481),
 new PostCodeCityType("ابهر", 45511, 45741),
 new PostCodeCityType("خرمدره", 45711, 45761),
@@ -767,48 +766,48 @@ new PostCodeCityType("آزاد شهر", 49611, 49671),
 new PostCodeCityType("گنبد کاووس", 49691, 49791),
 new PostCodeCityType("مینو دشت", 49811, 49891),
 new PostCodeCityType("کلاله", 49851, 49991),
-new PostCodeCityType("تبریز", 51999, 51331),
-new PostCodeCityType("میانه", 53491, 53131),
-new PostCodeCityType("اسکو", 53591, 53511),
-new PostCodeCityType("سردرود", 53651, 53616),
-new PostCodeCityType("باسمنج", 53691, 53661),
-new PostCodeCityType("آذرشهر", 53791, 53711),
-new PostCodeCityType("شبستر", 53891, 53811),
-new PostCodeCityType("هریس", 53991, 53911),
-new PostCodeCityType("مرند", 54199, 54131),
-new PostCodeCityType("جلفا", 54319, 54311),
-new PostCodeCityType("اهر", 54561, 54491),
-new PostCodeCityType("کلیبر", 54691, 54611),
-new PostCodeCityType("سراب", 54891, 54711),
-new PostCodeCityType("بستان آباد", 54991, 54911),
-new PostCodeCityType("مراغه", 55391, 55131),
-new PostCodeCityType("عجبشیر", 55491, 55411),
-new PostCodeCityType("بناب", 55591, 55511),
-new PostCodeCityType("ملکان", 55691, 55611),
-new PostCodeCityType("هشترود", 55781, 55711),
-new PostCodeCityType("چاراویماق", 55991, 55791),
+new PostCodeCityType("تبریز", 51331, 51999),
+new PostCodeCityType("میانه", 53131, 53491),
+new PostCodeCityType("اسکو", 53511, 53591),
+new PostCodeCityType("سردرود", 53616, 53651),
+new PostCodeCityType("باسمنج", 53661, 53691),
+new PostCodeCityType("آذرشهر", 53711, 53791),
+new PostCodeCityType("شبستر", 53811, 53891),
+new PostCodeCityType("هریس", 53911, 53991),
+new PostCodeCityType("مرند", 54131, 54199),
+new PostCodeCityType("جلفا", 54311, 54319),
+new PostCodeCityType("اهر", 54491, 54561),
+new PostCodeCityType("کلیبر", 54611, 54691),
+new PostCodeCityType("سراب", 54711, 54891),
+new PostCodeCityType("بستان آباد", 54911, 54991),
+new PostCodeCityType("مراغه", 55131, 55391),
+new PostCodeCityType("عجبشیر", 55411, 55491),
+new PostCodeCityType("بناب", 55511, 55591),
+new PostCodeCityType("ملکان", 55611, 55691),
+new PostCodeCityType("هشترود", 55711, 55781),
+new PostCodeCityType("چاراویماق", 55791, 55991),
 new PostCodeCityType("اردبیل", 56131, 56491),
 new PostCodeCityType("نمین", 56311, 56361),
 new PostCodeCityType("نیر", 56411, 56451),
 new PostCodeCityType("گرمی", 56511, 56591),
 new PostCodeCityType("مشکین شهر", 56611, 56691),
-new PostCodeCityType("بیله سوار", 56711, 561),
+new PostCodeCityType("بیله سوار", 56711, 56791),
 new PostCodeCityType("خلخال", 56811, 56891),
 new PostCodeCityType("کوثر", 56841, 56861),
 new PostCodeCityType("پارس آباد", 56911, 56991),
-new PostCodeCityType("ارومیه", 57591, 57131),
-new PostCodeCityType("نقده", 57691, 57611),
-new PostCodeCityType("اشنویه", 57791, 57711),
-new PostCodeCityType("پیرانشهر", 57991, 57811),
-new PostCodeCityType("خوی", 58591, 58131),
-new PostCodeCityType("ماکو", 58631, 58611),
-new PostCodeCityType("چالدران", 58791, 58641),
-new PostCodeCityType("سلماس", 58991, 58811),
-new PostCodeCityType("مهاباد", 59341, 59131),
-new PostCodeCityType("میاندوآب", 59361, 59351),
-new PostCodeCityType("بوکان", 59591, 59431),
-new PostCodeCityType("سردشت", 59891, 59611),
-new PostCodeCityType("تکاب", 59971, 59916),
+new PostCodeCityType("ارومیه", 57131, 57591),
+new PostCodeCityType("نقده", 57611, 57691),
+new PostCodeCityType("اشنویه", 57711, 57791),
+new PostCodeCityType("پیرانشهر", 57811, 57991),
+new PostCodeCityType("خوی", 58131, 58591),
+new PostCodeCityType("ماکو", 58611, 58631),
+new PostCodeCityType("چالدران", 58641, 58791),
+new PostCodeCityType("سلماس", 58811, 58991),
+new PostCodeCityType("مهاباد", 59131, 59341),
+new PostCodeCityType("میاندوآب", 59351, 59361),
+new PostCodeCityType("بوکان", 59431, 59591),
+new PostCodeCityType("سردشت", 59611, 59891),
+new PostCodeCityType("تکاب", 59916, 59971),
 new PostCodeCityType("ماهشهر", 63511, 63581),
 new PostCodeCityType("هندیجان", 63591, 63591),
 new PostCodeCityType("رامهرمز", 63811, 64961),
@@ -1118,12 +1117,17 @@ new PostCodeCityType()};
 				return "";
 			if (!int.TryParse(mc.Substring(0, 5), out int r))
 				return "";
-			// The first row whose range contains the prefix wins, so the order of the table
-			// decides the result when ranges overlap.
+			// The narrowest row whose range contains the prefix wins; between rows of the same
+			// width, the earlier one.
+			String Name = "ناشناخته";
+			int Width = int.MaxValue;
 			foreach (PostCodeCityType crow in PostCodeCity)
-				if (crow.From <= r && r <= crow.To)
-					return crow.Name;
-			return "ناشناخته";
+				if (crow.From <= r && r <= crow.To && crow.To - crow.From < Width)
+				{
+					Name = crow.Name;
+					Width = crow.To - crow.From;
+				}
+			return Name;
 		}
 		/// <summary>
 		/// Validates a postal code. On failure it returns false and puts the reason in msg. On

@@ -264,7 +264,7 @@ namespace DorraTia
 			if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 && e.Modifiers == Keys.None
 				|| e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9
 				|| e.KeyCode == Keys.Decimal || e.KeyCode == Keys.Divide
-				|| e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.OemQuestion
+				|| e.KeyCode == Keys.OemPeriod
 				|| e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete
 				|| e.KeyCode == Keys.Left || e.KeyCode == Keys.Right
 				|| e.KeyCode == Keys.Home || e.KeyCode == Keys.End || e.KeyCode == Keys.P)
