@@ -379,7 +379,10 @@ namespace ListHoghoogh.Tests
             using (OpenList l = new OpenList("W0306001.TXT", OpenList.Line(1, 1000), OpenList.Line(2, 1000), OpenList.Line(3, 1000), OpenList.Line(4, 1000)))
             {
                 string to = Path.Combine(l.Folder, "W0306009.TXT");
-                l.Person(1).Selected = true;
+                l.Person(1).Selected = l.Person(4).Selected = true;
+                Tools.azDataGridView grid = l.Get<Tools.azDataGridView>("dgMain");
+                Assert.Equal(new[] { 0, 3, 0 }, new[] { grid.MoveFirstSelected(), grid.MoveNextSelected(), grid.MovePrevSelected() });
+                l.Person(4).Selected = false;
                 l.Run("miSelectedCopy_Click", OpenList.Answer(to));
                 Assert.Equal(4, l.T.Count);
                 l.Person(1).Selected = false;
@@ -396,6 +399,28 @@ namespace ListHoghoogh.Tests
                 var seen = l.Run("miSelectedDelete_Click", OpenList.Answer());
                 Assert.Contains("«2» شخص", Assert.Single(seen));
                 Assert.Equal(new[] { OpenList.Code(1), OpenList.Code(4) }, l.Live.Select(r => r.CodeMelli));
+            }
+        }
+
+        [Fact]
+        public void ImportedRowsAreAllAddedToTheGridsTable()
+        {
+            System.Data.DataTable t = new System.Data.DataTable("T"), x;
+            t.Columns.Add("Name", typeof(string));
+            t.Columns.Add("Mabna", typeof(decimal));
+            x = t.Clone();
+            x.TableName = "گزارش";
+            x.Rows.Add("a", 1m);
+            x.Rows.Add("b", 2m);
+            string file = Path.Combine(TestFiles.NewFolder(), "in.xml");
+            x.WriteXml(file);
+            using (Form f = new Form())
+            {
+                Tools.azDataGridView grid = new Tools.azDataGridView { AllowUserToAddRows = false };
+                f.Controls.Add(grid);
+                grid.DataSource = t.DefaultView;
+                Assert.True(grid.ImportXML(file));
+                Assert.Equal(new[] { "a", "b" }, t.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Name"]));
             }
         }
 

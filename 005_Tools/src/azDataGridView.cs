@@ -659,9 +659,9 @@ namespace Tools
             if (Rows.Count > 0)
             {
                 int i;
-                // The search starts at the current row itself, so the current row is returned
-                // again if it is ticked. The last row is not examined.
-                for (i = CurrentRowIndex; i < Rows.Count - 1; i++)
+                // The search starts after the current row, at the first row when there is no
+                // current cell, and runs to the last row.
+                for (i = CurrentRowIndex + 1; i < Rows.Count; i++)
                 {
                     DataGridViewRow Row = Rows[i];
                     if (Row.DataBoundItem != null)
@@ -685,9 +685,9 @@ namespace Tools
             if (Rows.Count > 0)
             {
                 int i;
-                // The search starts at the current row and includes it. With no current cell the
-                // start is -1, so nothing is found.
-                for (i = CurrentRowIndex; i >= 0; i--)
+                // The search starts before the current row. With no current cell nothing is
+                // found.
+                for (i = CurrentRowIndex - 1; i >= 0; i--)
                 {
                     DataGridViewRow Row = Rows[i];
                     if (Row.DataBoundItem != null)
@@ -1014,7 +1014,7 @@ namespace Tools
             }
             foreach (DataRow DRow in tmpTable.Rows)
             {
-                // Each imported row is added through the view as a new row.
+                // Each imported row is added through the view as a new row and ended once filled.
                 DataRowView DRView = dv.AddNew();
                 for (int i = 0; i < tmpTable.Columns.Count; i++)
                 {
@@ -1062,6 +1062,7 @@ namespace Tools
                         }
                     }
                 }
+                DRView.EndEdit();
             }
             tmpTable.Dispose();
             return true;
