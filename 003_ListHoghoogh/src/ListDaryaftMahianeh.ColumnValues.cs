@@ -185,10 +185,9 @@ namespace ListHoghoogh
                             row.BazKarmandKeshavarzi -= found[0].BazKarmandKeshavarzi;
                             row.MahAvvalVaSayer -= found[0].MahAvvalVaSayer;
                             row.SayerKosor -= found[0].SayerKosor;
+                            row.BimehTakmiliKarmand -= found[0].BimehTakmiliKarmand;
 
-                            // Sum is rebuilt from the difference columns. It also adds
-                            // BimehTakmiliKarmand, which was not reduced by last month's value
-                            // above.
+                            // Sum is rebuilt from the difference columns.
                             row.Sum = row.Mabna + row.Sanavati + row.FogShoghl + row.TafavotTatbig + row.TafavotHamtarazi +
                                 row.SakhtiMohit + row.FoghBadiAboHava + row.FoghTashilat + row.FoghMahalKhedmat + row.NobatKari +
                                 row.FoghVijeh + row.HaghBarjesteghi + row.KomakAyeleh + row.KomakOlad + row.FoghJazb +
