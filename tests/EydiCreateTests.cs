@@ -99,7 +99,13 @@ namespace ListHoghoogh.Tests
                         Dialogs.Find<ComboBox>(f, "cbBasedOn").SelectedIndex = 2;
                         Find(f, "ایجاد فایل\u200Cهای عیدی (روش جدید)").PerformClick();
                     }));
-                    r.Add(Make(f, () => MainWindowTests.Click(f, "btnCombineEydi")));
+                    r.Add(Make(f, () =>
+                    {
+                        // A bonus file of 1399 and its arrears file, whose name does not start ME1.
+                        OpenList.Write(l.Folder, "WE399001.TXT", BankMelliTests.Eydi(OpenList.Code(7), 180, 1000, 0, "50007"));
+                        OpenList.Write(l.Folder, "ME399001.TXT", BankMelliTests.Eydi(OpenList.Code(7), 30, 600, 60, "50007"));
+                        MainWindowTests.Click(f, "btnCombineEydi");
+                    }));
                 });
                 // The amount and its tax (10% of the part above 3,600,000) by days: salary files
                 // 360 days each; bonus files of the year their days; both (by OK in modes 2 and 3,
@@ -112,6 +118,8 @@ namespace ListHoghoogh.Tests
                 string joined = "1 180 3600000 180000|2 360 7200000 360000|4 90 1800000 90000";
                 Assert.Equal(new[] { joined, joined, joined }, r.Skip(2).Take(3).Select(x => x["WE103001.TXT"]));
                 Assert.Equal("1 210 601 60|4 90 1 0|5 60 1200 120", r[5]["WE103001.TXT"]);
+                Assert.Equal("7 210 1600 60", r[5]["WE399001.TXT"]);
+                Assert.DoesNotContain("ME399001.TXT", r[5].Keys);
             }
         }
 

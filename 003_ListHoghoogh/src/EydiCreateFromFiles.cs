@@ -898,8 +898,8 @@ namespace ListHoghoogh
             {
                 int sal_mah;
                 string t = s.Substring(txtFolderSource.SelectedFolder.Length).TrimStart('/').ToUpper();
-                // Deferred files, the routing lists and names starting ME1 are not processed here.
-                if (!t.StartsWith("ME1") && !t.StartsWith("WE999999.TXT") && !t.StartsWith("WE199999.TXT"))
+                // Deferred bonus files (M) and the routing lists are not processed here.
+                if (!(t.StartsWith("M") && Tools.Tools.FileIsEydi(t)) && !t.StartsWith("WE999999.TXT") && !t.StartsWith("WE199999.TXT"))
                 {
                     if (int.TryParse(t.Substring(1, 2), out sal_mah))// حقوق
                     {
