@@ -179,6 +179,16 @@ namespace ListHoghoogh.Tests
         }
 
         [Fact]
+        public void AnOlderPreviousMonthListAloneFillsThePreviousMonth()
+        {
+            string folder = TestFiles.NewFolder();
+            Tools.dsMain.ListMahianehDataTable t = OpenList.Read(OpenList.Write(folder, "W0307001.TXT", P(1, 5, 14, 1000000))),
+                prev = OpenList.Read(OpenList.Write(folder, "WO030601.TXT", P(2, 5, 14, 900000))), none = new Tools.dsMain().ListMahianeh;
+            using (ShowOrganMonthlyList frm = new ShowOrganMonthlyList(t, none, none, null, null, prev, 307, 0, 0, 0, 0, 0, 0, 0, 0, 0, false, "W0307001.TXT"))
+                Assert.Equal(900000, ((Tools.dsMain)Dialogs.Field(frm, "dsRasmi")).MonthlySummary.Cast<Summary>().Where(r => r.FieldName.StartsWith("Mabna")).Sum(r => r.PrevMonth));
+        }
+
+        [Fact]
         public void TheLetterKeyPicksTheSummaryLayoutAndOnlyAnAcceptedLetterIsKept()
         {
             string file = OpenList.Write(TestFiles.NewFolder(), "W0307001.TXT", P(1, 5, 14, 1000000));

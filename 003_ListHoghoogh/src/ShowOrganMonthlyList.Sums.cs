@@ -664,10 +664,10 @@ namespace ListHoghoogh
                 // Item(n) returns titles for the layout selected by this shared setting, so ds2,
                 // ds3 and ds4 below get the older layout's titles. The setting is put back at the
                 // block's end, or by the finally below when it throws.
-                if (dtOldFormat != null || dtOldMoawaghe != null)
+                if (dtOldFormat != null || dtOldMoawaghe != null || dtOldMahPish != null)
                 {
                     Shared.ItemNames.ItemType = Shared.ItemNames.ItemTypes.Old;
-                    if (dtOldFormat != null || dtOldMoawaghe != null)
+                    if (dtOldFormat != null || dtOldMoawaghe != null || dtOldMahPish != null)
                     {
                         // One separate summary table per employment group, in the older layout.
                         // These tables have 46 rows and no BimehTakmiliKarmand row. They are
