@@ -174,8 +174,11 @@ namespace ListHoghoogh.Tests
             string[] listed = null;
             Combine(dir, "rbList", f =>
             {
-                listed = Families(((global::Tools.dsMain)Dialogs.Field(f, "dsoMain")).ListMahianeh);
-                return Later(f, f.Close);
+                global::Tools.dsMain.ListMahianehDataTable t = ((global::Tools.dsMain)Dialogs.Field(f, "dsoMain")).ListMahianeh;
+                listed = Families(t);
+                // Closed on a later look while its Load, which pumps messages, has not yet taken
+                // the rows as unchanged.
+                return t.GetChanges() == null && Later(f, f.Close);
             });
             Assert.Equal(both, listed);
 
